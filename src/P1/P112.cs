@@ -1,0 +1,557 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraSplashScreen;
+using DorviRen.Forms.Comm;
+using KEasyOMS.LoginInfo;
+using KEasyOMS.Manager;
+using KEasyOMS.Models;
+
+namespace DorviRen.Forms.P1
+{
+    public partial class P112 : DevExpress.XtraEditors.XtraForm
+    {
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraEditors.SimpleButton btn_Search;
+        private DevExpress.XtraEditors.SimpleButton btn_Excel;
+        private DevExpress.XtraEditors.SimpleButton btn_Clear;
+        private DevExpress.XtraEditors.LabelControl lbl_topMsg;
+        private DevExpress.XtraEditors.SimpleButton btn_Delete;
+        private DevExpress.XtraLayout.LayoutControlGroup Root1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem7;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
+        private DevExpress.XtraEditors.GroupControl groupControl3;
+        private DevExpress.XtraLayout.LayoutControl layoutControl7;
+        private DevExpress.XtraEditors.GroupControl groupControl4;
+        private DevExpress.XtraLayout.LayoutControl layoutControl8;
+        private DevExpress.XtraEditors.LookUpEdit lue_JgGb;
+        private DevExpress.XtraEditors.SimpleButton btn_Ord;
+        private DevExpress.XtraEditors.ProgressBarControl progressBarControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
+        private DevExpress.XtraEditors.ProgressBarControl progressBarControl11;
+        private DevExpress.XtraEditors.DateEdit txt_SublDate1;
+        private DevExpress.XtraEditors.DateEdit txt_SublDate2;
+        private DevExpress.XtraEditors.SimpleButton btnCustme;
+        private DevExpress.XtraEditors.TextEdit txt_MecustNm;
+        private DevExpress.XtraEditors.TextEdit txt_MetaxNo;
+        private DevExpress.XtraEditors.RadioGroup rdo_Send;
+        private DevExpress.XtraEditors.TextEdit txt_EdiPath;
+        private DevExpress.XtraEditors.SimpleButton btn_filePath;
+        private DevExpress.XtraEditors.SimpleButton btn_Trans;
+        private DevExpress.XtraEditors.SimpleButton btn_Rematch;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem51;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+        private DevExpress.XtraGrid.GridControl gc_1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_1;
+        private DevExpress.XtraGrid.Columns.GridColumn SEQ;
+        private DevExpress.XtraGrid.Columns.GridColumn OUTBOUND_DATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit11;
+        private DevExpress.XtraGrid.Columns.GridColumn OUT_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn METAX_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn DELIVERY_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn ME_GBNM;
+        private DevExpress.XtraGrid.Columns.GridColumn DELIVERY_CD;
+        private DevExpress.XtraGrid.Columns.GridColumn MOVE_YN;
+        private DevExpress.XtraGrid.Columns.GridColumn ERROR_TEXT2;
+        private DevExpress.XtraGrid.Columns.GridColumn PM_REMK;
+        private DevExpress.XtraGrid.Columns.GridColumn BTN_DEL;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btn_X1;
+        private DevExpress.XtraGrid.Columns.GridColumn ERROR_YN;
+        private DevExpress.XtraGrid.Columns.GridColumn ME_GB;
+        private DevExpress.XtraLayout.LayoutControlGroup Root3;
+        private DevExpress.XtraGrid.GridControl gc_2;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_2;
+        private DevExpress.XtraGrid.Columns.GridColumn LINE_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn BAR_CD;
+        private DevExpress.XtraGrid.Columns.GridColumn BK_CD;
+        private DevExpress.XtraGrid.Columns.GridColumn ITEM_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn PRICE;
+        private DevExpress.XtraGrid.Columns.GridColumn DISCOUNT;
+        private DevExpress.XtraGrid.Columns.GridColumn ORDER_QTY;
+        private DevExpress.XtraGrid.Columns.GridColumn MOVE_YN2;
+        private DevExpress.XtraGrid.Columns.GridColumn ERROR_TEXT;
+        private DevExpress.XtraGrid.Columns.GridColumn REMARK;
+        private DevExpress.XtraGrid.Columns.GridColumn BTN_DEL2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit BTN_X2;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private DevExpress.XtraLayout.LayoutControl layoutControl2;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.SplitterItem splitterItem1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraEditors.SimpleButton btn_Save;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
+        private DevExpress.XtraLayout.LayoutControl layoutControl3;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
+        private DevExpress.XtraEditors.GroupControl groupControl11;
+        private DevExpress.XtraLayout.LayoutControl layoutControl6;
+        private DevExpress.XtraEditors.SeparatorControl separatorControl11;
+        private DevExpress.XtraEditors.TextEdit txt_CustNo2;
+        private DevExpress.XtraEditors.SimpleButton btn_Custme2;
+        private DevExpress.XtraEditors.TextEdit txt_MecustNm2;
+        private DevExpress.XtraEditors.TextEdit txt_MetaxNo2;
+        private DevExpress.XtraEditors.TextEdit txt_UpdNm2;
+        private DevExpress.XtraEditors.TextEdit txt_UpdEmp2;
+        private DevExpress.XtraEditors.TextEdit txt_UpdDate2;
+        private DevExpress.XtraEditors.TextEdit txt_OldCustNo2;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem141;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem151;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem161;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem80;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem81;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem83;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem191;
+        private DevExpress.XtraLayout.LayoutControlItem item_WorkGb;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem11;
+        private DevExpress.XtraGrid.GridControl gc_3;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_3;
+        private DevExpress.XtraGrid.Columns.GridColumn SEQ1;
+        private DevExpress.XtraGrid.Columns.GridColumn CUST_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn METAX_NO1;
+        private DevExpress.XtraGrid.Columns.GridColumn MECUST_NM;
+        private DevExpress.XtraEditors.SimpleButton btn_Custme1;
+        private DevExpress.XtraEditors.TextEdit txt_MetaxNo1;
+        private DevExpress.XtraEditors.TextEdit txt_MecustNm1;
+        private DevExpress.XtraEditors.TextEdit txt_CustNo1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.SplitterItem splitterItem2;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator2;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
+        private DevExpress.XtraEditors.SimpleButton btn_Orderpia;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
+
+        private string taxNo = LoginInfo.LoginInfo.Default.TaxNo;
+        private string empNo = LoginInfo.LoginInfo.Default.SalesNo;
+        private string msg = "";
+        private string enterVn = "N";
+        private System.ComponentModel.IContainer components = null;
+
+        public P112()
+        {
+            InitializeComponent();
+        }
+
+        private static string SqlText(string value)
+        {
+            return value == null ? "" : value.Replace("'", "''");
+        }
+
+        private void P112_Load(object sender, EventArgs e)
+        {
+            LookupEditSetting();
+
+            ClearText();
+        }
+
+        private void P112_Shown(object sender, EventArgs e)
+        {
+            this.ActiveControl = txt_SublDate1;
+            txt_SublDate1.Focus();
+        }
+
+        private void btn_Clear_Click(object sender, EventArgs e)
+        {
+            if (xtraTabControl1.SelectedTabPageIndex != 1)
+            {
+                ClearText();
+            }
+            else if (xtraTabControl1.SelectedTabPageIndex == 1)
+            {
+                ClearText2();
+                ClearText3();
+            }
+        }
+
+        private void ClearText()
+        {
+            txt_SublDate1.DateTime = DateTime.Today;
+            txt_SublDate2.DateTime = DateTime.Today;
+            txt_MecustNm.Text = "";
+            txt_MetaxNo.Text = "";
+            txt_EdiPath.Text = "";
+            rdo_Send.Text = "N";
+            lue_JgGb.ItemIndex = 1;
+            lbl_topMsg.Text = "";
+
+            gv_1.ActiveFilter.Clear();
+            gv_1.SortInfo.Clear();
+            gc_1.DataSource = null;
+            gv_2.ActiveFilter.Clear();
+            gv_2.SortInfo.Clear();
+            gc_2.DataSource = null;
+            btn_Save.Enabled = false;
+
+            txt_SublDate1.Focus();
+        }
+
+        private void txt_MecustNm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                if (txt_MecustNm.Text != "")
+                {
+                    lbl_topMsg.Text = Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, txt_MecustNm.Text);
+                }
+                btn_Search.PerformClick();
+            }
+        }
+
+        private void txt_MecustNm_Leave(object sender, EventArgs e)
+        {
+            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+        }
+
+        private void btnCustme_Click(object sender, EventArgs e)
+        {
+            lbl_topMsg.Text = Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, "");
+            if (txt_MetaxNo.Text != "") rdo_Send.Focus();
+            else txt_MecustNm.Focus();
+        }
+
+        private void btn_Orderpia_Click(object sender, EventArgs e)
+        {
+            StringBuilder sb = new StringBuilder();
+            string taxNo = LoginInfo.LoginInfo.Default.TaxNo;
+            string msg = "";
+
+            sb.Clear();
+            sb.AppendLine("SELECT OPIA_ID, OPIA_PASSWD FROM PMSCONFIG ");
+            sb.AppendLine("WHERE TAX_NO = '" + SqlText(taxNo) + "' ");
+
+            DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+            if (msg != "")
+            {
+                MessageBox.Show("* 환경설정 (오더피아 정보) 조회 중 오류- " + msg);
+            }
+            else if (dt.Rows.Count <= 0)
+            {
+                MessageBox.Show("* 환경설정 (오더피아 정보) 데이터가 없습니다 !! \r\n  정보를 등록해주세요. ");
+            }
+            else
+            {
+                string OPIA_ID = dt.Rows[0]["OPIA_ID"].ToString();
+                string OPIA_PASSWD = dt.Rows[0]["OPIA_PASSWD"].ToString();
+
+                if (OPIA_ID == "" || OPIA_PASSWD == "")
+                {
+                    MessageBox.Show("* 환경설정에 오더피아 정보가 등록되지 않아, 자동 로그인 할 수 없습니다.");
+                    System.Diagnostics.Process.Start("http://www.orderpia.com");
+                }
+                else
+                {
+                    System.Diagnostics.Process.Start("http://www.orderpia.com/logon.php?id=" + OPIA_ID + "&passwd=" + OPIA_PASSWD + " ");
+                }
+            }
+        }
+
+        private void btn_Excel_Click(object sender, EventArgs e)
+        {
+            if (xtraTabControl1.SelectedTabPageIndex != 1)
+            {
+                Func.ExportExcel(gv_1, this.Name, null, null);
+            }
+            else if (xtraTabControl1.SelectedTabPageIndex == 1)
+            {
+                Func.ExportExcel(gv_3, this.Name, null, null);
+            }
+        }
+
+        // LOOK UP EDIT 세팅
+        private void LookupEditSetting()
+        {
+            List<LueModel> lueList = new List<LueModel>();
+
+            DataTable dt = new DataTable();
+
+            StringBuilder sb = new StringBuilder();
+
+            lueList = Func.FindGncodeList("jg_gb", out msg, "", "AND FLD_NAME = '정품' ", "N", "전체", true);
+            lue_JgGb.Properties.DataSource = lueList;
+            lue_JgGb.Properties.DisplayMember = "DISPLAY";
+            lue_JgGb.Properties.ValueMember = "VALUE";
+            lue_JgGb.Properties.PopulateColumns();
+            lue_JgGb.Properties.Columns[0].Visible = false;
+            lue_JgGb.Properties.Columns[1].Visible = false;
+            lue_JgGb.Properties.Columns[2].Caption = "창고구분";
+            lue_JgGb.ItemIndex = 1;
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            Keys Key = (keyData & ~(Keys.Shift | Keys.Control));
+
+            switch (Key)
+            {
+                case Keys.F9: //삭제
+                    btn_Delete.PerformClick();
+                    break;
+                case Keys.F8: // 저장
+                    btn_Save.PerformClick();
+                    break;
+                case Keys.F3: // 화면 초기화
+                    btn_Clear.PerformClick();
+                    break;
+                case Keys.F10: // 조회
+                    btn_Search.PerformClick();
+                    break;
+                case Keys.Escape:
+                    this.Close();
+                    break;
+                default:
+                    return (base.ProcessCmdKey(ref msg, keyData));
+            }
+            return true;
+        }
+
+        private void btn_Search_Click(object sender, EventArgs e)
+        {
+            if (xtraTabControl1.SelectedTabPageIndex != 1)
+            {
+                SearchData();
+            }
+            else if (xtraTabControl1.SelectedTabPageIndex == 1)
+            {
+                ClearText2();
+                SearchData3();
+            }
+        }
+
+        private void SearchData()
+        {
+            StringBuilder sb = new StringBuilder();
+
+            string outBoundDate1 = txt_SublDate1.DateTime.ToString("yyyyMMdd");
+            string outBoundDate2 = txt_SublDate2.DateTime.ToString("yyyyMMdd");
+            string jg_gb = lue_JgGb.EditValue == null ? "" : lue_JgGb.EditValue.ToString();
+            
+
+            SplashScreenManager sm = new SplashScreenManager(this, typeof(LoadingForm), true, true);
+
+            BeginInvoke(new Action(() =>
+            {
+                int rowSelect = gv_1.FocusedRowHandle;
+
+                try
+                {
+                    sm.ShowWaitForm();
+                    sm.SetWaitFormCaption("Please wait");
+                    sm.SetWaitFormDescription("조회중입니다.");
+
+                    sb.Clear();
+
+                    sb.AppendLine("SELECT A.* , f_gncode('me_gb', a.me_Gb) ME_GBNM ");
+                    sb.AppendLine("FROM PIAMST A, (SELECT * FROM CUSTCL WHERE TAX_NO = '" + SqlText(taxNo) + "') B WHERE A.METAX_NO = B.METAX_NO(+) ");
+
+                    sb.AppendLine("AND  A.TAX_NO = '" + SqlText(taxNo) + "' ");
+                    sb.AppendLine("AND OUTBOUND_DATE BETWEEN '" + outBoundDate1 + "' AND '" + outBoundDate2 + "' ");
+
+                    if (txt_MecustNm.Text != "")
+                    {
+                        sb.AppendLine(" AND A.METAX_NO =  '" + SqlText(txt_MetaxNo.Text) + "'  ");
+                    }
+                    if (rdo_Send.EditValue != null && !rdo_Send.EditValue.ToString().Equals(""))
+                    {
+                        sb.AppendLine(" AND NVL(MOVE_YN,'N') = '" + SqlText(rdo_Send.EditValue.ToString()) + "' ");
+                    }
+                    
+                    sb.AppendLine("ORDER BY OUT_NO ");
+
+                    DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+
+                    if (msg != "")
+                    {
+                        MessageBox.Show("* 조회중 오류 !!- " + msg);
+                        return;
+                    }
+
+                    dt.Columns.Add("SEQ");
+
+                    gc_1.DataSource = dt;
+
+                    if (gv_1.RowCount == 0)
+                    {
+                        lbl_topMsg.Text = "조회 자료 없음 !!";
+                        txt_MecustNm.Focus();
+                        return;
+                    }
+                    else
+                    {
+                        lbl_topMsg.Text = "조회 완료 !!";
+                        gc_1.Focus();
+                        gv_1.FocusedRowHandle = rowSelect;
+                        gv_1.SelectRow(rowSelect);
+                    }
+                }
+                catch (Exception)
+                {
+
+                }
+                finally
+                {
+                    sm.CloseWaitForm();
+                }
+
+            }));
+        }
+
+        private void gv_1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            if (e.FocusedRowHandle < 0)
+            {
+                gc_2.DataSource = null;
+            }
+            else searchDate2();
+        }
+
+        private void searchDate2()
+        {
+            if (gv_1.GetFocusedRowCellValue(DELIVERY_CD) == null)
+            {
+                gc_1.DataSource = null;
+            }
+            else
+            {
+                string outBoundDate = gv_1.GetFocusedRowCellValue("OUTBOUND_DATE").ToString();
+                string deliveryCd = gv_1.GetFocusedRowCellValue("DELIVERY_CD").ToString();
+                string outNo = gv_1.GetFocusedRowCellValue("OUT_NO").ToString();
+
+                StringBuilder sb = new StringBuilder();
+                sb.AppendLine("SELECT * FROM PIADTL");
+                sb.AppendLine("WHERE outbound_date = '" + SqlText(outBoundDate) + "' AND ");
+                sb.AppendLine("TAX_NO = '" + SqlText(taxNo) + "' AND ");
+                if (deliveryCd == "") sb.AppendLine("DELIVERY_CD is null AND ");
+                else sb.AppendLine("DELIVERY_CD = '" + SqlText(deliveryCd) + "' AND ");
+                sb.AppendLine("OUT_NO = '" + SqlText(outNo) + "' ");
+                sb.AppendLine("ORDER BY LINE_NO ");
+
+                DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+                if (msg != "")
+                {
+                    MessageBox.Show("* 조회중 오류 !!- " + msg);
+                }
+                else gc_2.DataSource = dt;
+            }
+        }
+
+        private void btn_filePath_Click(object sender, EventArgs e)
+        {
+            findExcelPath();
+        }
+
+        // 엑셀 파일 선택
+        private void findExcelPath()
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            DialogResult dr = dlg.ShowDialog();
+            if (dr == DialogResult.OK)
+            {
+                txt_EdiPath.Text = string.Empty;
+                txt_EdiPath.Text = dlg.FileName;
+
+                string fileName = System.IO.Path.GetFileName(dlg.FileName);
+            }
+        }
+        // 엑셀 파일 첨부후 txt  인서트 이동 
+        private void btn_Trans_Click(object sender, EventArgs e)
+        {
+            string path = txt_EdiPath.Text;
+            if (path == "")
+            {
+                MessageBox.Show("선택된 파일이 없습니다.");
+            }
+            else
+            {
+                DataTable dt = new DataTable();
+                dt = ExcelToDataTable(txt_EdiPath.Text);
+
+                if (dt == null) return;
+                if (dt.Rows.Count == 0) return;
+                INSEDI_EXCEL(dt);
+            }
+        }
+
+        private DataTable ExcelToDataTable(string fullFilePath)
+        {
+            if (!fullFilePath.Contains("txt"))
+            {
+                MessageBox.Show("오더피아에서 받은 txt파일만 가능합니다.");
+                return null;
+            }
+
+            var dt = new DataTable();
+
+            string line;
+
+            var sreader = new System.IO.StreamReader(fullFilePath, Encoding.Default);
+            line = sreader.ReadLine();
+            if (line == null)
+            {
+                sreader.Close();
+                return dt;
+            }
+
+            string[] split = line.Split('\t');
+
+            for (int i = 0; i <= split.Count() - 1; i++)
+            {
+                var column = new DataColumn();
+                column.DataType = System.Type.GetType("System.String");
+                column.ColumnName = "Column" + (i + 1).ToString();
+                column.ReadOnly = true;
+                column.Unique = false;
+                dt.Columns.Add(column);
+            }
+
+            dt.Rows.Add(split);
+            while (sreader.Peek() != -1)
+            {
+                line = sreader.ReadLine();
+                split = line.Split('\t');
+                dt.Rows.Add(split);
+            }
+            sreader.Close();
+
+            return dt;
+        }
+    }
+}

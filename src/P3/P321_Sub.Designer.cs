@@ -1,0 +1,964 @@
+namespace DorviRen.Forms.P3
+{
+    partial class P321_Sub
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.gc_1 = new DevExpress.XtraGrid.GridControl();
+            this.gv_1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.SEQ = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SUBL_DATE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ItemTextEdit_Date = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.SUBL_NO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TAX_DATE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TSUBL_NO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.METAX_NO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MECUST_NM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.B_QTY = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.B_AMT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.DUNG_QTY = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.UPD_DATE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ItemTextEdit_DateTime = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.PM_REMK = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TAX_NO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.JPTAX_NO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.BESONG_GB = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.BESONG_CD = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_Search = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Clear = new DevExpress.XtraEditors.SimpleButton();
+            this.lbl_topMsg = new DevExpress.XtraEditors.LabelControl();
+            this.txt_SublDate1 = new DevExpress.XtraEditors.DateEdit();
+            this.txt_SublDate2 = new DevExpress.XtraEditors.DateEdit();
+            this.btn_Custme = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_MecustNm = new DevExpress.XtraEditors.TextEdit();
+            this.txt_MetaxNo = new DevExpress.XtraEditors.TextEdit();
+            this.rb_BansearchGb = new DevExpress.XtraEditors.RadioGroup();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Root2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem31 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem6 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem7 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem9 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem10 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem38 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem51 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gc_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemTextEdit_Date)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemTextEdit_DateTime)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate1.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate2.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MecustNm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MetaxNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rb_BansearchGb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem38)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.gc_1);
+            this.layoutControl1.Controls.Add(this.btn_Search);
+            this.layoutControl1.Controls.Add(this.btn_Clear);
+            this.layoutControl1.Controls.Add(this.lbl_topMsg);
+            this.layoutControl1.Controls.Add(this.txt_SublDate1);
+            this.layoutControl1.Controls.Add(this.txt_SublDate2);
+            this.layoutControl1.Controls.Add(this.btn_Custme);
+            this.layoutControl1.Controls.Add(this.txt_MecustNm);
+            this.layoutControl1.Controls.Add(this.txt_MetaxNo);
+            this.layoutControl1.Controls.Add(this.rb_BansearchGb);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(1270, 385, 650, 400);
+            this.layoutControl1.Root = this.Root;
+            this.layoutControl1.Size = new System.Drawing.Size(1200, 520);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // gc_1
+            // 
+            this.gc_1.Location = new System.Drawing.Point(12, 81);
+            this.gc_1.MainView = this.gv_1;
+            this.gc_1.Name = "gc_1";
+            this.gc_1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.ItemTextEdit_Date,
+            this.ItemTextEdit_DateTime});
+            this.gc_1.Size = new System.Drawing.Size(1176, 427);
+            this.gc_1.TabIndex = 35;
+            this.gc_1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gv_1});
+            // 
+            // gv_1
+            // 
+            this.gv_1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.SEQ,
+            this.SUBL_DATE,
+            this.SUBL_NO,
+            this.TAX_DATE,
+            this.TSUBL_NO,
+            this.METAX_NO,
+            this.MECUST_NM,
+            this.B_QTY,
+            this.B_AMT,
+            this.DUNG_QTY,
+            this.UPD_DATE,
+            this.PM_REMK,
+            this.TAX_NO,
+            this.JPTAX_NO,
+            this.BESONG_GB,
+            this.BESONG_CD});
+            this.gv_1.GridControl = this.gc_1;
+            this.gv_1.Name = "gv_1";
+            this.gv_1.OptionsView.ColumnAutoWidth = false;
+            this.gv_1.OptionsView.ShowFooter = true;
+            this.gv_1.OptionsView.ShowGroupPanel = false;
+            this.gv_1.OptionsView.ShowIndicator = false;
+            this.gv_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gv_1_KeyDown);
+            this.gv_1.DoubleClick += new System.EventHandler(this.gv_1_DoubleClick);
+            // 
+            // SEQ
+            // 
+            this.SEQ.Caption = "순번";
+            this.SEQ.FieldName = "SEQ";
+            this.SEQ.Name = "SEQ";
+            this.SEQ.OptionsColumn.AllowEdit = false;
+            this.SEQ.OptionsColumn.AllowMove = false;
+            this.SEQ.OptionsColumn.AllowSize = false;
+            this.SEQ.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.SEQ.OptionsFilter.AllowAutoFilter = false;
+            this.SEQ.OptionsFilter.AllowFilter = false;
+            this.SEQ.Visible = true;
+            this.SEQ.VisibleIndex = 0;
+            this.SEQ.Width = 45;
+            // 
+            // SUBL_DATE
+            // 
+            this.SUBL_DATE.Caption = "반품해체일자";
+            this.SUBL_DATE.ColumnEdit = this.ItemTextEdit_Date;
+            this.SUBL_DATE.FieldName = "SUBL_DATE";
+            this.SUBL_DATE.Name = "SUBL_DATE";
+            this.SUBL_DATE.OptionsColumn.AllowEdit = false;
+            this.SUBL_DATE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count, "SUBL_DATE", "{0:N0}건")});
+            this.SUBL_DATE.Visible = true;
+            this.SUBL_DATE.VisibleIndex = 1;
+            this.SUBL_DATE.Width = 90;
+            // 
+            // ItemTextEdit_Date
+            // 
+            this.ItemTextEdit_Date.AutoHeight = false;
+            this.ItemTextEdit_Date.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
+            this.ItemTextEdit_Date.MaskSettings.Set("mask", "\\d\\d\\d\\d\\.\\d\\d\\.\\d\\d");
+            this.ItemTextEdit_Date.MaskSettings.Set("allowBlankInput", null);
+            this.ItemTextEdit_Date.Name = "ItemTextEdit_Date";
+            this.ItemTextEdit_Date.UseMaskAsDisplayFormat = true;
+            // 
+            // SUBL_NO
+            // 
+            this.SUBL_NO.Caption = "전표번호";
+            this.SUBL_NO.FieldName = "SUBL_NO";
+            this.SUBL_NO.Name = "SUBL_NO";
+            this.SUBL_NO.OptionsColumn.AllowEdit = false;
+            this.SUBL_NO.Visible = true;
+            this.SUBL_NO.VisibleIndex = 2;
+            // 
+            // TAX_DATE
+            // 
+            this.TAX_DATE.Caption = "명세서일자";
+            this.TAX_DATE.ColumnEdit = this.ItemTextEdit_Date;
+            this.TAX_DATE.FieldName = "TAX_DATE";
+            this.TAX_DATE.Name = "TAX_DATE";
+            this.TAX_DATE.OptionsColumn.AllowEdit = false;
+            this.TAX_DATE.Visible = true;
+            this.TAX_DATE.VisibleIndex = 3;
+            this.TAX_DATE.Width = 90;
+            // 
+            // TSUBL_NO
+            // 
+            this.TSUBL_NO.Caption = "명세서번호";
+            this.TSUBL_NO.FieldName = "TSUBL_NO";
+            this.TSUBL_NO.Name = "TSUBL_NO";
+            this.TSUBL_NO.OptionsColumn.AllowEdit = false;
+            this.TSUBL_NO.Visible = true;
+            this.TSUBL_NO.VisibleIndex = 4;
+            // 
+            // METAX_NO
+            // 
+            this.METAX_NO.Caption = "서점코드";
+            this.METAX_NO.FieldName = "METAX_NO";
+            this.METAX_NO.Name = "METAX_NO";
+            this.METAX_NO.OptionsColumn.AllowEdit = false;
+            this.METAX_NO.Visible = true;
+            this.METAX_NO.VisibleIndex = 5;
+            this.METAX_NO.Width = 85;
+            // 
+            // MECUST_NM
+            // 
+            this.MECUST_NM.Caption = "서점";
+            this.MECUST_NM.FieldName = "MECUST_NM";
+            this.MECUST_NM.Name = "MECUST_NM";
+            this.MECUST_NM.OptionsColumn.AllowEdit = false;
+            this.MECUST_NM.Visible = true;
+            this.MECUST_NM.VisibleIndex = 6;
+            this.MECUST_NM.Width = 260;
+            // 
+            // B_QTY
+            // 
+            this.B_QTY.Caption = "반품부수";
+            this.B_QTY.DisplayFormat.FormatString = "N0";
+            this.B_QTY.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.B_QTY.FieldName = "B_QTY";
+            this.B_QTY.Name = "B_QTY";
+            this.B_QTY.OptionsColumn.AllowEdit = false;
+            this.B_QTY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "B_QTY", "{0:N0}")});
+            this.B_QTY.Visible = true;
+            this.B_QTY.VisibleIndex = 7;
+            this.B_QTY.Width = 90;
+            // 
+            // B_AMT
+            // 
+            this.B_AMT.Caption = "반품금액";
+            this.B_AMT.DisplayFormat.FormatString = "N0";
+            this.B_AMT.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.B_AMT.FieldName = "B_AMT";
+            this.B_AMT.Name = "B_AMT";
+            this.B_AMT.OptionsColumn.AllowEdit = false;
+            this.B_AMT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "B_AMT", "{0:N0}")});
+            this.B_AMT.Visible = true;
+            this.B_AMT.VisibleIndex = 8;
+            // 
+            // DUNG_QTY
+            // 
+            this.DUNG_QTY.Caption = "박스수";
+            this.DUNG_QTY.DisplayFormat.FormatString = "N0";
+            this.DUNG_QTY.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.DUNG_QTY.FieldName = "DUNG_QTY";
+            this.DUNG_QTY.Name = "DUNG_QTY";
+            this.DUNG_QTY.OptionsColumn.AllowEdit = false;
+            this.DUNG_QTY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "DUNG_QTY", "{0:N0}")});
+            this.DUNG_QTY.Visible = true;
+            this.DUNG_QTY.VisibleIndex = 9;
+            // 
+            // UPD_DATE
+            // 
+            this.UPD_DATE.Caption = "작업일시";
+            this.UPD_DATE.ColumnEdit = this.ItemTextEdit_DateTime;
+            this.UPD_DATE.FieldName = "UPD_DATE";
+            this.UPD_DATE.Name = "UPD_DATE";
+            this.UPD_DATE.OptionsColumn.AllowEdit = false;
+            this.UPD_DATE.Visible = true;
+            this.UPD_DATE.VisibleIndex = 10;
+            this.UPD_DATE.Width = 150;
+            // 
+            // ItemTextEdit_DateTime
+            // 
+            this.ItemTextEdit_DateTime.AutoHeight = false;
+            this.ItemTextEdit_DateTime.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
+            this.ItemTextEdit_DateTime.MaskSettings.Set("mask", "\\d\\d\\d\\d\\.\\d\\d\\.\\d\\d\\ \\d\\d\\:\\d\\d\\:\\d\\d");
+            this.ItemTextEdit_DateTime.Name = "ItemTextEdit_DateTime";
+            this.ItemTextEdit_DateTime.UseMaskAsDisplayFormat = true;
+            // 
+            // PM_REMK
+            // 
+            this.PM_REMK.Caption = "비고";
+            this.PM_REMK.FieldName = "PM_REMK";
+            this.PM_REMK.Name = "PM_REMK";
+            this.PM_REMK.OptionsColumn.AllowEdit = false;
+            this.PM_REMK.Visible = true;
+            this.PM_REMK.VisibleIndex = 11;
+            this.PM_REMK.Width = 160;
+            // 
+            // TAX_NO
+            // 
+            this.TAX_NO.Caption = "출판사코드";
+            this.TAX_NO.FieldName = "TAX_NO";
+            this.TAX_NO.Name = "TAX_NO";
+            this.TAX_NO.OptionsColumn.AllowEdit = false;
+            // 
+            // JPTAX_NO
+            // 
+            this.JPTAX_NO.Caption = "대표서점코드";
+            this.JPTAX_NO.FieldName = "JPTAX_NO";
+            this.JPTAX_NO.Name = "JPTAX_NO";
+            this.JPTAX_NO.OptionsColumn.AllowEdit = false;
+            // 
+            // BESONG_GB
+            // 
+            this.BESONG_GB.Caption = "배송구분";
+            this.BESONG_GB.FieldName = "BESONG_GB";
+            this.BESONG_GB.Name = "BESONG_GB";
+            this.BESONG_GB.OptionsColumn.AllowEdit = false;
+            // 
+            // BESONG_CD
+            // 
+            this.BESONG_CD.Caption = "배송업체";
+            this.BESONG_CD.FieldName = "BESONG_CD";
+            this.BESONG_CD.Name = "BESONG_CD";
+            this.BESONG_CD.OptionsColumn.AllowEdit = false;
+            // 
+            // btn_Search
+            // 
+            this.btn_Search.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
+            this.btn_Search.Location = new System.Drawing.Point(13, 13);
+            this.btn_Search.Name = "btn_Search";
+            this.btn_Search.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.btn_Search.Size = new System.Drawing.Size(76, 26);
+            this.btn_Search.StyleController = this.layoutControl1;
+            this.btn_Search.TabIndex = 0;
+            this.btn_Search.Tag = "Search";
+            this.btn_Search.Text = "조회\r\n[F10]";
+            this.btn_Search.Click += new System.EventHandler(this.btn_Search_Click);
+            // 
+            // btn_Clear
+            // 
+            this.btn_Clear.Location = new System.Drawing.Point(93, 13);
+            this.btn_Clear.Name = "btn_Clear";
+            this.btn_Clear.Size = new System.Drawing.Size(76, 26);
+            this.btn_Clear.StyleController = this.layoutControl1;
+            this.btn_Clear.TabIndex = 3;
+            this.btn_Clear.Tag = "Clear";
+            this.btn_Clear.Text = "초기화\r\n[F3]";
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
+            // 
+            // lbl_topMsg
+            // 
+            this.lbl_topMsg.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Horizontal;
+            this.lbl_topMsg.Location = new System.Drawing.Point(253, 17);
+            this.lbl_topMsg.Name = "lbl_topMsg";
+            this.lbl_topMsg.Size = new System.Drawing.Size(694, 17);
+            this.lbl_topMsg.StyleController = this.layoutControl1;
+            this.lbl_topMsg.TabIndex = 1;
+            // 
+            // txt_SublDate1
+            // 
+            this.txt_SublDate1.EditValue = null;
+            this.txt_SublDate1.EnterMoveNextControl = true;
+            this.txt_SublDate1.Location = new System.Drawing.Point(252, 51);
+            this.txt_SublDate1.Name = "txt_SublDate1";
+            this.txt_SublDate1.Properties.AutoHeight = false;
+            this.txt_SublDate1.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txt_SublDate1.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txt_SublDate1.Properties.MaskSettings.Set("useAdvancingCaret", true);
+            this.txt_SublDate1.Properties.MaxValue = new System.DateTime(2030, 12, 31, 23, 59, 0, 0);
+            this.txt_SublDate1.Size = new System.Drawing.Size(116, 26);
+            this.txt_SublDate1.StyleController = this.layoutControl1;
+            this.txt_SublDate1.TabIndex = 26;
+            // 
+            // txt_SublDate2
+            // 
+            this.txt_SublDate2.EditValue = null;
+            this.txt_SublDate2.EnterMoveNextControl = true;
+            this.txt_SublDate2.Location = new System.Drawing.Point(407, 51);
+            this.txt_SublDate2.Name = "txt_SublDate2";
+            this.txt_SublDate2.Properties.AutoHeight = false;
+            this.txt_SublDate2.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txt_SublDate2.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txt_SublDate2.Properties.MaskSettings.Set("useAdvancingCaret", true);
+            this.txt_SublDate2.Properties.MaxValue = new System.DateTime(2030, 12, 31, 23, 59, 0, 0);
+            this.txt_SublDate2.Size = new System.Drawing.Size(116, 26);
+            this.txt_SublDate2.StyleController = this.layoutControl1;
+            this.txt_SublDate2.TabIndex = 26;
+            // 
+            // btn_Custme
+            // 
+            this.btn_Custme.Location = new System.Drawing.Point(882, 51);
+            this.btn_Custme.Name = "btn_Custme";
+            this.btn_Custme.Size = new System.Drawing.Size(26, 26);
+            this.btn_Custme.StyleController = this.layoutControl1;
+            this.btn_Custme.TabIndex = 34;
+            this.btn_Custme.Text = "O";
+            this.btn_Custme.Click += new System.EventHandler(this.btn_Custme_Click);
+            // 
+            // txt_MecustNm
+            // 
+            this.txt_MecustNm.Location = new System.Drawing.Point(612, 51);
+            this.txt_MecustNm.Name = "txt_MecustNm";
+            this.txt_MecustNm.Properties.AutoHeight = false;
+            this.txt_MecustNm.Size = new System.Drawing.Size(191, 26);
+            this.txt_MecustNm.StyleController = this.layoutControl1;
+            this.txt_MecustNm.TabIndex = 30;
+            this.txt_MecustNm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_MecustNm_KeyDown);
+            this.txt_MecustNm.Leave += new System.EventHandler(this.txt_MecustNm_Leave);
+            // 
+            // txt_MetaxNo
+            // 
+            this.txt_MetaxNo.Enabled = false;
+            this.txt_MetaxNo.Location = new System.Drawing.Point(807, 51);
+            this.txt_MetaxNo.Name = "txt_MetaxNo";
+            this.txt_MetaxNo.Properties.AutoHeight = false;
+            this.txt_MetaxNo.Size = new System.Drawing.Size(71, 26);
+            this.txt_MetaxNo.StyleController = this.layoutControl1;
+            this.txt_MetaxNo.TabIndex = 31;
+            // 
+            // rb_BansearchGb
+            // 
+            this.rb_BansearchGb.EditValue = "N";
+            this.rb_BansearchGb.Location = new System.Drawing.Point(12, 51);
+            this.rb_BansearchGb.Name = "rb_BansearchGb";
+            this.rb_BansearchGb.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.rb_BansearchGb.Properties.Appearance.Options.UseBackColor = true;
+            this.rb_BansearchGb.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.rb_BansearchGb.Properties.Columns = 2;
+            this.rb_BansearchGb.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Default;
+            this.rb_BansearchGb.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("S", "반품해체일자"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("T", "명세서일자")});
+            this.rb_BansearchGb.Size = new System.Drawing.Size(236, 26);
+            this.rb_BansearchGb.StyleController = this.layoutControl1;
+            this.rb_BansearchGb.TabIndex = 5;
+            // 
+            // Root
+            // 
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.Root2,
+            this.simpleSeparator1,
+            this.layoutControlItem7,
+            this.layoutControlItem8,
+            this.layoutControlItem38,
+            this.layoutControlItem13,
+            this.layoutControlItem14,
+            this.layoutControlItem1,
+            this.layoutControlItem51});
+            this.Root.Name = "Root";
+            this.Root.Size = new System.Drawing.Size(1200, 520);
+            this.Root.TextVisible = false;
+            // 
+            // Root2
+            // 
+            this.Root2.AppearanceGroup.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceGroup.Options.UseFont = true;
+            this.Root2.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceItemCaption.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.Header.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.Header.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.HeaderActive.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.HeaderActive.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.HeaderDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.HeaderDisabled.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.HeaderHotTracked.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.HeaderHotTracked.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.PageClient.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.PageClient.Options.UseFont = true;
+            this.Root2.CustomizationFormText = "Root";
+            this.Root2.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root2.GroupBordersVisible = false;
+            this.Root2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem4,
+            this.layoutControlItem6,
+            this.layoutControlItem31,
+            this.emptySpaceItem6,
+            this.emptySpaceItem7,
+            this.emptySpaceItem9,
+            this.emptySpaceItem10});
+            this.Root2.Location = new System.Drawing.Point(0, 0);
+            this.Root2.Name = "Root2";
+            this.Root2.OptionsItemText.TextToControlDistance = 3;
+            this.Root2.OptionsPrint.AppearanceGroupCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceGroupCaption.Options.UseFont = true;
+            this.Root2.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.Root2.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.Root2.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.Root2.Padding = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
+            this.Root2.Size = new System.Drawing.Size(1180, 32);
+            this.Root2.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.Root2.Text = "Root";
+            this.Root2.TextVisible = false;
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem4.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem4.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem4.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem4.Control = this.btn_Search;
+            this.layoutControlItem4.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem4.CustomizationFormText = "layoutControlItem4";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem4.MaxSize = new System.Drawing.Size(80, 30);
+            this.layoutControlItem4.MinSize = new System.Drawing.Size(80, 30);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem4.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem4.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem4.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem4.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem4.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem4.Size = new System.Drawing.Size(80, 30);
+            this.layoutControlItem4.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem4.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem4.TextVisible = false;
+            // 
+            // layoutControlItem6
+            // 
+            this.layoutControlItem6.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem6.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem6.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem6.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem6.Control = this.btn_Clear;
+            this.layoutControlItem6.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem6.CustomizationFormText = "layoutControlItem6";
+            this.layoutControlItem6.Location = new System.Drawing.Point(80, 0);
+            this.layoutControlItem6.MaxSize = new System.Drawing.Size(80, 30);
+            this.layoutControlItem6.MinSize = new System.Drawing.Size(80, 30);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem6.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem6.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem6.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem6.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem6.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem6.Size = new System.Drawing.Size(80, 30);
+            this.layoutControlItem6.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem6.TextVisible = false;
+            // 
+            // layoutControlItem31
+            // 
+            this.layoutControlItem31.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem31.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem31.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem31.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem31.ContentHorzAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.layoutControlItem31.ContentVertAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.layoutControlItem31.Control = this.lbl_topMsg;
+            this.layoutControlItem31.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem31.CustomizationFormText = "layoutControlItem31";
+            this.layoutControlItem31.Location = new System.Drawing.Point(240, 0);
+            this.layoutControlItem31.Name = "layoutControlItem31";
+            this.layoutControlItem31.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem31.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem31.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem31.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem31.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem31.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem31.Size = new System.Drawing.Size(698, 30);
+            this.layoutControlItem31.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.SupportHorzAlignment;
+            this.layoutControlItem31.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem31.TextVisible = false;
+            // 
+            // emptySpaceItem6
+            // 
+            this.emptySpaceItem6.AllowHotTrack = false;
+            this.emptySpaceItem6.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem6.AppearanceItemCaption.Options.UseFont = true;
+            this.emptySpaceItem6.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem6.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.emptySpaceItem6.CustomizationFormText = "emptySpaceItem8";
+            this.emptySpaceItem6.Location = new System.Drawing.Point(1098, 0);
+            this.emptySpaceItem6.MaxSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem6.MinSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem6.Name = "emptySpaceItem6";
+            this.emptySpaceItem6.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem6.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.emptySpaceItem6.Size = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem6.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.emptySpaceItem6.Text = "emptySpaceItem8";
+            this.emptySpaceItem6.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // emptySpaceItem7
+            // 
+            this.emptySpaceItem7.AllowHotTrack = false;
+            this.emptySpaceItem7.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem7.AppearanceItemCaption.Options.UseFont = true;
+            this.emptySpaceItem7.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem7.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.emptySpaceItem7.CustomizationFormText = "emptySpaceItem8";
+            this.emptySpaceItem7.Location = new System.Drawing.Point(1018, 0);
+            this.emptySpaceItem7.MaxSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem7.MinSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem7.Name = "emptySpaceItem7";
+            this.emptySpaceItem7.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem7.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.emptySpaceItem7.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem7.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.emptySpaceItem7.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem7.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.emptySpaceItem7.Size = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem7.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.emptySpaceItem7.Text = "emptySpaceItem8";
+            this.emptySpaceItem7.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // emptySpaceItem9
+            // 
+            this.emptySpaceItem9.AllowHotTrack = false;
+            this.emptySpaceItem9.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem9.AppearanceItemCaption.Options.UseFont = true;
+            this.emptySpaceItem9.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem9.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.emptySpaceItem9.CustomizationFormText = "emptySpaceItem8";
+            this.emptySpaceItem9.Location = new System.Drawing.Point(938, 0);
+            this.emptySpaceItem9.MaxSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem9.MinSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem9.Name = "emptySpaceItem9";
+            this.emptySpaceItem9.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem9.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.emptySpaceItem9.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem9.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.emptySpaceItem9.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem9.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.emptySpaceItem9.Size = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem9.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.emptySpaceItem9.Text = "emptySpaceItem8";
+            this.emptySpaceItem9.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // emptySpaceItem10
+            // 
+            this.emptySpaceItem10.AllowHotTrack = false;
+            this.emptySpaceItem10.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem10.AppearanceItemCaption.Options.UseFont = true;
+            this.emptySpaceItem10.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem10.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.emptySpaceItem10.CustomizationFormText = "emptySpaceItem8";
+            this.emptySpaceItem10.Location = new System.Drawing.Point(160, 0);
+            this.emptySpaceItem10.MaxSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem10.MinSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem10.Name = "emptySpaceItem10";
+            this.emptySpaceItem10.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem10.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.emptySpaceItem10.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem10.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.emptySpaceItem10.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem10.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.emptySpaceItem10.Size = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem10.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.emptySpaceItem10.Text = "emptySpaceItem8";
+            this.emptySpaceItem10.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // simpleSeparator1
+            // 
+            this.simpleSeparator1.AllowHotTrack = false;
+            this.simpleSeparator1.Location = new System.Drawing.Point(0, 32);
+            this.simpleSeparator1.Name = "simpleSeparator1";
+            this.simpleSeparator1.Size = new System.Drawing.Size(1180, 7);
+            this.simpleSeparator1.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 3, 3);
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem7.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem7.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem7.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem7.Control = this.txt_SublDate1;
+            this.layoutControlItem7.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem7.CustomizationFormText = "수금일자";
+            this.layoutControlItem7.Location = new System.Drawing.Point(240, 39);
+            this.layoutControlItem7.MaxSize = new System.Drawing.Size(120, 30);
+            this.layoutControlItem7.MinSize = new System.Drawing.Size(120, 30);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem7.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem7.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem7.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem7.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem7.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem7.Size = new System.Drawing.Size(120, 30);
+            this.layoutControlItem7.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem7.Text = "입고일자";
+            this.layoutControlItem7.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem7.TextToControlDistance = 0;
+            this.layoutControlItem7.TextVisible = false;
+            // 
+            // layoutControlItem8
+            // 
+            this.layoutControlItem8.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem8.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem8.Control = this.txt_SublDate2;
+            this.layoutControlItem8.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem8.CustomizationFormText = "~";
+            this.layoutControlItem8.Location = new System.Drawing.Point(360, 39);
+            this.layoutControlItem8.MaxSize = new System.Drawing.Size(155, 30);
+            this.layoutControlItem8.MinSize = new System.Drawing.Size(155, 30);
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem8.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem8.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem8.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem8.Size = new System.Drawing.Size(155, 30);
+            this.layoutControlItem8.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem8.Text = "~";
+            this.layoutControlItem8.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem8.TextSize = new System.Drawing.Size(30, 20);
+            this.layoutControlItem8.TextToControlDistance = 5;
+            // 
+            // layoutControlItem38
+            // 
+            this.layoutControlItem38.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem38.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem38.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem38.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem38.Control = this.btn_Custme;
+            this.layoutControlItem38.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem38.CustomizationFormText = "layoutControlItem11";
+            this.layoutControlItem38.Location = new System.Drawing.Point(870, 39);
+            this.layoutControlItem38.MaxSize = new System.Drawing.Size(30, 30);
+            this.layoutControlItem38.MinSize = new System.Drawing.Size(30, 30);
+            this.layoutControlItem38.Name = "layoutControlItem38";
+            this.layoutControlItem38.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem38.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem38.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem38.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem38.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem38.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem38.Size = new System.Drawing.Size(310, 30);
+            this.layoutControlItem38.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem38.Text = "layoutControlItem11";
+            this.layoutControlItem38.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem38.TextVisible = false;
+            // 
+            // layoutControlItem13
+            // 
+            this.layoutControlItem13.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem13.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem13.Control = this.txt_MecustNm;
+            this.layoutControlItem13.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem13.CustomizationFormText = "매출처";
+            this.layoutControlItem13.Location = new System.Drawing.Point(515, 39);
+            this.layoutControlItem13.MaxSize = new System.Drawing.Size(280, 30);
+            this.layoutControlItem13.MinSize = new System.Drawing.Size(280, 30);
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem13.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem13.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem13.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem13.Size = new System.Drawing.Size(280, 30);
+            this.layoutControlItem13.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem13.Text = "서점";
+            this.layoutControlItem13.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem13.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem13.TextToControlDistance = 5;
+            // 
+            // layoutControlItem14
+            // 
+            this.layoutControlItem14.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem14.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem14.Control = this.txt_MetaxNo;
+            this.layoutControlItem14.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem14.CustomizationFormText = "layoutControlItem14";
+            this.layoutControlItem14.Location = new System.Drawing.Point(795, 39);
+            this.layoutControlItem14.MaxSize = new System.Drawing.Size(75, 30);
+            this.layoutControlItem14.MinSize = new System.Drawing.Size(75, 30);
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem14.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem14.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem14.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem14.Size = new System.Drawing.Size(75, 30);
+            this.layoutControlItem14.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem14.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem14.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem14.TextToControlDistance = 0;
+            this.layoutControlItem14.TextVisible = false;
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.gc_1;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 69);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(1180, 431);
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // layoutControlItem51
+            // 
+            this.layoutControlItem51.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem51.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem51.Control = this.rb_BansearchGb;
+            this.layoutControlItem51.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem51.CustomizationFormText = "상태";
+            this.layoutControlItem51.Location = new System.Drawing.Point(0, 39);
+            this.layoutControlItem51.MaxSize = new System.Drawing.Size(240, 30);
+            this.layoutControlItem51.MinSize = new System.Drawing.Size(240, 30);
+            this.layoutControlItem51.Name = "layoutControlItem51";
+            this.layoutControlItem51.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem51.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem51.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem51.Size = new System.Drawing.Size(240, 30);
+            this.layoutControlItem51.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem51.Text = "상태";
+            this.layoutControlItem51.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem51.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem51.TextToControlDistance = 0;
+            this.layoutControlItem51.TextVisible = false;
+            // 
+            // P321_Sub
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1200, 520);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "P321_Sub";
+            this.Text = "반품전표조회 [P321_Sub]";
+            this.Load += new System.EventHandler(this.P321_Sub_Load);
+            this.Shown += new System.EventHandler(this.P321_Sub_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.gc_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gv_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemTextEdit_Date)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ItemTextEdit_DateTime)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate1.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate2.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MecustNm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MetaxNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rb_BansearchGb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraEditors.SimpleButton btn_Search;
+        private DevExpress.XtraEditors.SimpleButton btn_Clear;
+        private DevExpress.XtraEditors.LabelControl lbl_topMsg;
+        private DevExpress.XtraLayout.LayoutControlGroup Root2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem7;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem9;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem10;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
+        private DevExpress.XtraEditors.DateEdit txt_SublDate1;
+        private DevExpress.XtraEditors.DateEdit txt_SublDate2;
+        private DevExpress.XtraEditors.SimpleButton btn_Custme;
+        private DevExpress.XtraEditors.TextEdit txt_MecustNm;
+        private DevExpress.XtraEditors.TextEdit txt_MetaxNo;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraGrid.GridControl gc_1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraGrid.Columns.GridColumn SEQ;
+        private DevExpress.XtraGrid.Columns.GridColumn SUBL_DATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit ItemTextEdit_Date;
+        private DevExpress.XtraGrid.Columns.GridColumn SUBL_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn METAX_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn MECUST_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn B_QTY;
+        private DevExpress.XtraGrid.Columns.GridColumn UPD_DATE;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit ItemTextEdit_DateTime;
+        private DevExpress.XtraGrid.Columns.GridColumn PM_REMK;
+        private DevExpress.XtraGrid.Columns.GridColumn TAX_NO;
+        private DevExpress.XtraEditors.RadioGroup rb_BansearchGb;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem51;
+        private DevExpress.XtraGrid.Columns.GridColumn TAX_DATE;
+        private DevExpress.XtraGrid.Columns.GridColumn B_AMT;
+        private DevExpress.XtraGrid.Columns.GridColumn DUNG_QTY;
+        private DevExpress.XtraGrid.Columns.GridColumn JPTAX_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn TSUBL_NO;
+        private DevExpress.XtraGrid.Columns.GridColumn BESONG_GB;
+        private DevExpress.XtraGrid.Columns.GridColumn BESONG_CD;
+    }
+}

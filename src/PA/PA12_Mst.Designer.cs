@@ -1,0 +1,797 @@
+namespace DorviRen.Forms.PA
+{
+    partial class PA12_Mst
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
+            this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
+            this.txt_SublDate = new DevExpress.XtraEditors.DateEdit();
+            this.btn_IpgoCd = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_IpgoNm = new DevExpress.XtraEditors.TextEdit();
+            this.txt_IpgoCd = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SublNo = new DevExpress.XtraEditors.TextEdit();
+            this.rb_SublGb = new DevExpress.XtraEditors.RadioGroup();
+            this.txt_PmRemk = new DevExpress.XtraEditors.TextEdit();
+            this.lue_JgGb = new DevExpress.XtraEditors.LookUpEdit();
+            this.txt_MeipNm = new DevExpress.XtraEditors.TextEdit();
+            this.txt_MeipCd = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem51 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btn_Save = new DevExpress.XtraEditors.SimpleButton();
+            this.lbl_topMsg = new DevExpress.XtraEditors.LabelControl();
+            this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.Root2 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem31 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem6 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).BeginInit();
+            this.groupControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).BeginInit();
+            this.layoutControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_IpgoNm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_IpgoCd.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rb_SublGb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PmRemk.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lue_JgGb.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MeipNm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MeipCd.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.groupControl1);
+            this.layoutControl1.Controls.Add(this.btn_Save);
+            this.layoutControl1.Controls.Add(this.lbl_topMsg);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(897, 134, 650, 400);
+            this.layoutControl1.Root = this.Root;
+            this.layoutControl1.Size = new System.Drawing.Size(610, 279);
+            this.layoutControl1.TabIndex = 0;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // groupControl1
+            // 
+            this.groupControl1.Controls.Add(this.layoutControl2);
+            this.groupControl1.Location = new System.Drawing.Point(12, 51);
+            this.groupControl1.Name = "groupControl1";
+            this.groupControl1.Size = new System.Drawing.Size(586, 216);
+            this.groupControl1.TabIndex = 4;
+            this.groupControl1.Text = "마스터정보";
+            // 
+            // layoutControl2
+            // 
+            this.layoutControl2.Controls.Add(this.txt_SublDate);
+            this.layoutControl2.Controls.Add(this.btn_IpgoCd);
+            this.layoutControl2.Controls.Add(this.txt_IpgoNm);
+            this.layoutControl2.Controls.Add(this.txt_IpgoCd);
+            this.layoutControl2.Controls.Add(this.txt_SublNo);
+            this.layoutControl2.Controls.Add(this.rb_SublGb);
+            this.layoutControl2.Controls.Add(this.txt_PmRemk);
+            this.layoutControl2.Controls.Add(this.lue_JgGb);
+            this.layoutControl2.Controls.Add(this.txt_MeipNm);
+            this.layoutControl2.Controls.Add(this.txt_MeipCd);
+            this.layoutControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl2.Location = new System.Drawing.Point(2, 27);
+            this.layoutControl2.Name = "layoutControl2";
+            this.layoutControl2.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(883, 120, 650, 400);
+            this.layoutControl2.Root = this.layoutControlGroup1;
+            this.layoutControl2.Size = new System.Drawing.Size(582, 187);
+            this.layoutControl2.TabIndex = 0;
+            this.layoutControl2.Text = "layoutControl2";
+            // 
+            // txt_SublDate
+            // 
+            this.txt_SublDate.EditValue = null;
+            this.txt_SublDate.Enabled = false;
+            this.txt_SublDate.EnterMoveNextControl = true;
+            this.txt_SublDate.Location = new System.Drawing.Point(88, 3);
+            this.txt_SublDate.Name = "txt_SublDate";
+            this.txt_SublDate.Properties.AutoHeight = false;
+            this.txt_SublDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txt_SublDate.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txt_SublDate.Properties.MaskSettings.Set("useAdvancingCaret", true);
+            this.txt_SublDate.Properties.MaxDate = new System.DateTime(2030, 12, 31, 23, 59, 0, 0);
+            this.txt_SublDate.Size = new System.Drawing.Size(111, 26);
+            this.txt_SublDate.StyleController = this.layoutControl2;
+            this.txt_SublDate.TabIndex = 26;
+            // 
+            // btn_IpgoCd
+            // 
+            this.btn_IpgoCd.Location = new System.Drawing.Point(438, 93);
+            this.btn_IpgoCd.Name = "btn_IpgoCd";
+            this.btn_IpgoCd.Size = new System.Drawing.Size(26, 26);
+            this.btn_IpgoCd.StyleController = this.layoutControl2;
+            this.btn_IpgoCd.TabIndex = 34;
+            this.btn_IpgoCd.Text = "O";
+            this.btn_IpgoCd.Click += new System.EventHandler(this.btn_IpgoCd_Click);
+            // 
+            // txt_IpgoNm
+            // 
+            this.txt_IpgoNm.Location = new System.Drawing.Point(88, 93);
+            this.txt_IpgoNm.Name = "txt_IpgoNm";
+            this.txt_IpgoNm.Properties.AutoHeight = false;
+            this.txt_IpgoNm.Size = new System.Drawing.Size(271, 26);
+            this.txt_IpgoNm.StyleController = this.layoutControl2;
+            this.txt_IpgoNm.TabIndex = 30;
+            this.txt_IpgoNm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_IpgoNm_KeyDown);
+            this.txt_IpgoNm.Leave += new System.EventHandler(this.txt_IpgoNm_Leave);
+            // 
+            // txt_IpgoCd
+            // 
+            this.txt_IpgoCd.Enabled = false;
+            this.txt_IpgoCd.Location = new System.Drawing.Point(363, 93);
+            this.txt_IpgoCd.Name = "txt_IpgoCd";
+            this.txt_IpgoCd.Properties.AutoHeight = false;
+            this.txt_IpgoCd.Size = new System.Drawing.Size(71, 26);
+            this.txt_IpgoCd.StyleController = this.layoutControl2;
+            this.txt_IpgoCd.TabIndex = 31;
+            // 
+            // txt_SublNo
+            // 
+            this.txt_SublNo.Enabled = false;
+            this.txt_SublNo.Location = new System.Drawing.Point(393, 3);
+            this.txt_SublNo.MinimumSize = new System.Drawing.Size(0, 26);
+            this.txt_SublNo.Name = "txt_SublNo";
+            this.txt_SublNo.Properties.AutoHeight = false;
+            this.txt_SublNo.Size = new System.Drawing.Size(71, 26);
+            this.txt_SublNo.StyleController = this.layoutControl2;
+            this.txt_SublNo.TabIndex = 33;
+            // 
+            // rb_SublGb
+            // 
+            this.rb_SublGb.EditValue = "11";
+            this.rb_SublGb.Location = new System.Drawing.Point(88, 153);
+            this.rb_SublGb.Name = "rb_SublGb";
+            this.rb_SublGb.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.rb_SublGb.Properties.Appearance.Options.UseBackColor = true;
+            this.rb_SublGb.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.rb_SublGb.Properties.Columns = 3;
+            this.rb_SublGb.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Default;
+            this.rb_SublGb.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("11", "제본소(신간,재판) "),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("16", "제본소외(본사등)")});
+            this.rb_SublGb.Size = new System.Drawing.Size(311, 26);
+            this.rb_SublGb.StyleController = this.layoutControl2;
+            this.rb_SublGb.TabIndex = 5;
+            // 
+            // txt_PmRemk
+            // 
+            this.txt_PmRemk.Location = new System.Drawing.Point(88, 123);
+            this.txt_PmRemk.Name = "txt_PmRemk";
+            this.txt_PmRemk.Properties.AutoHeight = false;
+            this.txt_PmRemk.Size = new System.Drawing.Size(471, 26);
+            this.txt_PmRemk.StyleController = this.layoutControl2;
+            this.txt_PmRemk.TabIndex = 30;
+            // 
+            // lue_JgGb
+            // 
+            this.lue_JgGb.EnterMoveNextControl = true;
+            this.lue_JgGb.Location = new System.Drawing.Point(88, 63);
+            this.lue_JgGb.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.lue_JgGb.Name = "lue_JgGb";
+            this.lue_JgGb.Properties.AutoHeight = false;
+            this.lue_JgGb.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lue_JgGb.Properties.NullText = "";
+            this.lue_JgGb.Size = new System.Drawing.Size(111, 26);
+            this.lue_JgGb.StyleController = this.layoutControl2;
+            this.lue_JgGb.TabIndex = 40;
+            // 
+            // txt_MeipNm
+            // 
+            this.txt_MeipNm.Enabled = false;
+            this.txt_MeipNm.Location = new System.Drawing.Point(88, 33);
+            this.txt_MeipNm.Name = "txt_MeipNm";
+            this.txt_MeipNm.Properties.AutoHeight = false;
+            this.txt_MeipNm.Size = new System.Drawing.Size(271, 26);
+            this.txt_MeipNm.StyleController = this.layoutControl2;
+            this.txt_MeipNm.TabIndex = 30;
+            this.txt_MeipNm.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_MeipNm_KeyDown);
+            this.txt_MeipNm.Leave += new System.EventHandler(this.txt_MeipNm_Leave);
+            // 
+            // txt_MeipCd
+            // 
+            this.txt_MeipCd.Enabled = false;
+            this.txt_MeipCd.Location = new System.Drawing.Point(363, 33);
+            this.txt_MeipCd.Name = "txt_MeipCd";
+            this.txt_MeipCd.Properties.AutoHeight = false;
+            this.txt_MeipCd.Size = new System.Drawing.Size(71, 26);
+            this.txt_MeipCd.StyleController = this.layoutControl2;
+            this.txt_MeipCd.TabIndex = 31;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem8,
+            this.layoutControlItem13,
+            this.layoutControlItem51,
+            this.layoutControlItem15,
+            this.emptySpaceItem1,
+            this.layoutControlItem2,
+            this.layoutControlItem23,
+            this.layoutControlItem24,
+            this.layoutControlItem9,
+            this.layoutControlItem14,
+            this.layoutControlItem27});
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(582, 187);
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // layoutControlItem8
+            // 
+            this.layoutControlItem8.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem8.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem8.Control = this.txt_SublDate;
+            this.layoutControlItem8.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem8.CustomizationFormText = "수금일자";
+            this.layoutControlItem8.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem8.MaxSize = new System.Drawing.Size(200, 30);
+            this.layoutControlItem8.MinSize = new System.Drawing.Size(200, 30);
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem8.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem8.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem8.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem8.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem8.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem8.Size = new System.Drawing.Size(200, 30);
+            this.layoutControlItem8.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem8.Text = "입고일자";
+            this.layoutControlItem8.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem8.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem8.TextToControlDistance = 5;
+            // 
+            // layoutControlItem13
+            // 
+            this.layoutControlItem13.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem13.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem13.Control = this.txt_IpgoNm;
+            this.layoutControlItem13.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem13.CustomizationFormText = "매출처";
+            this.layoutControlItem13.Location = new System.Drawing.Point(0, 90);
+            this.layoutControlItem13.MaxSize = new System.Drawing.Size(360, 30);
+            this.layoutControlItem13.MinSize = new System.Drawing.Size(360, 30);
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem13.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem13.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem13.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem13.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem13.Size = new System.Drawing.Size(360, 30);
+            this.layoutControlItem13.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem13.Text = "입고처";
+            this.layoutControlItem13.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem13.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem13.TextToControlDistance = 5;
+            // 
+            // layoutControlItem51
+            // 
+            this.layoutControlItem51.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem51.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem51.Control = this.rb_SublGb;
+            this.layoutControlItem51.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem51.CustomizationFormText = "상태";
+            this.layoutControlItem51.Location = new System.Drawing.Point(0, 150);
+            this.layoutControlItem51.MaxSize = new System.Drawing.Size(400, 30);
+            this.layoutControlItem51.MinSize = new System.Drawing.Size(400, 30);
+            this.layoutControlItem51.Name = "layoutControlItem51";
+            this.layoutControlItem51.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem51.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem51.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem51.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem51.Size = new System.Drawing.Size(580, 35);
+            this.layoutControlItem51.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem51.Text = "입고분류";
+            this.layoutControlItem51.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem51.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem51.TextToControlDistance = 5;
+            // 
+            // layoutControlItem15
+            // 
+            this.layoutControlItem15.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem15.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem15.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem15.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem15.Control = this.txt_SublNo;
+            this.layoutControlItem15.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem15.CustomizationFormText = "주문번호";
+            this.layoutControlItem15.Location = new System.Drawing.Point(305, 0);
+            this.layoutControlItem15.MaxSize = new System.Drawing.Size(160, 30);
+            this.layoutControlItem15.MinSize = new System.Drawing.Size(160, 30);
+            this.layoutControlItem15.Name = "layoutControlItem15";
+            this.layoutControlItem15.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem15.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem15.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem15.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem15.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem15.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem15.Size = new System.Drawing.Size(275, 30);
+            this.layoutControlItem15.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem15.Text = "전표번호";
+            this.layoutControlItem15.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem15.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem15.TextToControlDistance = 5;
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.Location = new System.Drawing.Point(200, 0);
+            this.emptySpaceItem1.MaxSize = new System.Drawing.Size(105, 30);
+            this.emptySpaceItem1.MinSize = new System.Drawing.Size(105, 30);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(105, 30);
+            this.emptySpaceItem1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem2.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem2.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem2.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem2.Control = this.txt_PmRemk;
+            this.layoutControlItem2.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem2.CustomizationFormText = "비고";
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 120);
+            this.layoutControlItem2.MaxSize = new System.Drawing.Size(560, 30);
+            this.layoutControlItem2.MinSize = new System.Drawing.Size(560, 30);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem2.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem2.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem2.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem2.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem2.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem2.Size = new System.Drawing.Size(580, 30);
+            this.layoutControlItem2.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem2.Text = "비고";
+            this.layoutControlItem2.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem2.TextToControlDistance = 5;
+            // 
+            // layoutControlItem23
+            // 
+            this.layoutControlItem23.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem23.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem23.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem23.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem23.Control = this.txt_MeipNm;
+            this.layoutControlItem23.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem23.CustomizationFormText = "매출처";
+            this.layoutControlItem23.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem23.MaxSize = new System.Drawing.Size(360, 30);
+            this.layoutControlItem23.MinSize = new System.Drawing.Size(360, 30);
+            this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem23.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem23.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem23.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem23.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem23.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem23.Size = new System.Drawing.Size(360, 30);
+            this.layoutControlItem23.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem23.Text = "매입처";
+            this.layoutControlItem23.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem23.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem23.TextToControlDistance = 5;
+            // 
+            // layoutControlItem24
+            // 
+            this.layoutControlItem24.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem24.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem24.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem24.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem24.Control = this.txt_MeipCd;
+            this.layoutControlItem24.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem24.CustomizationFormText = "layoutControlItem14";
+            this.layoutControlItem24.Location = new System.Drawing.Point(360, 30);
+            this.layoutControlItem24.MaxSize = new System.Drawing.Size(75, 30);
+            this.layoutControlItem24.MinSize = new System.Drawing.Size(75, 30);
+            this.layoutControlItem24.Name = "layoutControlItem24";
+            this.layoutControlItem24.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem24.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem24.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem24.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem24.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem24.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem24.Size = new System.Drawing.Size(220, 30);
+            this.layoutControlItem24.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem24.Text = "layoutControlItem14";
+            this.layoutControlItem24.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem24.TextToControlDistance = 0;
+            this.layoutControlItem24.TextVisible = false;
+            // 
+            // layoutControlItem9
+            // 
+            this.layoutControlItem9.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem9.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem9.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem9.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem9.Control = this.btn_IpgoCd;
+            this.layoutControlItem9.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem9.CustomizationFormText = "layoutControlItem11";
+            this.layoutControlItem9.Location = new System.Drawing.Point(435, 90);
+            this.layoutControlItem9.MaxSize = new System.Drawing.Size(30, 30);
+            this.layoutControlItem9.MinSize = new System.Drawing.Size(30, 30);
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem9.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem9.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem9.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem9.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem9.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem9.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem9.Size = new System.Drawing.Size(145, 30);
+            this.layoutControlItem9.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem9.Text = "layoutControlItem11";
+            this.layoutControlItem9.TextVisible = false;
+            // 
+            // layoutControlItem14
+            // 
+            this.layoutControlItem14.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem14.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem14.Control = this.txt_IpgoCd;
+            this.layoutControlItem14.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem14.CustomizationFormText = "layoutControlItem14";
+            this.layoutControlItem14.Location = new System.Drawing.Point(360, 90);
+            this.layoutControlItem14.MaxSize = new System.Drawing.Size(75, 30);
+            this.layoutControlItem14.MinSize = new System.Drawing.Size(75, 30);
+            this.layoutControlItem14.Name = "layoutControlItem14";
+            this.layoutControlItem14.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem14.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem14.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem14.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem14.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem14.Size = new System.Drawing.Size(75, 30);
+            this.layoutControlItem14.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem14.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem14.TextToControlDistance = 0;
+            this.layoutControlItem14.TextVisible = false;
+            // 
+            // layoutControlItem27
+            // 
+            this.layoutControlItem27.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem27.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem27.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem27.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem27.Control = this.lue_JgGb;
+            this.layoutControlItem27.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem27.CustomizationFormText = "계정코드";
+            this.layoutControlItem27.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem27.MaxSize = new System.Drawing.Size(200, 30);
+            this.layoutControlItem27.MinSize = new System.Drawing.Size(200, 30);
+            this.layoutControlItem27.Name = "layoutControlItem27";
+            this.layoutControlItem27.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem27.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem27.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem27.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem27.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem27.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem27.Size = new System.Drawing.Size(580, 30);
+            this.layoutControlItem27.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem27.Text = "창고";
+            this.layoutControlItem27.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.layoutControlItem27.TextSize = new System.Drawing.Size(80, 20);
+            this.layoutControlItem27.TextToControlDistance = 5;
+            // 
+            // btn_Save
+            // 
+            this.btn_Save.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
+            this.btn_Save.Location = new System.Drawing.Point(13, 13);
+            this.btn_Save.Name = "btn_Save";
+            this.btn_Save.ShowFocusRectangle = DevExpress.Utils.DefaultBoolean.False;
+            this.btn_Save.Size = new System.Drawing.Size(76, 26);
+            this.btn_Save.StyleController = this.layoutControl1;
+            this.btn_Save.TabIndex = 0;
+            this.btn_Save.Tag = "Search";
+            this.btn_Save.Text = "저장\r\n[F8]";
+            this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
+            // 
+            // lbl_topMsg
+            // 
+            this.lbl_topMsg.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Horizontal;
+            this.lbl_topMsg.Location = new System.Drawing.Point(93, 17);
+            this.lbl_topMsg.Name = "lbl_topMsg";
+            this.lbl_topMsg.Size = new System.Drawing.Size(424, 17);
+            this.lbl_topMsg.StyleController = this.layoutControl1;
+            this.lbl_topMsg.TabIndex = 1;
+            // 
+            // Root
+            // 
+            this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root.GroupBordersVisible = false;
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.Root2,
+            this.layoutControlItem1,
+            this.simpleSeparator1});
+            this.Root.Name = "Root";
+            this.Root.Size = new System.Drawing.Size(610, 279);
+            this.Root.TextVisible = false;
+            // 
+            // Root2
+            // 
+            this.Root2.AppearanceGroup.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceGroup.Options.UseFont = true;
+            this.Root2.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceItemCaption.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.Header.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.Header.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.HeaderActive.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.HeaderActive.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.HeaderDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.HeaderDisabled.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.HeaderHotTracked.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.HeaderHotTracked.Options.UseFont = true;
+            this.Root2.AppearanceTabPage.PageClient.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.AppearanceTabPage.PageClient.Options.UseFont = true;
+            this.Root2.CustomizationFormText = "Root";
+            this.Root2.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.Root2.GroupBordersVisible = false;
+            this.Root2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem4,
+            this.layoutControlItem31,
+            this.emptySpaceItem6});
+            this.Root2.Location = new System.Drawing.Point(0, 0);
+            this.Root2.Name = "Root2";
+            this.Root2.OptionsItemText.TextToControlDistance = 3;
+            this.Root2.OptionsPrint.AppearanceGroupCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceGroupCaption.Options.UseFont = true;
+            this.Root2.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.Root2.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.Root2.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("굴림", 9F);
+            this.Root2.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.Root2.Padding = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
+            this.Root2.Size = new System.Drawing.Size(590, 32);
+            this.Root2.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.Root2.Text = "Root";
+            this.Root2.TextVisible = false;
+            // 
+            // layoutControlItem4
+            // 
+            this.layoutControlItem4.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem4.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem4.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem4.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem4.Control = this.btn_Save;
+            this.layoutControlItem4.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem4.CustomizationFormText = "layoutControlItem4";
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem4.MaxSize = new System.Drawing.Size(80, 30);
+            this.layoutControlItem4.MinSize = new System.Drawing.Size(80, 30);
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.layoutControlItem4.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem4.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem4.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem4.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem4.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem4.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem4.Size = new System.Drawing.Size(80, 30);
+            this.layoutControlItem4.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem4.TextVisible = false;
+            // 
+            // layoutControlItem31
+            // 
+            this.layoutControlItem31.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem31.AppearanceItemCaption.Options.UseFont = true;
+            this.layoutControlItem31.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.layoutControlItem31.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.layoutControlItem31.ContentHorzAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.layoutControlItem31.ContentVertAlignment = DevExpress.Utils.VertAlignment.Center;
+            this.layoutControlItem31.Control = this.lbl_topMsg;
+            this.layoutControlItem31.ControlAlignment = System.Drawing.ContentAlignment.TopLeft;
+            this.layoutControlItem31.CustomizationFormText = "layoutControlItem31";
+            this.layoutControlItem31.Location = new System.Drawing.Point(80, 0);
+            this.layoutControlItem31.Name = "layoutControlItem31";
+            this.layoutControlItem31.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem31.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.layoutControlItem31.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem31.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.layoutControlItem31.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.layoutControlItem31.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.layoutControlItem31.Size = new System.Drawing.Size(428, 30);
+            this.layoutControlItem31.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.SupportHorzAlignment;
+            this.layoutControlItem31.TextVisible = false;
+            // 
+            // emptySpaceItem6
+            // 
+            this.emptySpaceItem6.AppearanceItemCaption.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem6.AppearanceItemCaption.Options.UseFont = true;
+            this.emptySpaceItem6.AppearanceItemCaptionDisabled.Font = new System.Drawing.Font("굴림", 9F);
+            this.emptySpaceItem6.AppearanceItemCaptionDisabled.Options.UseFont = true;
+            this.emptySpaceItem6.CustomizationFormText = "emptySpaceItem8";
+            this.emptySpaceItem6.Location = new System.Drawing.Point(508, 0);
+            this.emptySpaceItem6.MaxSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem6.MinSize = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem6.Name = "emptySpaceItem6";
+            this.emptySpaceItem6.OptionsPrint.AppearanceItem.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem6.OptionsPrint.AppearanceItem.Options.UseFont = true;
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemControl.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemControl.Options.UseFont = true;
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemText.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.emptySpaceItem6.OptionsPrint.AppearanceItemText.Options.UseFont = true;
+            this.emptySpaceItem6.Size = new System.Drawing.Size(80, 30);
+            this.emptySpaceItem6.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.emptySpaceItem6.Text = "emptySpaceItem8";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.groupControl1;
+            this.layoutControlItem1.Location = new System.Drawing.Point(0, 39);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(590, 220);
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // simpleSeparator1
+            // 
+            this.simpleSeparator1.Location = new System.Drawing.Point(0, 32);
+            this.simpleSeparator1.Name = "simpleSeparator1";
+            this.simpleSeparator1.Size = new System.Drawing.Size(590, 7);
+            this.simpleSeparator1.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 3, 3);
+            // 
+            // PA12_Mst
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(610, 279);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "PA12_Mst";
+            this.Text = "마스터수정 [PA12_Mst]";
+            this.Load += new System.EventHandler(this.PA12_Mst_Load);
+            this.Shown += new System.EventHandler(this.PA12_Mst_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
+            this.groupControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl2)).EndInit();
+            this.layoutControl2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_IpgoNm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_IpgoCd.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SublNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rb_SublGb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_PmRemk.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lue_JgGb.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MeipNm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_MeipCd.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem51)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Root2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraLayout.LayoutControlGroup Root;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraEditors.SimpleButton btn_Save;
+        private DevExpress.XtraEditors.LabelControl lbl_topMsg;
+        private DevExpress.XtraLayout.LayoutControlGroup Root2;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControl layoutControl2;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
+        private DevExpress.XtraEditors.DateEdit txt_SublDate;
+        private DevExpress.XtraEditors.SimpleButton btn_IpgoCd;
+        private DevExpress.XtraEditors.TextEdit txt_IpgoNm;
+        private DevExpress.XtraEditors.TextEdit txt_IpgoCd;
+        private DevExpress.XtraEditors.TextEdit txt_SublNo;
+        private DevExpress.XtraEditors.RadioGroup rb_SublGb;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem51;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraEditors.TextEdit txt_PmRemk;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraEditors.LookUpEdit lue_JgGb;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
+        private DevExpress.XtraEditors.TextEdit txt_MeipNm;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+        private DevExpress.XtraEditors.TextEdit txt_MeipCd;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+    }
+}
