@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 /************* History ****************
  * 2025.03.06  RATE_GB 컬럼 추가 

@@ -1,5 +1,4 @@
-using DorviRen.Models;
-using DorviRen.Manager;
+using static DorviRen.Models;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using DorviRen.Manager;
 
 namespace DorviRen.Forms.Comm
 {
@@ -98,7 +97,7 @@ namespace DorviRen.Forms.Comm
                 sbQry.AppendLine("ORDER BY SNAME ");
 
                 var res = new List<Models.SALESM>();
-                res = DB.SelectQryObjList<Models.SALESM>(sbQry.ToString(), out strErr);
+                res = Manager.DB.SelectQryObjList<Models.SALESM>(sbQry.ToString(), out strErr);
 
                 // Any non-empty error text from the query is shown behind a fixed prefix, and the
                 // grid is cleared.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Reflection;
-using DorviRen.Manager;
 using Oracle.ManagedDataAccess.Client;
 
 namespace DorviRen {
@@ -303,7 +302,7 @@ namespace DorviRen {
                                             // mask, so the column should yield that text shape,
                                             // for example via TO_CHAR(col,'YYYYMMDD').
                                             string dtStr = Convert.ToString(reader[inf.Name]);
-                                            DateTime dtReal = dtStr.StringToDate(Manager.Func.DateMaskType.YYYYMMDD);
+                                            DateTime dtReal = Manager.Func.StringToDate(dtStr, Func.DateMaskType.YYYYMMDD);
                                             inf.SetValue(obj, dtReal);
                                         }
                                         else {
@@ -403,7 +402,7 @@ namespace DorviRen {
                                         }
                                         else if (inf.PropertyType == typeof(DateTime)) {
                                             string dtStr = Convert.ToString(reader[inf.Name]);
-                                            DateTime dtReal = dtStr.StringToDate(Manager.Func.DateMaskType.YYYYMMDD);
+                                            DateTime dtReal = Manager.Func.StringToDate(dtStr, Func.DateMaskType.YYYYMMDD);
                                             inf.SetValue(obj, dtReal);
                                         }
                                         else

@@ -5,7 +5,7 @@ using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DorviRen.Models;
+using static DorviRen.Models;
 using System;
 using System.Drawing;
 using System.Linq;

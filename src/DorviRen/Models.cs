@@ -1931,12 +1931,16 @@ namespace DorviRen
             public string END_DATE { get; set; }
         }
         /// <summary>
-        /// Values read from the application ini. Both are strings and are null until loaded.
+        /// Values read from the application ini. All are strings; CUST_CD and UPDATER_VERSION are
+        /// null until loaded, the update/FTP server addresses default to the program's own.
         /// </summary>
         public class AppIniItems
         {
             public string CUST_CD { get; set; }
             public string UPDATER_VERSION { get; set; }
+            public string UPDATER_URL { get; set; } = "https://updates.example/download/EasyUpdater.exe";
+            public string FTP_HOST1 { get; set; } = "ftp://203.0.113.10:221";
+            public string FTP_HOST2 { get; set; } = "ftp://203.0.113.20";
         }
         /// <summary>
         /// Empty class with no members. Anything bound to it gets no columns.

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DorviRen.Services;
 
 namespace DorviRen.Login
@@ -512,7 +512,7 @@ namespace DorviRen.Login
                   {
                     new FtpSettings
                     {
-                        Host     = "ftp://203.0.113.10:221",
+                        Host     = ConfigService.Get().Inis.FTP_HOST1,
                         User     = "administrator",
                         Pass     = "<FTP_PASSWORD_1>",
                         BasePath = "/download",
@@ -520,7 +520,7 @@ namespace DorviRen.Login
                     },
                     new FtpSettings
                     {
-                        Host     = "ftp://203.0.113.20",
+                        Host     = ConfigService.Get().Inis.FTP_HOST2,
                         User     = "administrator",
                         Pass     = "<FTP_PASSWORD_2>",
                         BasePath = "/download",
@@ -529,7 +529,7 @@ namespace DorviRen.Login
                   };
 
                 //UpdateChecker 통해서 새 버전 있으면 EasyUpdater 실행
-                var checker = new UpdateChecker(servers, perRequestTimeoutMs: 2000, listTimeoutMs: 2000);
+                var checker = new UpdateChecker(servers, timeoutMs: 2000, readWriteTimeoutMs: 2000);
                 var current = checker.GetCurrentExeVersion();          // 현재 버전
                 var latest = await checker.GetLatestVersionAsync();   // 최신(서버/로컬 병합해서 최고값)
                 if (latest != null)
@@ -557,7 +557,7 @@ namespace DorviRen.Login
 
         private void DownloadEasyUpdater()
         {
-            string url = "https://updates.example/download/EasyUpdater.exe";
+            string url = ConfigService.Get().Inis.UPDATER_URL;
             string folder = Application.StartupPath;                 // 저장=프로그램 실행 폴더
             string fileName = GetFileNameFromUrl(url);
             if (string.IsNullOrWhiteSpace(fileName)) fileName = "EasyUpdater.exe";

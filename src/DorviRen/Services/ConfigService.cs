@@ -1,4 +1,4 @@
-using DorviRen.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Configuration;

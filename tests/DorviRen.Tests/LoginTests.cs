@@ -1,0 +1,43 @@
+using DevExpress.XtraEditors;
+using DorviRen.Login;
+using Xunit;
+
+namespace DorviRen.Tests
+{
+    public class LoginTests
+    {
+        static LoginTests() { TestEnv.Init(); }
+
+        static string Login(string taxNo, string salesNo, string passwd)
+        {
+            using (var frm = new FrmLogin())
+            {
+                TestEnv.Call(frm, "ConfigSetting");
+                TestEnv.Field<TextEdit>(frm, "txtTaxNo").Text = taxNo;
+                TestEnv.Field<TextEdit>(frm, "txtSalesNo").Text = salesNo;
+                TestEnv.Field<TextEdit>(frm, "txtPw").Text = passwd;
+                return (string)TestEnv.Call(frm, "LoginCheck");
+            }
+        }
+
+        [Fact]
+        public void PublisherLogsInAndEmployeeLogsInAsItself()
+        {
+            Assert.Equal("", Login(TestEnv.TaxNo, "", TestEnv.Passwd));
+            Assert.Equal("P" + TestEnv.TaxNo, LoginInfo.Default.EmpNo);
+            Assert.Equal("R000000", LoginInfo.Default.RLocCd);
+
+            Assert.Equal("", Login(TestEnv.TaxNo, TestEnv.SalesNo, TestEnv.Passwd));
+            Assert.Equal("S" + TestEnv.SalesNo, LoginInfo.Default.EmpNo);
+            Assert.Equal(TestEnv.SalesNo, LoginInfo.Default.SalesNo);
+        }
+
+        [Fact]
+        public void WrongPasswordAndEmptyIdAreRefused()
+        {
+            Assert.Equal("로그인 ID 또는 PW를 확인하세요 !", Login(TestEnv.TaxNo, "", "wrong"));
+            Assert.Equal("로그인 ID 또는 PW를 확인하세요 !", Login("", "", TestEnv.Passwd));
+            Assert.Equal("로그인 ID 또는 PW를 확인하세요 !", Login(TestEnv.TaxNo, TestEnv.SalesNo, "wrong"));
+        }
+    }
+}
