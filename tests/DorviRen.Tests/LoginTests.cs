@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using DorviRen.Login;
+using System.Windows.Forms;
 using Xunit;
 
 namespace DorviRen.Tests
@@ -38,6 +39,19 @@ namespace DorviRen.Tests
             Assert.Equal("로그인 ID 또는 PW를 확인하세요 !", Login(TestEnv.TaxNo, "", "wrong"));
             Assert.Equal("로그인 ID 또는 PW를 확인하세요 !", Login("", "", TestEnv.Passwd));
             Assert.Equal("로그인 ID 또는 PW를 확인하세요 !", Login(TestEnv.TaxNo, TestEnv.SalesNo, "wrong"));
+        }
+
+        [Fact]
+        public void LoginButtonShowsTheRefusal()
+        {
+            using (var frm = new FrmLogin())
+            {
+                TestEnv.Call(frm, "ConfigSetting");
+                TestEnv.Field<TextEdit>(frm, "txtTaxNo").Text = TestEnv.TaxNo;
+                TestEnv.Field<TextEdit>(frm, "txtPw").Text = "wrong";
+                var texts = TestEnv.Answering(DialogResult.OK, () => TestEnv.Click(frm, "btnLogin_Click"));
+                Assert.Equal(new[] { "로그인 ID 또는 PW를 확인하세요 !" }, texts);
+            }
         }
     }
 }

@@ -206,7 +206,26 @@ namespace DevExpress.XtraEditors
             if ((Inherited(n, "font-weight") ?? "").Contains("bold")) style |= FontStyle.Bold;
             for (var p = n; p != null; p = p.Parent)
                 if (p.Tag != null && p.Tag.Length == 2 && p.Tag[0] == 'h' && char.IsDigit(p.Tag[1])) { size = Font.Size * (1.6f - 0.15f * (p.Tag[1] - '1')); break; }
-            return new Font(Font.FontFamily, Math.Max(6f, size), style);
+            var key = (Math.Max(6f, size), style);
+            if (fontCache.TryGetValue(key, out var cached)) return cached;
+            return fontCache[key] = new Font(Font.FontFamily, key.Item1, style);
+        }
+
+        readonly Dictionary<(float, FontStyle), Font> fontCache = new Dictionary<(float, FontStyle), Font>();
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            foreach (var f in fontCache.Values) f.Dispose();
+            fontCache.Clear();
+            parsedFrom = null;
+            Invalidate();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { foreach (var f in fontCache.Values) f.Dispose(); fontCache.Clear(); }
+            base.Dispose(disposing);
         }
         #endregion
 

@@ -250,7 +250,7 @@ namespace DevExpress.XtraEditors.Controls
         {
             switch (keyData & Keys.KeyCode)
             {
-                case Keys.Left: case Keys.Right: case Keys.Up: case Keys.Down: case Keys.PageUp: case Keys.PageDown: return true;
+                case Keys.Left: case Keys.Right: case Keys.Up: case Keys.Down: case Keys.PageUp: case Keys.PageDown: case Keys.Enter: return true;
             }
             return base.IsInputKey(keyData);
         }

@@ -48,35 +48,52 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>The drop-down window: a borderless tool-strip drop-down that holds one control.</summary>
+    /// <summary>The drop-down window: a borderless tool-strip drop-down that holds one control at a time.
+    /// An editor keeps its window for its lifetime (Mono's message loop may still look at a closed drop-down).</summary>
     internal class EditorPopupWindow : ToolStripDropDown
     {
-        readonly ToolStripControlHost host;
-        public EditorPopupWindow(Control content)
+        ToolStripControlHost host;
+        public EditorPopupWindow()
         {
-            Content = content;
             AutoSize = false;
             Padding = Padding.Empty;
             Margin = Padding.Empty;
             DropShadowEnabled = false;
+        }
+        public Control Content { get; private set; }
+        internal PopupBaseEdit Owner;
+
+        /// <summary>Keys belong to the content (a calendar, a list), not to tool-strip item navigation; Esc cancels.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Escape) { Owner?.CancelPopup(); return true; }
+            return false;
+        }
+
+        public void SetContent(Control content)
+        {
+            Content = content;
             content.Margin = Padding.Empty;
             host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = content.Size };
             Items.Add(host);
             Size = new Size(content.Width + 2, content.Height + 2);
         }
-        public Control Content { get; }
 
-        /// <summary>Takes the content out so that closing the window leaves it alive.</summary>
+        /// <summary>Takes the content out of the window.</summary>
         public void Release()
         {
-            Items.Remove(host);
-            if (Content.Parent != null) Content.Parent.Controls.Remove(Content);
+            var c = Content;
+            if (c == null) return;
+            Content = null;
+            if (host != null) Items.Remove(host);
+            host = null;
+            if (c.Parent != null) c.Parent.Controls.Remove(c);
         }
     }
 
     public class PopupBaseEdit : ButtonEdit
     {
-        EditorPopupWindow popup;
+        EditorPopupWindow window, popup;
         bool closing;
 
         public PopupBaseEdit() { }
@@ -104,8 +121,13 @@ namespace DevExpress.XtraEditors
             if (popup != null || !Properties.ShowDropDown || Properties.ReadOnly || !Enabled || !IsHandleCreated) return;
             var content = GetPopupContent();
             if (content == null) return;
-            popup = new EditorPopupWindow(content);
-            popup.Closed += (s, e) => PopupWindowClosed(e.CloseReason);
+            if (window == null)
+            {
+                window = new EditorPopupWindow { Owner = this };
+                window.Closed += (s, e) => PopupWindowClosed(e.CloseReason);
+            }
+            window.SetContent(content);
+            popup = window;
             Properties.RaisePopup(this);
             popup.Show(this, new Point(0, Height));
             OnPopupShown(content);
@@ -140,16 +162,11 @@ namespace DevExpress.XtraEditors
         void Finish(EditorPopupWindow p, bool accept)
         {
             var content = p.Content;
-            if (KeepPopupContent) p.Release();
+            p.Release();
             OnPopupClosed(content, accept);
+            if (!KeepPopupContent) content.Dispose();
             Properties.RaiseCloseUp(this);
-            BeginInvokeSafe(() => { p.Dispose(); });
             if (!IsDisposed && CanFocus) Focus();
-        }
-
-        void BeginInvokeSafe(Action a)
-        {
-            if (IsHandleCreated && !IsDisposed) BeginInvoke(a); else a();
         }
 
         protected override void OnPressButton(EditorButton button)
@@ -189,7 +206,7 @@ namespace DevExpress.XtraEditors
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && popup != null) { var p = popup; popup = null; if (KeepPopupContent) p.Release(); p.Dispose(); }
+            if (disposing && popup != null) { var p = popup; popup = null; var c = p.Content; p.Close(); p.Release(); if (!KeepPopupContent) c?.Dispose(); }
             base.Dispose(disposing);
         }
     }

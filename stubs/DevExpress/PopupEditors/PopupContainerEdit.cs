@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
         {
             OwnerEdit = null;
             Visible = false;
-            if (homeParent != null && !homeParent.IsDisposed && Parent == null) homeParent.Controls.Add(this);
+            //X
             homeParent = null;
         }
     }

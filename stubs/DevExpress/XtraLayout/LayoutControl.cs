@@ -15,7 +15,7 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Control, ISupportInitialize, DevExpress.XtraEditors.IStyleController
+    public class LayoutControl : ScrollableControl, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         LayoutControlGroup root;
         int initCount;
@@ -77,7 +77,7 @@ namespace DevExpress.XtraLayout
                     layoutAgain = false;
                     pendingShown.Clear();
                     SuspendLayout();
-                    try { Place(root, ClientRectangle, true, pendingShown); }
+                    try { Place(root, ContentRectangle(), true, pendingShown); }
                     finally { ResumeLayout(false); }
                 } while (layoutAgain && ++passes < 4);
             }
@@ -85,6 +85,63 @@ namespace DevExpress.XtraLayout
             Invalidate();
             if (IsHandleCreated && Visible)
                 foreach (var t in pendingShown) if (!t.ShownRaised) t.RaiseShown();
+        }
+
+        /// <summary>The room the root group gets: the client area, or more (with scroll bars) when fixed-size items need more.</summary>
+        Rectangle ContentRectangle()
+        {
+            var need = new Size(MinExtent(root, true), MinExtent(root, false));
+            var client = ClientRectangle;
+            bool scroll = need.Width > client.Width + 1 || need.Height > client.Height + 1;
+            if (!scroll)
+            {
+                if (AutoScroll) { AutoScroll = false; AutoScrollMinSize = Size.Empty; }
+                return ClientRectangle;
+            }
+            if (!AutoScroll) AutoScroll = true;
+            if (AutoScrollMinSize != need) AutoScrollMinSize = need;
+            client = ClientRectangle;
+            var pos = AutoScrollPosition;
+            return new Rectangle(pos.X, pos.Y, Math.Max(client.Width, need.Width), Math.Max(client.Height, need.Height));
+        }
+
+        protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); LayoutItems(); }
+        protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); if (AutoScroll) LayoutItems(); }
+
+        /// <summary>The smallest extent an item can take along one axis: fixed items their size, the others their MinSize.</summary>
+        static int MinExtent(BaseLayoutItem i, bool horz)
+        {
+            if (i.IsHidden) return 0;
+            int design = horz ? i.Size.Width : i.Size.Height;
+            switch (i)
+            {
+                case TabbedControlGroup tg:
+                    {
+                        var ins = TabInsets(tg);
+                        int best = 0;
+                        foreach (LayoutGroup p in tg.TabPages) if (!p.IsHidden) best = Math.Max(best, MinExtent(p, horz));
+                        return best + (horz ? ins.Horizontal + tg.Spacing.Width : ins.Vertical + tg.Spacing.Height);
+                    }
+                case LayoutGroup g:
+                    {
+                        if (g.LayoutMode == LayoutMode.Table || !g.ChildItems().Any()) return Math.Min(design, 20);
+                        var ins = GroupInsets(g);
+                        return MinExtent(Tree(g), horz) + (horz ? ins.Horizontal + g.Spacing.Width : ins.Vertical + g.Spacing.Height);
+                    }
+            }
+            if (ItemMax(i, horz, design) <= design) return design;
+            int m = i.SizeConstraintsType == SizeConstraintsType.Custom ? (horz ? i.MinSize.Width : i.MinSize.Height) : 0;
+            return Math.Min(design, m > 0 ? m : 20);
+        }
+
+        static int MinExtent(Node n, bool horz)
+        {
+            if (n.Item != null) return MinExtent(n.Item, horz);
+            if (n.Free) return n.FreeItems.Count == 0 ? 0 : (horz ? n.Design.Width : n.Design.Height) / 2;
+            var vis = n.Kids.Where(IsShown).ToList();
+            if (vis.Count == 0) return 0;
+            bool along = horz != n.Vertical;
+            return along ? vis.Sum(k => MinExtent(k, horz)) : vis.Max(k => MinExtent(k, horz));
         }
 
         /// <summary>Places one item at r (client coordinates); shown=false hides it and all it holds.</summary>
@@ -403,6 +460,7 @@ namespace DevExpress.XtraLayout
             int count = n.Kids.Count;
             var size = new int[count];
             var max = new int[count];
+            var min = new int[count];
             var design = new int[count];
             var vis = new bool[count];
             for (int k = 0; k < count; k++)
@@ -411,9 +469,10 @@ namespace DevExpress.XtraLayout
                 design[k] = horz ? n.Kids[k].Design.Width : n.Kids[k].Design.Height;
                 size[k] = vis[k] ? design[k] : 0;
                 max[k] = vis[k] ? MaxExtent(n.Kids[k], horz) : 0;
+                min[k] = vis[k] ? MinExtent(n.Kids[k], horz) : 0;
             }
             int total = horz ? r.Width : r.Height;
-            Share(size, max, design, vis, total);
+            Share(size, max, min, design, vis, total);
             int pos = horz ? r.X : r.Y;
             for (int k = 0; k < count; k++)
             {
@@ -424,7 +483,7 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>Grows (or shrinks) the parts that may change so that they fill total, in proportion to their design size.</summary>
-        static void Share(int[] size, int[] max, int[] design, bool[] vis, int total)
+        static void Share(int[] size, int[] max, int[] min, int[] design, bool[] vis, int total)
         {
             int extra = total - size.Sum();
             var open = Enumerable.Range(0, size.Length).Where(k => vis[k] && max[k] > size[k]).ToList();
@@ -444,15 +503,21 @@ namespace DevExpress.XtraLayout
             }
             if (extra < 0)
             {
-                var grow = Enumerable.Range(0, size.Length).Where(k => vis[k] && max[k] > design[k]).ToList();
-                if (grow.Count == 0) grow = Enumerable.Range(0, size.Length).Where(k => vis[k]).ToList();
-                double weight = grow.Sum(k => Math.Max(1, size[k]));
-                int need = -extra, taken = 0;
-                foreach (int k in grow)
+                // shrink the parts that may change, down to their smallest size, then (if still too big) everything
+                int need = -extra;
+                for (int pass = 0; pass < 2 && need > 0; pass++)
                 {
-                    int cut = Math.Min(size[k], (int)Math.Ceiling(need * Math.Max(1, size[k]) / weight));
-                    cut = Math.Min(cut, need - taken);
-                    size[k] -= cut; taken += cut;
+                    var room = Enumerable.Range(0, size.Length).Select(k => !vis[k] ? 0 : pass == 0 ? Math.Max(0, size[k] - Math.Max(min[k], max[k] > design[k] ? 0 : size[k])) : size[k]).ToArray();
+                    double roomSum = room.Sum();
+                    if (roomSum <= 0) continue;
+                    int taken = 0;
+                    for (int k = 0; k < size.Length && taken < need; k++)
+                    {
+                        int cut = Math.Min(room[k], (int)Math.Ceiling(need * room[k] / roomSum));
+                        cut = Math.Min(cut, need - taken);
+                        size[k] -= cut; taken += cut;
+                    }
+                    need -= taken;
                 }
             }
         }

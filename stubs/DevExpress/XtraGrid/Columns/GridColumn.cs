@@ -46,6 +46,7 @@ namespace DevExpress.XtraGrid.Columns
         public object Tag { get; set; }
         public int Width { get { return width; } set { width = Math.Max(1, value); Changed(true); } }
         public int MinWidth { get; set; } = 20;
+        internal void SetWidthSilently(int w) { width = Math.Max(1, w); }
         public int MaxWidth { get; set; }
         public FixedStyle Fixed { get { return fixedStyle; } set { fixedStyle = value; Changed(true); } }
         public FormatInfo DisplayFormat { get; }

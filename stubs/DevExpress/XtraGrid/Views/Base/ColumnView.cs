@@ -543,7 +543,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Validates the focused row when it was changed (or is the row being added) and commits a new row.</summary>
         bool LeaveRow()
         {
-            if (focusedRowHandle == GridControl.NewItemRowHandle && newRow != null) return CommitNewRow(false);
+            if (focusedRowHandle == GridControl.NewItemRowHandle && newRow != null) return CommitNewRow(true);
             if (rowModified && IsDataRow(focusedRowHandle))
             {
                 if (!RunValidateRow(focusedRowHandle)) return false;
@@ -622,11 +622,12 @@ namespace DevExpress.XtraGrid.Views.Base
             int h = rows.FindIndex(r => Equals(RowKey(r), row));
             summariesDirty = true;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, h >= 0 ? rows[h] : row));
+            LayoutChanged();
             if (!keepFocus && focusedRowHandle == GridControl.NewItemRowHandle && h >= 0)
             {
                 focusedRowHandle = h;
+                RaiseFocusedRowChanged(GridControl.NewItemRowHandle, h);
             }
-            LayoutChanged();
             return true;
         }
 

@@ -91,7 +91,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         Columns.Add(new DataGridViewTextBoxColumn { Tag = c, Name = "dx" + Columns.Count, SortMode = DataGridViewColumnSortMode.Programmatic, MinimumWidth = 2 });
                     shown = want; hasSelector = selector;
                 }
-                AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                 bool frozenRun = true;
                 for (int i = 0; i < Columns.Count; i++)
                 {
@@ -99,8 +99,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var c = dc.Tag as GridColumn;
                     if (c == null) continue;
                     dc.HeaderText = c.GetCaption();
-                    if (view.OptionsView.ColumnAutoWidth) dc.FillWeight = Math.Max(1, c.Width);
-                    else dc.Width = Math.Max(2, c.Width);
+                    dc.Width = Math.Max(2, c.Width);
                     dc.Resizable = c.OptionsColumn.AllowSize && !c.OptionsColumn.FixedWidth ? DataGridViewTriState.True : DataGridViewTriState.False;
                     frozenRun &= c.Fixed == FixedStyle.Left;
                     dc.Frozen = frozenRun;
@@ -135,8 +134,40 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
             }
             finally { syncing--; }
+            FitColumns();
             SyncCurrentCell();
             Invalidate();
+        }
+
+        /// <summary>ColumnAutoWidth: the columns share the visible width in proportion to their Width.</summary>
+        void FitColumns()
+        {
+            if (!view.OptionsView.ColumnAutoWidth || Columns.Count == 0) return;
+            int avail = ClientSize.Width - (RowHeadersVisible ? RowHeadersWidth : 0) - 2;
+            if (Controls.OfType<VScrollBar>().Any(b => b.Visible)) avail -= SystemInformation.VerticalScrollBarWidth;
+            var cols = Columns.Cast<DataGridViewColumn>().ToList();
+            foreach (var dc in cols) if (!(dc.Tag is GridColumn)) avail -= dc.Width;
+            var data = cols.Where(dc => dc.Tag is GridColumn).ToList();
+            int total = data.Sum(dc => Math.Max(1, ((GridColumn)dc.Tag).Width));
+            if (avail <= data.Count * 10 || total <= 0) return;
+            syncing++;
+            try
+            {
+                int used = 0;
+                for (int i = 0; i < data.Count; i++)
+                {
+                    int w = i == data.Count - 1 ? avail - used : Math.Max(10, (int)((long)Math.Max(1, ((GridColumn)data[i].Tag).Width) * avail / total));
+                    used += w;
+                    data[i].Width = Math.Max(10, w);
+                }
+            }
+            finally { syncing--; }
+        }
+
+        protected override void OnClientSizeChanged(EventArgs e)
+        {
+            base.OnClientSizeChanged(e);
+            if (view.OptionsView.ColumnAutoWidth) { FitColumns(); view.footer?.Invalidate(); }
         }
 
         public void SyncCurrentCell()
@@ -396,6 +427,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
             base.OnColumnWidthChanged(e);
+            if (syncing == 0 && !view.OptionsView.ColumnAutoWidth && e.Column.Tag is GridColumn gc) gc.SetWidthSilently(e.Column.Width);
             view.footer?.Invalidate();
         }
 
@@ -523,6 +555,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             ed.KeyPress += Editor_KeyPress;
             ed.Disposed += (s, a) => { if (hosted == s) hosted = null; };
             ed.Focus();
+            if (view.OptionsBehavior.AutoSelectAllInEditor) ed.SelectAll();
             return true;
         }
 

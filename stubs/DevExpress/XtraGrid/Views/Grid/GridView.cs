@@ -230,8 +230,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var a = new AppearanceObject();
             a.Assign(pa.Row);
             Merge(a, column.AppearanceCell);
-            if (a.TextOptions.HAlignment == HorzAlignment.Default)
-                a.TextOptions.HAlignment = IsNumber(value) ? HorzAlignment.Far : HorzAlignment.Near;
             bool focused = rowHandle == FocusedRowHandle;
             bool selected = IsMultiSelect && IsRowSelected(rowHandle);
             var state = (focused ? GridRowCellState.Focused : 0) | (selected ? GridRowCellState.Selected : 0)
@@ -251,6 +249,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 else if (selected) Merge(a, pa.SelectedRow);
             }
             if (focused && column == FocusedColumn && OptionsSelection.EnableAppearanceFocusedCell && !CheckBoxSelector) Merge(a, pa.FocusedCell);
+            if (a.TextOptions.HAlignment == HorzAlignment.Default)
+                a.TextOptions.HAlignment = column.AppearanceCell.TextOptions.HAlignment != HorzAlignment.Default ? column.AppearanceCell.TextOptions.HAlignment
+                    : IsNumber(value) ? HorzAlignment.Far : HorzAlignment.Near;
             return a;
         }
 
