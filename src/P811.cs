@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DorviRen.Manager;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports;
@@ -11,7 +10,7 @@ using DevExpress.XtraReports.UI;
 using System.Text;
 using System.Security.Cryptography;
 using DorviRen.Reports.P8;
-using Help;                                                                                                                                                                                                                                                                                                                                                     namespace DorviRen.Forms.P8 { public partial class P811 : DevExpress.XtraEditors.XtraForm { public P811 () { InitializeComponent (); } string taxNo = LoginInfo.Default.TaxNo; string empNo = LoginInfo.Default.SalesNo; string msg = ""; private void P811_Load (object sender, EventArgs e) { ClearText (); }protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { Keys key_code = keyData & ~(Keys.Shift | Keys.Control); switch (key_code) { case Keys.F3: btn_Clear.PerformClick(); break; case Keys.F10: btn_Search.PerformClick(); break; case Keys.Escape: this.Close(); break; default: return base.ProcessCmdKey(ref msg, keyData); } return true; } private void ClearText() { txt_sttDate.DateTime = DorviRen.Manager.Func.StringToDate(DateTime.Today.Year.ToString()+"0101", DorviRen.Manager.Func.DateMaskType.YYYYMMDD); txt_endDate.DateTime = System.DateTime.Today; gv_P811.ActiveFilter.Clear(); gv_P811.SortInfo.Clear (); gc_P811.DataSource = null; txt_sttDate.Focus (); } private void btn_Search_Click (object sender, EventArgs e) { SearchData (); }
+namespace DorviRen.Forms.P8 { public partial class P811 : DevExpress.XtraEditors.XtraForm { public P811 () { InitializeComponent (); } string taxNo = LoginInfo.Default.TaxNo; string empNo = LoginInfo.Default.SalesNo; string msg = ""; private void P811_Load (object sender, EventArgs e) { ClearText (); }protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { Keys key_code = keyData & ~(Keys.Shift | Keys.Control); switch (key_code) { case Keys.F3: btn_Clear.PerformClick(); break; case Keys.F10: btn_Search.PerformClick(); break; case Keys.Escape: this.Close(); break; default: return base.ProcessCmdKey(ref msg, keyData); } return true; } private void ClearText() { txt_sttDate.DateTime = DorviRen.Manager.Func.StringToDate(DateTime.Today.Year.ToString()+"0101", Func.DateMaskType.YYYYMMDD); txt_endDate.DateTime = System.DateTime.Today; gv_P811.ActiveFilter.Clear(); gv_P811.SortInfo.Clear (); gc_P811.DataSource = null; txt_sttDate.Focus (); } private void btn_Search_Click (object sender, EventArgs e) { SearchData (); }
         /// <summary>
         /// Doubles single quotes so a value stays inside a SQL string literal; O'Neil becomes
         /// O''Neil. Null becomes an empty string.
@@ -52,7 +51,7 @@ using Help;                                                                     
                     sb.AppendLine("    AND MG_YYMM BETWEEN '"+sttDate+"' AND '"+endDate+"' ");
 					sb.AppendLine("    AND VIEW_YN = 'Y' ");
 					sb.AppendLine("  ORDER BY MG_YYMM DESC ");
-                    DataTable dt = DB.SelectQryDataTable (sb.ToString (), out msg);
+                    DataTable dt = Manager.DB.SelectQryDataTable (sb.ToString (), out msg);
             
                     // A non-empty msg from DB means the query failed; dt is not bound in that
                     // case.
@@ -110,7 +109,7 @@ using Help;                                                                     
       		sb.AppendLine(" SELECT fld_name FROM GNCODE WHERE FLD_ID = 'smart_cd' and fld_code is not null ");
       		// The GNCODE 'smart_cd' value chooses both the query set and the report class. Any
       		// value other than the four named ones falls through to the default RP811 path.
-      		string smartCd = DB.SelectQryString (sb.ToString(), out msg);
+      		string smartCd = Manager.DB.SelectQryString (sb.ToString(), out msg);
       		if(smartCd == "KOREA")
 			{
       			sb.Clear ();
@@ -264,7 +263,7 @@ using Help;                                                                     
 				sb.AppendLine(" ORDER BY A.DAYS ASC ");
 			}
 			
-			DataTable dt = DB.SelectQryDataTable (sb.ToString (), out msg);
+			DataTable dt = Manager.DB.SelectQryDataTable (sb.ToString (), out msg);
 			
 			// Pads the daily table to at least 31 rows so every bill layout gets the same number
 			// of detail lines. A 28-day February gets 3 blank rows; a 31-day month gets none. The
@@ -424,7 +423,7 @@ using Help;                                                                     
 			
 			
 			
-      			DataTable report1 = DB.SelectQryDataTable(sb.ToString(), out msg);
+      			DataTable report1 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
       			if (msg != "")
       			{
       				MessageBox.Show (msg);
@@ -465,7 +464,7 @@ using Help;                                                                     
 						sb.AppendLine(" and c.tax_no = a.tax_no ");
 					}
       						
-      				DataTable report2 = DB.SelectQryDataTable(sb.ToString(), out msg);
+      				DataTable report2 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
       				if (msg != "")
       				{
       					MessageBox.Show (msg);
@@ -493,7 +492,7 @@ using Help;                                                                     
 						sb.AppendLine(" and b.MG_YYMM = '" + mgYYmm + "' ");
 						sb.AppendLine(" ) ");
 	      				
-		      			DataTable report3 = DB.SelectQryDataTable(sb.ToString(), out msg);
+		      			DataTable report3 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 		      			if (msg != "")
 		      			{
 		      				MessageBox.Show (msg);
@@ -519,7 +518,7 @@ using Help;                                                                     
                         		sb.AppendLine("        SUBSTRB('"+mgYYmm+"',1,4)||'년 '||SUBSTRB('"+mgYYmm+"',5,2)||'월 '||SUBSTRB(last_day(to_date('"+mgYYmm+"','yyyymm')),7,2)||'일' PM_TIME ");
                         		sb.AppendLine("    FROM GNCODE ");
 		      					sb.AppendLine("   WHERE FLD_ID = 'chung_remk' ");
-								DataTable report4 = DB.SelectQryDataTable(sb.ToString(), out msg);
+								DataTable report4 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 				      			if (msg != "")
 				      			{
 				      				MessageBox.Show (msg);
@@ -539,7 +538,7 @@ using Help;                                                                     
 								sb.AppendLine(" substrb('" + mgYYmm + "',1,4)||'년 '||substrb('" + mgYYmm + "',5,2)||'월 '||substr(last_day(to_date('" + mgYYmm + "','yyyymm')),7,2)||'일' PM_TIME ");
 								sb.AppendLine(" from gncode ");
 								sb.AppendLine("  where fld_id = 'chung_remk' ");
-								DataTable report4 = DB.SelectQryDataTable(sb.ToString(), out msg);
+								DataTable report4 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 								if (msg != "")
 								{
 									MessageBox.Show (msg);
@@ -559,7 +558,7 @@ using Help;                                                                     
                         		sb.AppendLine(" substrb('"+mgYYmm+"',1,4)||'년 '||substrb('"+mgYYmm+"',5,2)||'월 '||substr(last_day(to_date('"+mgYYmm+"','yyyymm')),7,2)||'일' PM_TIME ");
                         		sb.AppendLine(" from gncode ");
 								sb.AppendLine("  where fld_id = 'chung_remk' ");
-								DataTable report4 = DB.SelectQryDataTable(sb.ToString(), out msg);
+								DataTable report4 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 				      			if (msg != "")
 				      			{
 				      				MessageBox.Show (msg);
@@ -594,7 +593,7 @@ using Help;                                                                     
 									// The IN list holds a single month; only that month's bill row
 									// for taxNo is stamped.
 									sb.AppendLine("    AND MG_YYMM IN ('"+ mgYYmm +"')");
-									DB.ExecuteQry(sb.ToString(), out msg);
+									Manager.DB.ExecuteQry(sb.ToString(), out msg);
 									if (msg != "") {
 										MessageBox.Show ("* 미리보기 중 오류 !!- " + msg);
 									}else {
@@ -622,7 +621,7 @@ using Help;                                                                     
 									sb.AppendLine("    SET PRT_TIME = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS')");
 									sb.AppendLine("  WHERE TAX_NO = '"+taxNo+"'");
 									sb.AppendLine("    AND MG_YYMM IN ('"+ mgYYmm +"')");
-									DB.ExecuteQry(sb.ToString(), out msg);
+									Manager.DB.ExecuteQry(sb.ToString(), out msg);
 									if (msg != "") {
 										MessageBox.Show ("* 미리보기 중 오류 !!- " + msg);
 									}else {
@@ -648,7 +647,7 @@ using Help;                                                                     
 									sb.AppendLine("    SET PRT_TIME = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS')");
 									sb.AppendLine("  WHERE TAX_NO = '"+taxNo+"'");
 									sb.AppendLine("    AND MG_YYMM IN ('"+ mgYYmm +"')");
-									DB.ExecuteQry(sb.ToString(), out msg);
+									Manager.DB.ExecuteQry(sb.ToString(), out msg);
 									if (msg != "") {
 										MessageBox.Show ("* 미리보기 중 오류 !!- " + msg);
 									}else {
@@ -674,7 +673,7 @@ using Help;                                                                     
 									sb.AppendLine("    SET PRT_TIME = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS')");
 									sb.AppendLine("  WHERE TAX_NO = '"+taxNo+"'");
 									sb.AppendLine("    AND MG_YYMM IN ('"+ mgYYmm +"')");
-									DB.ExecuteQry(sb.ToString(), out msg);
+									Manager.DB.ExecuteQry(sb.ToString(), out msg);
 									if (msg != "") {
 										MessageBox.Show ("* 미리보기 중 오류 !!- " + msg);
 									}else {
@@ -700,7 +699,7 @@ using Help;                                                                     
 									sb.AppendLine("    SET PRT_TIME = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS')");
 									sb.AppendLine("  WHERE TAX_NO = '"+taxNo+"'");
 									sb.AppendLine("    AND MG_YYMM IN ('"+ mgYYmm +"')");
-									DB.ExecuteQry(sb.ToString(), out msg);
+									Manager.DB.ExecuteQry(sb.ToString(), out msg);
 									if (msg != "") {
 										MessageBox.Show ("* 미리보기 중 오류 !!- " + msg);
 									}else {

@@ -63,6 +63,7 @@ CREATE TABLE CUSTCD (
   JST_AMT            NUMBER,
   JS_AMT             NUMBER,
   K_NO               VARCHAR2(50),
+  K_NO2              VARCHAR2(50),
   LASTUPD_DATE       VARCHAR2(14),
   LIMIT_AMT          VARCHAR2(50),
   LIMIT_YN           NUMBER,
@@ -434,9 +435,6 @@ CREATE TABLE CUSTCL (
   INS_DATE           VARCHAR2(14),
   INS_EMP            VARCHAR2(50),
   JPTAX_NO           VARCHAR2(50),
-  JP_ACCT            VARCHAR2(50),
-  JP_AMT             NUMBER,
-  JP_QTY             NUMBER,
   JUMIN_NO           VARCHAR2(50),
   K_NO               VARCHAR2(50),
   MAIL_NO            VARCHAR2(50),
@@ -809,9 +807,13 @@ CREATE TABLE BANPMT (
 
 CREATE TABLE BANPSU (
   BESONG_GB          VARCHAR2(50),
+  ARRIVE_AMT         NUMBER,
+  BESONG_CD          VARCHAR2(50),
   CHK_GB             VARCHAR2(20),
   DUNG_QTY           NUMBER,
   METAX_NO           VARCHAR2(50),
+  SUBL_DATE          VARCHAR2(8),
+  SUBL_NO            NUMBER,
   TAX_NO             VARCHAR2(50)
 );
 
@@ -1143,6 +1145,7 @@ CREATE TABLE CHULMT (
   ERR_GB             VARCHAR2(50),
   EX_GB1             VARCHAR2(50),
   EX_GB2             VARCHAR2(50),
+  EX_GB3             VARCHAR2(50),
   INP_BESONG_GB      VARCHAR2(50),
   INS_DATE           VARCHAR2(14),
   INS_EMP            VARCHAR2(50),
@@ -1318,6 +1321,7 @@ CREATE TABLE FUNDMM (
   IWMISU_AMT         NUMBER,
   MISU_AMT           NUMBER,
   REQ_AMT            NUMBER,
+  SU_AMT             NUMBER,
   SUBL_YYMM          VARCHAR2(6),
   TAX_NO             VARCHAR2(50)
 );
@@ -1583,6 +1587,7 @@ CREATE TABLE NOSTAY (
   ARRIVE_AMT         NUMBER,
   BESONG_CD          VARCHAR2(50),
   BESONG_GB          VARCHAR2(50),
+  CHECK_NO           VARCHAR2(50),
   B_QTY              NUMBER,
   DEL_YN             VARCHAR2(1),
   DUNG_QTY           NUMBER,

@@ -34,6 +34,7 @@ namespace DorviRen.Forms.Comm
             this.txt_Msg.Location = new System.Drawing.Point(20, 45);
             this.txt_Msg.Name = "txt_Msg";
             this.txt_Msg.Size = new System.Drawing.Size(340, 24);
+            this.txt_Msg.TabIndex = 0;
             this.txt_Msg.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_Msg_KeyDown);
             // 
             // btn_A
@@ -41,6 +42,7 @@ namespace DorviRen.Forms.Comm
             this.btn_A.Location = new System.Drawing.Point(140, 85);
             this.btn_A.Name = "btn_A";
             this.btn_A.Size = new System.Drawing.Size(105, 30);
+            this.btn_A.TabIndex = 1;
             this.btn_A.Text = "확인";
             this.btn_A.Click += new System.EventHandler(this.btn_A_Click);
             // 
@@ -49,6 +51,7 @@ namespace DorviRen.Forms.Comm
             this.btn_B.Location = new System.Drawing.Point(255, 85);
             this.btn_B.Name = "btn_B";
             this.btn_B.Size = new System.Drawing.Size(105, 30);
+            this.btn_B.TabIndex = 2;
             this.btn_B.Text = "취소";
             this.btn_B.Click += new System.EventHandler(this.btn_B_Click);
             // 

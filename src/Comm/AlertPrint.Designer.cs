@@ -16,7 +16,7 @@ namespace DorviRen.Forms.Comm
         private void InitializeComponent()
         {
             this.lbl_Msg = new DevExpress.XtraEditors.LabelControl();
-            this.btn_Print = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_PrintNow = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Preview = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Cancel = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -28,13 +28,13 @@ namespace DorviRen.Forms.Comm
             this.lbl_Msg.Size = new System.Drawing.Size(300, 20);
             this.lbl_Msg.Text = "출력 방법을 선택하세요.";
             // 
-            // btn_Print
+            // btn_PrintNow
             // 
-            this.btn_Print.Location = new System.Drawing.Point(20, 60);
-            this.btn_Print.Name = "btn_Print";
-            this.btn_Print.Size = new System.Drawing.Size(95, 30);
-            this.btn_Print.Text = "바로인쇄";
-            this.btn_Print.Click += new System.EventHandler(this.btn_Print_Click);
+            this.btn_PrintNow.Location = new System.Drawing.Point(20, 60);
+            this.btn_PrintNow.Name = "btn_PrintNow";
+            this.btn_PrintNow.Size = new System.Drawing.Size(95, 30);
+            this.btn_PrintNow.Text = "바로인쇄";
+            this.btn_PrintNow.Click += new System.EventHandler(this.btn_PrintNow_Click);
             // 
             // btn_Preview
             // 
@@ -59,7 +59,7 @@ namespace DorviRen.Forms.Comm
             this.ClientSize = new System.Drawing.Size(340, 110);
             this.Controls.Add(this.btn_Cancel);
             this.Controls.Add(this.btn_Preview);
-            this.Controls.Add(this.btn_Print);
+            this.Controls.Add(this.btn_PrintNow);
             this.Controls.Add(this.lbl_Msg);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -70,7 +70,7 @@ namespace DorviRen.Forms.Comm
         }
 
         private DevExpress.XtraEditors.LabelControl lbl_Msg;
-        private DevExpress.XtraEditors.SimpleButton btn_Print;
+        private DevExpress.XtraEditors.SimpleButton btn_PrintNow;
         private DevExpress.XtraEditors.SimpleButton btn_Preview;
         private DevExpress.XtraEditors.SimpleButton btn_Cancel;
     }

@@ -13,7 +13,7 @@ namespace DorviRen.Forms.Comm
             InitializeComponent();
         }
 
-        private void btn_Print_Click(object sender, EventArgs e)
+        private void btn_PrintNow_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Yes;
             this.Close();

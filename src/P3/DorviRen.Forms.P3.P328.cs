@@ -1,11 +1,8 @@
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using EasyOMS;
 using DorviRen.Forms.Comm;
-using DorviRen.Forms.Popup;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -96,7 +93,7 @@ namespace DorviRen.Forms.P3
         private void LookupEditSetting()
         {
             string rtnMsg = "";
-            string tax_no = EasyOMS.LoginInfo.Default.TaxNo;
+            string tax_no = LoginInfo.Default.TaxNo;
             StringBuilder sb_sql = new StringBuilder();
 
             // 이동구분
@@ -149,7 +146,7 @@ namespace DorviRen.Forms.P3
 
                     string strSublDate1 = txt_SublDate1.DateTime.ToString("yyyyMMdd");
                     string strSublDate2 = txt_SublDate2.DateTime.ToString("yyyyMMdd");
-                    string tax_no = EasyOMS.LoginInfo.Default.TaxNo;
+                    string tax_no = LoginInfo.Default.TaxNo;
                     string rtnMsg = "";
 
                     sb_sql.Clear();

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using DorviRen.Lib;
 
 namespace DorviRen.Forms.P3
 {

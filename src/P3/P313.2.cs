@@ -11,11 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using KEasyOMS.Framework.Popup;
-using KEasyOMS.Framework.TableMapping;
 
-using Models = KEasyOMS.Framework.Models;
-using Popup = KEasyOMS.Framework.Popup;
 
 namespace DorviRen.Forms.P3
 {

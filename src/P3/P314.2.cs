@@ -5,14 +5,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using DorviRen.DX;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSplashScreen;
-using Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P3
 {

@@ -8,26 +8,19 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DorviRen.Manager;
 using System.Data.SqlClient;
 using DevExpress.XtraCharts;
 
 
-using DorviRen.Report;
-
-using DorviRen.Report.R3;
 
 
-using DorviRen.Forms.P1;
-using static DorviRen.Forms.P1.P101;
+
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DorviRen.Forms.S1;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Editors;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraPrinting;
-using DorviRen.Nhn;
 using DevExpress.XtraGrid.Columns.View.Table;
 using DevExpress.XtraCharts.Native;
 using DevExpress.XtraGrid.Views.Grid.Drawing;

@@ -2,7 +2,7 @@ namespace DorviRen.Forms.P3
 {
     using DevExpress.XtraEditors.Controls;
     using DorviRen.Forms.Comm;
-    using DorviRen.Models;
+    using static DorviRen.Models;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;

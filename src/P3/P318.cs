@@ -17,8 +17,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using System.Runtime.InteropServices;
 
 using Excel = Microsoft.Office.Interop.Excel;

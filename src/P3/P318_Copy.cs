@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using Manager;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 

@@ -4,7 +4,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using Models;
+using static DorviRen.Models;
 using Oracle.ManagedDataAccess.Client;
 using System;
 using System.CodeDom;

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using Oracle.ManagedDataAccess.Client;
-using SelriRioLib.Log;
 
 namespace DorviRen.Forms.P3
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,8 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Text;
 using System.Data;
-using DorviRen.Models;
-using DorviRen.Extensions;
+using static DorviRen.Models;
 using DevExpress.XtraEditors.Controls;
 using System.Diagnostics.Eventing.Reader;
 

@@ -6,7 +6,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P3
 {

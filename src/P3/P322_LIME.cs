@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using System;
 using System.Windows.Forms;
-using DorviRen.Models;
+using static DorviRen.Models;
 using System.Data;
 using System.Collections.Generic;
 using System.Text;

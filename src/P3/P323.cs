@@ -17,8 +17,7 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList.Columns;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P3
 {

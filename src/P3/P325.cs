@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Text;
 using DorviRen.Forms.Comm;
-using Manager;
 
 namespace DorviRen.Forms.P3
 {

@@ -3,12 +3,11 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using KEasyOMS.Manager;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils;
 using System.Data;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P3
 {

@@ -3,7 +3,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;

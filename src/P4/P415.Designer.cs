@@ -446,6 +446,7 @@ namespace DorviRen.Forms.P4
             this.txt_SublDate2.Size = new System.Drawing.Size(101, 26);
             this.txt_SublDate2.StyleController = this.layoutControl1;
             this.txt_SublDate2.TabIndex = 26;
+            this.txt_SublDate2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_SublDate2_KeyDown);
             // 
             // rdo_Gb
             // 

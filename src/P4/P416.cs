@@ -7,7 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Models;
+using static DorviRen.Models;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;

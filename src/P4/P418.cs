@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Manager = DorviRen.Forms.Comm.Manager;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;

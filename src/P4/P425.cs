@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DorviRen.Forms.Comm;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P4
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using KEasyOMS.Manager;
 using DevExpress.XtraPrinting;
 
 namespace DorviRen.Forms.P4 {
@@ -183,13 +182,13 @@ namespace DorviRen.Forms.P4 {
         // 그리드 별 Excel 버튼 작동 변경.
         private void btn_Excel_Click(object sender, EventArgs e) {
             // Any ActiveGrid value outside 1 to 7 exports nothing.
-            if (ActiveGrid == 1) Func.ExportExcel(gv_1);
-            else if (ActiveGrid == 2) Func.ExportExcel(gv_2);
-            else if (ActiveGrid == 3) Func.ExportExcel(gv_3);
-            else if (ActiveGrid == 4) Func.ExportExcel(gv_4);
-            else if (ActiveGrid == 5) Func.ExportExcel(gv_5);
-            else if (ActiveGrid == 6) Func.ExportExcel(gv_6);
-            else if (ActiveGrid == 7) Func.ExportExcel(gv_7);
+            if (ActiveGrid == 1) Manager.Func.ExportExcel(gv_1);
+            else if (ActiveGrid == 2) Manager.Func.ExportExcel(gv_2);
+            else if (ActiveGrid == 3) Manager.Func.ExportExcel(gv_3);
+            else if (ActiveGrid == 4) Manager.Func.ExportExcel(gv_4);
+            else if (ActiveGrid == 5) Manager.Func.ExportExcel(gv_5);
+            else if (ActiveGrid == 6) Manager.Func.ExportExcel(gv_6);
+            else if (ActiveGrid == 7) Manager.Func.ExportExcel(gv_7);
         }
 
         /// <summary>

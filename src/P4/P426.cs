@@ -2,9 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DorviRen.Forms.C1;
-using DorviRen.Forms.Main;
-using KEasyOMS.Manager;
 using System;
 using System.Data;
 using System.Windows.Forms;
@@ -218,7 +215,7 @@ namespace DorviRen.Forms.P4
             SQL.AppendLine("    )   ");
             SQL.AppendLine("    GROUP BY SUBL_DATE  ");
 
-            DataRow drTemp = DB.SelectQryDtDataRow(SQL.ToString(), out Msg, "");
+            DataRow drTemp = Manager.DB.SelectQryDtDataRow(SQL.ToString(), out Msg, "");
 
             // An error message does not end the method; the row check below still runs afterwards.
             if (Msg != "")
@@ -309,7 +306,7 @@ namespace DorviRen.Forms.P4
             SQL.AppendLine("  AND A.TAX_NO = '" + EscapeSql(taxNo1) + "' ");
             SQL.AppendLine("  AND A.SUBL_DATE = '" + EscapeSql(sublDate) + "' ");
 
-            dtTemp = DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
+            dtTemp = Manager.DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
 
             if (Msg != "")
             {
@@ -367,7 +364,7 @@ namespace DorviRen.Forms.P4
             SQL.AppendLine("  ORDER BY SUBL_NO");
             
 
-            dtTemp = DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
+            dtTemp = Manager.DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
 
             if (Msg != "")
             {
@@ -416,7 +413,7 @@ namespace DorviRen.Forms.P4
             SQL.AppendLine("  ORDER BY SUBL_NO");
             
 
-            dtTemp = DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
+            dtTemp = Manager.DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
 
             if (Msg != "")
             {
@@ -500,7 +497,7 @@ namespace DorviRen.Forms.P4
             SQL.AppendLine("  ORDER BY A.BK_CD");
 
 
-            dtTemp = DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
+            dtTemp = Manager.DB.SelectQryDataTable(SQL.ToString(), out Msg, "");
 
             if (Msg != "")
             {

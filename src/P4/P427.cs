@@ -3,8 +3,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using Manager;
-using Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -54,7 +53,7 @@ namespace DorviRen.Forms.P4
 
             var list = new List<LueModel>();
 
-            list = Func.FindGncodeList("me_gb", out msg, "", "", "Y", "전체");
+            list = Manager.Func.FindGncodeList("me_gb", out msg, "", "", "Y", "전체");
 
             string taxNo = LoginInfo.Default.TaxNo;
 
@@ -84,7 +83,7 @@ namespace DorviRen.Forms.P4
             sb2.AppendLine("SELECT PUB_CD VALUE, PUB_NM NAME, PUB_CD||'-'||PUB_NM DISPLAY FROM CUSTCH ");
             sb2.AppendLine("WHERE TAX_NO = '" + SqlText(taxNo) + "' ");
 
-            list2 = DB.SelectQryObjList<LueModel>(sb2.ToString(), out msg);
+            list2 = Manager.DB.SelectQryObjList<LueModel>(sb2.ToString(), out msg);
 
             // The "전체" entry with an empty VALUE is placed first; the search code treats "" as no
             // brand filter.
@@ -108,11 +107,11 @@ namespace DorviRen.Forms.P4
             // Exports whichever grid is on the visible tab, with its current filter and sort.
             if (xtraTabControl1.SelectedTabPageIndex == 0)
             {
-                Func.ExportExcel(gv_1, this.Name);
+                Manager.Func.ExportExcel(gv_1, this.Name);
             }
             else
             {
-                Func.ExportExcel(gv_2, this.Name);
+                Manager.Func.ExportExcel(gv_2, this.Name);
             }
         }
 
@@ -305,7 +304,7 @@ namespace DorviRen.Forms.P4
                     // The query text joins user values by concatenation; string values pass
                     // through SqlText so quotes are doubled before being placed inside SQL
                     // literals.
-                    DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 
                     // A non-empty msg is the only error signal from DB; on error the grid keeps
                     // its previous data.
@@ -424,7 +423,7 @@ namespace DorviRen.Forms.P4
                     sb.AppendLine(" group by A.BK_CD  ");
                     sb.AppendLine(" )  ");
 
-                    DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 
                     if (msg != "")
                     {

@@ -11,8 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P4
 {
@@ -166,7 +165,7 @@ namespace DorviRen.Forms.P4
         }
         private void SetSalesmInfo(string keyword)
         {
-            SALESM salesInfo = Func.FindSalesm(keyword, out string msg);
+            SALESM salesInfo = Manager.Func.FindSalesm(keyword, out string msg);
             // A message containing "서점" clears the rep number but keeps the typed name.
             if (msg.Contains("서점"))
             {
@@ -183,14 +182,14 @@ namespace DorviRen.Forms.P4
         }
         private void txt_EmpNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCtpass(ref txt_EmpNm, ref txt_EmpNo);
+            Manager.Func.ResetCtpass(ref txt_EmpNm, ref txt_EmpNo);
         }
         #endregion
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
             //GridView를 엑셀로 저장(repos용)
-            Func.ExportExcel(gv_1);
+            Manager.Func.ExportExcel(gv_1);
         }
         #region 조회 
 

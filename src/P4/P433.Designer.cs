@@ -227,6 +227,7 @@ namespace DorviRen.Forms.P4
             this.gv_1.OptionsView.ColumnAutoWidth = false;
             this.gv_1.OptionsView.ShowFooter = true;
             this.gv_1.OptionsView.ShowIndicator = false;
+            this.gv_1.CustomSummaryCalculate += new DevExpress.Data.CustomSummaryEventHandler(this.gv_1_CustomSummaryCalculate);
             // 
             // SEQ
             // 

@@ -321,6 +321,7 @@ namespace DorviRen.Forms.P4
             this.gc_1.Name = "gc_1";
             this.gc_1.Size = new System.Drawing.Size(627, 926);
             this.gc_1.TabIndex = 4;
+            this.gc_1.Enter += new System.EventHandler(this.gc_1_Enter);
             this.gc_1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gv_1});
             // 
@@ -453,6 +454,7 @@ namespace DorviRen.Forms.P4
             this.gc_2.Name = "gc_2";
             this.gc_2.Size = new System.Drawing.Size(628, 926);
             this.gc_2.TabIndex = 4;
+            this.gc_2.Enter += new System.EventHandler(this.gc_2_Enter);
             this.gc_2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gv_2});
             // 

@@ -5,17 +5,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using static DorviRen.Forms.Comm.Class1;
-using KTM100;
-using static KTM100.Class1;
-using KTForNetFW;
-using static KTForNetFW.KTBase;
 using static DevExpress.XtraPrinting.Native.ExportOptionsPropertiesNames;
 using DevExpress.XtraPrinting.Export.Text;
 using DevExpress.XtraPrinting.Text;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P4
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using System;
-using Manager;
 using DorviRen;
 using System.Windows.Forms;
 
@@ -299,11 +298,6 @@ namespace DorviRen.Forms.P6
             progressBarControl1.Properties.Minimum = 0;
             progressBarControl1.Properties.Maximum = 100;
             txt_filePath.Focus();
-        }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void simpleButton111_Click(object sender, EventArgs e)

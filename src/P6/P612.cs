@@ -9,7 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Reports.P6;
 using DevExpress.XtraReports.UI;

@@ -6,8 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
-using DorviRen.Models;
+using static DorviRen.Models;
 using DorviRen.Services;
 
 

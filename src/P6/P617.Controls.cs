@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using static DorviRen.Forms.Comm.Common;
 using static DorviRen.Manager;
 
 namespace DorviRen.Forms.P6

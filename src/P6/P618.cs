@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
-using Manager;
 
 namespace DorviRen.Forms.P6
 {

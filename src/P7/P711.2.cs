@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DorviRen.Models;
+using static DorviRen.Models;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
@@ -16,54 +16,6 @@ namespace DorviRen.Forms.P7
     public partial class P711 : DevExpress.XtraEditors.XtraForm
     {
         #region [저자등록] ------------------------------------------------------------------------------
-        private SimpleButton btn_Search;
-        private LabelControl lbl_topMsg;
-        private SimpleButton btn_Delete;
-        private SimpleButton btn_Save;
-        private TextEdit txt_SMecustNm;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_1;
-        private GridColumn METAX_NO;
-        private GridColumn MECUST_NM;
-        private GridColumn OWNER;
-        private GridColumn TEL_NO;
-        private GridColumn EBSTAX_NO;
-        private TextEdit txt_TaxNo1;
-        private TextEdit txt_Owner;
-        private TextEdit txt_JuminNo;
-        private TextEdit txt_CustType;
-        private TextEdit txt_CustItem;
-        private TextEdit txt_TelNo;
-        private TextEdit txt_FaxNo;
-        private TextEdit txt_MecustNm;
-        private TextEdit txt_PmRemk;
-        private TextEdit txt_Addr1;
-        private TextEdit txt_MailNo;
-        private TextEdit txt_Addr2;
-        private TextEdit txt_OutRate1;
-        private TextEdit txt_OutRate2;
-        private TextEdit txt_OutRate3;
-        private GridColumn TAX_NO1;
-        private GridColumn PM_REMK;
-        private SimpleButton btn_Clear;
-        private GridColumn USE_YNNM;
-        private GridColumn CUST_GB;
-        private GridColumn USE_YN;
-        private LookUpEdit lue_CustGb;
-        private TextEdit txt_EbstaxNo;
-        private LookUpEdit lue_UseYn;
-        private TextEdit txt_SalesNm;
-        private TextEdit txt_SalesNo;
-        private TextEdit txt_HandNo;
-        private TextEdit txt_EMail;
-        private TextEdit txt_MetaxNo;
-        private GridColumn HAND_NO;
-        private GridColumn E_MAIL;
-        private GridColumn FAX_NO;
-        private TextEdit txt_Kno;
-        private LookUpEdit lue_IncomeGb;
-        private TextEdit txt_filePath;
-        private LookUpEdit cb_sheet_list;
-        private string filePath;
 
         /// <summary>
         /// Saves the edited author. It checks for duplicate names, reads the stored CUSTME row, and

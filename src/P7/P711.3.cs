@@ -5,9 +5,7 @@ using System.Data;
 using DevExpress.XtraEditors;
 using System.Text;
 using DevExpress.XtraGrid.Views.Grid;
-using DorviRen.Commons;
 using DevExpress.XtraEditors.Controls;
-using DorviRen.Utils.ExcelReader;
 namespace DorviRen.Forms.P7
 {
     /// <summary>

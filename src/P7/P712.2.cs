@@ -6,9 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Manager = KEasyOMS.Controller.Manager;
-using KEasyOMS.Class;
-using KEasyOMS.Controller;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 

@@ -1,6 +1,6 @@
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DorviRen.Reports.P7;
 using System;
 using System.Collections.Generic;

@@ -250,6 +250,8 @@ namespace DorviRen.Forms.P7 {
             this.txt_MecustNm1.Size = new System.Drawing.Size(211, 26);
             this.txt_MecustNm1.StyleController = this.layoutControl5;
             this.txt_MecustNm1.TabIndex = 30;
+            this.txt_MecustNm1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_MecustNm1_KeyDown);
+            this.txt_MecustNm1.Leave += new System.EventHandler(this.txt_Leave2);
             this.gc_1.Location = new System.Drawing.Point(4, 64);
             this.gc_1.MainView = this.gv_1;
             this.gc_1.Name = "gc_1";
@@ -367,12 +369,14 @@ namespace DorviRen.Forms.P7 {
             this.btn_Custcl1.StyleController = this.layoutControl5;
             this.btn_Custcl1.TabIndex = 34;
             this.btn_Custcl1.Text = "O";
+            this.btn_Custcl1.Click += new System.EventHandler(this.btn_Custcl1_Click);
             this.btn_Bookcd1.Location = new System.Drawing.Point(834, 34);
             this.btn_Bookcd1.Name = "btn_Bookcd1";
             this.btn_Bookcd1.Size = new System.Drawing.Size(26, 26);
             this.btn_Bookcd1.StyleController = this.layoutControl5;
             this.btn_Bookcd1.TabIndex = 34;
             this.btn_Bookcd1.Text = "O";
+            this.btn_Bookcd1.Click += new System.EventHandler(this.btn_Bookcd1_Click);
             this.txt_SublDate1.EditValue = null;
             this.txt_SublDate1.Location = new System.Drawing.Point(69, 4);
             this.txt_SublDate1.Name = "txt_SublDate1";

@@ -11,8 +11,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DorviRen.Manager;
-using Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P7 {
     public partial class P715 : DevExpress.XtraEditors.XtraForm {
@@ -135,6 +134,8 @@ namespace DorviRen.Forms.P7 {
                 sb.AppendLine("  FROM JPINSE A ");
                 sb.AppendLine(" WHERE JP_DATE BETWEEN '" + from_date + "' AND '" + to_date + "' ");
                 sb.AppendLine("   AND TAX_NO = '" + tax_no + "' ");                
+                if(txt_MetaxNo1.Text != "") sb.AppendLine("   AND W_CD = '" + SqlText(txt_MetaxNo1.Text) + "' ");
+                if(txt_BkCd1.Text != "") sb.AppendLine("   AND BK_CD = '" + SqlText(txt_BkCd1.Text) + "' ");
                 sb.AppendLine("   ORDER BY JP_DATE, SUBL_NO DESC ");
 
                 dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
@@ -263,7 +264,7 @@ namespace DorviRen.Forms.P7 {
             string tax_no = LoginInfo.Default.TaxNo;
             string emp_no = LoginInfo.Default.EmpNo;
             // The permission helpers return "N" to deny. Any other value is treated as allowed.
-            string ret_flag = Func.F_INSCHK(this.Name, tax_no);
+            string ret_flag = Manager.Func.F_INSCHK(this.Name, tax_no);
             if(ret_flag == "N") {
                 MessageBox.Show("입력 권한이 없습니다.");
             }
@@ -357,7 +358,7 @@ namespace DorviRen.Forms.P7 {
 
             try {
                 string tax_no = LoginInfo.Default.TaxNo;
-                string ret_flag = Func.F_UPDCHK(this.Name, tax_no);
+                string ret_flag = Manager.Func.F_UPDCHK(this.Name, tax_no);
                 if(ret_flag == "N") {
                     MessageBox.Show("수정 권한이 없습니다.");
                     return;
@@ -440,7 +441,7 @@ namespace DorviRen.Forms.P7 {
 
             try {
                 string tax_no = LoginInfo.Default.TaxNo;
-                string ret_flag = Func.F_DELCHK(this.Name, tax_no);
+                string ret_flag = Manager.Func.F_DELCHK(this.Name, tax_no);
                 if(ret_flag == "N") {
                     MessageBox.Show("삭제 권한이 없습니다.");
                     return;
@@ -520,7 +521,7 @@ namespace DorviRen.Forms.P7 {
 
             CUSTCL cust;
             string msg;
-            cust = Func.FindCustcl(keyword, out msg, "", "3");
+            cust = Manager.Func.FindCustcl(keyword, out msg, "", "3");
             // A message containing "서점" clears the tax number. Unless the returned customer still
             // has a number, save validation will then block the entry.
             if(msg.Contains("서점")) {
@@ -542,7 +543,7 @@ namespace DorviRen.Forms.P7 {
         /// staying attached to an edited name.
         /// </summary>
         void txt_Leave(object sender, EventArgs e) {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void txt_MecustNm1_KeyDown(object sender, KeyEventArgs e) {
@@ -575,7 +576,7 @@ namespace DorviRen.Forms.P7 {
         void SetCustclInfo1(string keyword) {
             CUSTCL cust;
             string msg;
-            cust = Func.FindCustcl(keyword, out msg);
+            cust = Manager.Func.FindCustcl(keyword, out msg);
             if(msg.Contains("서점")) {
                 lbl_topMsg.Text = msg;
 
@@ -591,7 +592,7 @@ namespace DorviRen.Forms.P7 {
         }
 
         void txt_Leave2(object sender, EventArgs e) {
-            Func.ResetCustcl(ref txt_MecustNm1, ref txt_MetaxNo1);
+            Manager.Func.ResetCustcl(ref txt_MecustNm1, ref txt_MetaxNo1);
         }
 
         private void txt_BkNm_KeyDown(object sender, KeyEventArgs e) {
@@ -603,18 +604,26 @@ namespace DorviRen.Forms.P7 {
         }
 
         private void txt_BkNm_Leave(object sender, EventArgs e) {
-            Func.ResetBookcd(ref txt_BkNm, ref txt_BkCd);
+            Manager.Func.ResetBookcd(ref txt_BkNm, ref txt_BkCd);
         }
 
         private void btn_Bookcd_Click(object sender, EventArgs e) {
             SearchBook();
         }
 
+        private void btn_Bookcd1_Click(object sender, EventArgs e) {
+            string msg;
+            BOOKCD book = Manager.Func.FindBookcd(txt_BkNm1.Text, out msg);
+            if(msg != "") lbl_topMsg.Text = msg;
+            txt_BkNm1.Text = book.BK_CD == "" ? "" : book.BK_NM;
+            txt_BkCd1.Text = book.BK_CD;
+        }
+
         void SearchBook(string txt = "", string gb = "") {
             string keyword = txt;
             BOOKCD book;
             string msg;
-            book = Func.FindBookcd(keyword, out msg);
+            book = Manager.Func.FindBookcd(keyword, out msg);
             // A message containing "도서" is only shown in the label. Other non-empty messages pop
             // up a dialog, and the book fields are still overwritten from the returned record.
             if(msg.Contains("도서")) {
@@ -726,7 +735,7 @@ namespace DorviRen.Forms.P7 {
 
             string tax_no = LoginInfo.Default.TaxNo;
             string emp_no = LoginInfo.Default.EmpNo;
-            string ret_flag = Func.F_INSCHK(this.Name, tax_no);
+            string ret_flag = Manager.Func.F_INSCHK(this.Name, tax_no);
             if(ret_flag == "N") {
                 MessageBox.Show("입력 권한이 없습니다.");
                 return;

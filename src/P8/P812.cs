@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DorviRen.Base;
 using DorviRen.Forms.Comm;
 using System;
 using System.Data;

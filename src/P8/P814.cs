@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Text;
 using DevExpress.XtraSplashScreen;
-using DorviRen.Models;
+using static DorviRen.Models;
 using DorviRen.Forms.Comm;
 
 namespace DorviRen.Forms.P8

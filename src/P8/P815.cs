@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DorviRen.Services;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DorviRen.Forms.Comm;
-using DorviRen.Models;
+using static DorviRen.Models;
 using DorviRen.Reports.P9;
 using System;
 using System.Collections.Generic;

@@ -3,8 +3,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using System;
 using System.Data;
 using System.Text;
@@ -40,7 +39,7 @@ namespace DorviRen.Forms.P9
             string tax_no = LoginInfo.Default.TaxNo;
 
             // "besong_gb"
-            var gubun = Func.FindGncodeList("besong_gb", out err_msg, "", "", "", "전체", true);
+            var gubun = Manager.Func.FindGncodeList("besong_gb", out err_msg, "", "", "", "전체", true);
             lue_BesongGb.Properties.DataSource = gubun;
             lue_BesongGb.Properties.DisplayMember = "DISPLAY";
             lue_BesongGb.Properties.ValueMember = "VALUE";
@@ -143,7 +142,7 @@ namespace DorviRen.Forms.P9
             string sgubun = "";           //매입처/ 매출처
             string semp_no = "";  //사원번호
 
-            cust = Func.FindCustcl(keyword, out err_msg, sareaCd, sgubun, semp_no);
+            cust = Manager.Func.FindCustcl(keyword, out err_msg, sareaCd, sgubun, semp_no);
             // An error mentioning "서점" clears the code so the search does not keep a stale
             // bookstore filter.
             if (err_msg.Contains("서점"))
@@ -163,12 +162,12 @@ namespace DorviRen.Forms.P9
 
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gv_1, "", null, null);
+            Manager.Func.ExportExcel(gv_1, "", null, null);
         }
 
         /// <summary>
@@ -206,7 +205,7 @@ namespace DorviRen.Forms.P9
                     // closes the wait form.
                     if (sb.Length == 0) { return; }
 
-                    DataTable dt1 = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+                    DataTable dt1 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg, "");
                     if (msg != "")
                     {
                         MessageBox.Show("* 조회중 오류 !!- " + msg);

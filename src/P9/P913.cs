@@ -5,8 +5,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -46,7 +45,7 @@ namespace DorviRen.Forms.P9
             #region 구분
             // The list includes a "전체" entry. The EditValue of "" set below is then read as no
             // filter.
-            models = Func.FindGncodeList("besong_gb", out strMsg, "", "", "", "전체", true);
+            models = Manager.Func.FindGncodeList("besong_gb", out strMsg, "", "", "", "전체", true);
             lue_BesongGb.Properties.DataSource = models;
             lue_BesongGb.Properties.DisplayMember = "DISPLAY";
             lue_BesongGb.Properties.ValueMember = "VALUE";
@@ -60,7 +59,7 @@ namespace DorviRen.Forms.P9
             #endregion
 
             models = new List<LueModel>();
-            models = Func.FindGncodeList("besong_cd", out strMsg, "", "", "", "전체", true);
+            models = Manager.Func.FindGncodeList("besong_cd", out strMsg, "", "", "", "전체", true);
             lue_BesongCd.Properties.DataSource = models;
             lue_BesongCd.Properties.DisplayMember = "DISPLAY";
             lue_BesongCd.Properties.ValueMember = "VALUE";
@@ -148,7 +147,7 @@ namespace DorviRen.Forms.P9
         #region SetCustladInfo 매출 조회
         private void SetCustclInfo(string keyword)
         {
-            CUSTCL findResult = Func.FindCustcl(keyword, out string strMsg, "", "", "");
+            CUSTCL findResult = Manager.Func.FindCustcl(keyword, out string strMsg, "", "", "");
             // A message mentioning a bookstore drops any previously resolved code. A result with a
             // code then overwrites both fields.
             if (strMsg.Contains("서점"))
@@ -167,12 +166,12 @@ namespace DorviRen.Forms.P9
         #endregion
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
         #region 엑셀
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gv_1, "", null, null);
+            Manager.Func.ExportExcel(gv_1, "", null, null);
         }
         #endregion
 
@@ -205,7 +204,7 @@ namespace DorviRen.Forms.P9
                     if (sb.Length == 0) return;
                     #endregion
                     #region 쿼리 조회
-                    DataTable dtQuery = DB.SelectQryDataTable(sb.ToString(), out strMsg, "");
+                    DataTable dtQuery = Manager.DB.SelectQryDataTable(sb.ToString(), out strMsg, "");
                     if (strMsg != "")
                     {
                         MessageBox.Show("* 조회중 오류 !!- " + strMsg);

@@ -35,8 +35,6 @@ namespace DevExpress.Utils.Html
     public class HtmlTemplateCollection : CollectionBase
     {
         public HtmlTemplate this[int index] => (HtmlTemplate)List[index];
-        public HtmlTemplate this[string name] { get { foreach (HtmlTemplate t in List) if (t.Name == name) return t; return null; } }
-        public void Add(HtmlTemplate t) { List.Add(t); }
         public void AddRange(HtmlTemplate[] templates) { foreach (var t in templates) List.Add(t); }
     }
 
@@ -121,7 +119,6 @@ namespace DevExpress.XtraEditors
         public event DxHtmlElementMouseEventHandler ElementMouseDown;
         public event DxHtmlElementMouseEventHandler ElementMouseMove;
         public event DxHtmlElementMouseEventHandler ElementMouseUp;
-        public event DxHtmlElementMouseEventHandler ElementMouseClick;
 
         #region styles
         Dictionary<string, Dictionary<string, string>> ParseStyles()
@@ -463,7 +460,6 @@ namespace DevExpress.XtraEditors
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); ElementMouseDown?.Invoke(this, new DxHtmlElementMouseEventArgs(ElementAt(e.Location), e)); }
         protected override void OnMouseMove(MouseEventArgs e) { base.OnMouseMove(e); ElementMouseMove?.Invoke(this, new DxHtmlElementMouseEventArgs(ElementAt(e.Location), e)); }
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); ElementMouseUp?.Invoke(this, new DxHtmlElementMouseEventArgs(ElementAt(e.Location), e)); }
-        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); ElementMouseClick?.Invoke(this, new DxHtmlElementMouseEventArgs(ElementAt(e.Location), e)); }
         #endregion
     }
 }

@@ -72,8 +72,8 @@ namespace DevExpress.XtraEditors.Controls
         public IStyleController StyleController { get; set; }
         public Padding CellPadding { get { return cellPadding; } set { cellPadding = value; Invalidate(); } }
         public bool ShowFooter { get { return showFooter; } set { showFooter = value; Invalidate(); } }
-        public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MaxValue;
+        internal DateTime MinValue { get; set; } = DateTime.MinValue;
+        internal DateTime MaxValue { get; set; } = DateTime.MaxValue;
 
         public DateTime DateTime
         {

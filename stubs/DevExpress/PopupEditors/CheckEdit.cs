@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        object valueChecked = true, valueUnchecked = false, valueGrayed;
+        object valueChecked = true, valueUnchecked = false;
         string caption = "";
 
         public override string EditorTypeName => "CheckEdit";
@@ -29,16 +29,12 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
         public object ValueChecked { get { return valueChecked; } set { var o = valueChecked; valueChecked = value; ValuesChanged(o, valueUnchecked); } }
         public object ValueUnchecked { get { return valueUnchecked; } set { var o = valueUnchecked; valueUnchecked = value; ValuesChanged(valueChecked, o); } }
-        public object ValueGrayed { get { return valueGrayed; } set { valueGrayed = value; OnPropertiesChanged(); } }
-        public bool AllowGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public HorzAlignment ContentAlignment { get; set; }
 
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
         protected internal virtual void RaiseCheckedChanged(object sender) => CheckedChanged?.Invoke(sender, EventArgs.Empty);
-        protected internal virtual void RaiseCheckStateChanged(object sender) => CheckStateChanged?.Invoke(sender, EventArgs.Empty);
 
         void ValuesChanged(object oldChecked, object oldUnchecked)
         {
@@ -55,16 +51,15 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The check state a value stands for.</summary>
-        public CheckState GetCheckState(object value)
+        internal CheckState GetCheckState(object value)
         {
             if (Same(value, valueChecked)) return CheckState.Checked;
             if (Same(value, valueUnchecked)) return CheckState.Unchecked;
-            if (AllowGrayed) return CheckState.Indeterminate;
             return NullStyle == StyleIndeterminate.InactiveChecked ? CheckState.Indeterminate : CheckState.Unchecked;
         }
 
         /// <summary>The value for a check state.</summary>
-        public object GetValueByState(CheckState state) => state == CheckState.Checked ? valueChecked : state == CheckState.Unchecked ? valueUnchecked : valueGrayed;
+        internal object GetValueByState(CheckState state) => state == CheckState.Checked ? valueChecked : state == CheckState.Unchecked ? valueUnchecked : null;
 
         /// <summary>A grid cell shows the check glyph.</summary>
         public override string GetDisplayText(FormatInfo format, object value)
@@ -101,7 +96,7 @@ namespace DevExpress.XtraEditors.ViewInfo
     {
         public CheckEditViewInfo(RepositoryItemCheckEdit item) : base(item) { }
         public new RepositoryItemCheckEdit Item => (RepositoryItemCheckEdit)base.Item;
-        public CheckState CheckState => Item.GetCheckState(EditValue);
+        internal CheckState CheckState => Item.GetCheckState(EditValue);
         public Rectangle GlyphRect { get; private set; }
         public Rectangle CaptionRect { get; private set; }
 
@@ -121,12 +116,6 @@ namespace DevExpress.XtraEditors.ViewInfo
             CaptionRect = Item.GlyphAlignment == HorzAlignment.Far
                 ? new Rectangle(b.X + 2, b.Y, Math.Max(0, GlyphRect.Left - b.X - 4), b.Height)
                 : new Rectangle(GlyphRect.Right + 4, b.Y, Math.Max(0, b.Right - GlyphRect.Right - 4), b.Height);
-        }
-
-        public override EditHitInfo CalcHitInfo(Point p)
-        {
-            if (GlyphRect.Contains(p)) return new EditHitInfo(EditHitTest.Check, null, p);
-            return base.CalcHitInfo(p);
         }
     }
 }
@@ -169,12 +158,10 @@ namespace DevExpress.XtraEditors
         public override string EditorTypeName => "CheckEdit";
 
         public event EventHandler CheckedChanged { add { Properties.CheckedChanged += value; } remove { Properties.CheckedChanged -= value; } }
-        public event EventHandler CheckStateChanged { add { Properties.CheckStateChanged += value; } remove { Properties.CheckStateChanged -= value; } }
 
         [Browsable(false)]
         public bool Checked { get { return CheckState == CheckState.Checked; } set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; } }
-        [Browsable(false)]
-        public CheckState CheckState { get { return Properties.GetCheckState(EditValue); } set { EditValue = Properties.GetValueByState(value); } }
+        internal CheckState CheckState { get { return Properties.GetCheckState(EditValue); } set { EditValue = Properties.GetValueByState(value); } }
 
         public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; } }
 
@@ -188,13 +175,10 @@ namespace DevExpress.XtraEditors
             if (!Equals(nv, v)) base.EditValue = nv;
         }
 
-        public void Toggle()
+        void Toggle()
         {
             if (Properties.ReadOnly) return;
-            var s = CheckState;
-            var next = s == CheckState.Checked ? (Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked)
-                : s == CheckState.Indeterminate ? CheckState.Unchecked : CheckState.Checked;
-            SetEditValue(Properties.GetValueByState(next), true);
+            SetEditValue(Properties.GetValueByState(Checked ? CheckState.Unchecked : CheckState.Checked), true);
         }
 
         protected override void OnEditValueChanged()
@@ -204,7 +188,6 @@ namespace DevExpress.XtraEditors
             if (s == lastState) return;
             bool checkedChanged = (s == CheckState.Checked) != (lastState == CheckState.Checked);
             lastState = s;
-            Properties.RaiseCheckStateChanged(this);
             if (checkedChanged) Properties.RaiseCheckedChanged(this);
         }
 

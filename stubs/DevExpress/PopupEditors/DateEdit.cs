@@ -41,15 +41,11 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public CalendarView CalendarView { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean ShowClear { get; set; }
         public VistaCalendarViewStyle VistaCalendarViewStyle { get { return viewStyle; } set { viewStyle = value; OnPropertiesChanged(); } }
         /// <summary>The latest date that can be picked (DateTime.MinValue: no limit).</summary>
         public DateTime MaxValue { get { return maxValue; } set { maxValue = value; OnPropertiesChanged(); } }
         public DateTime MinValue { get { return minValue; } set { minValue = value; OnPropertiesChanged(); } }
         [Browsable(false)] public DateTime MaxDate { get { return MaxValue; } set { MaxValue = value; } }
-        [Browsable(false)] public DateTime MinDate { get { return MinValue; } set { MinValue = value; } }
-        /// <summary>The date that counts as empty.</summary>
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
 
         /// <summary>The date mask in force ("d" when none is set).</summary>
         internal string DateMask
@@ -73,7 +69,7 @@ namespace DevExpress.XtraEditors.Repository
         bool IsEmptyValue(object value)
         {
             var d = ToDate(value);
-            return d == null ? (value == null || value is DBNull || value as string == "") : d.Value == NullDate;
+            return d == null ? (value == null || value is DBNull || value as string == "") : d.Value == DateTime.MinValue;
         }
 
         public override string GetDisplayText(FormatInfo format, object value)
@@ -136,8 +132,6 @@ namespace DevExpress.XtraEditors
             get { return RepositoryItemDateEdit.ToDate(EditValue) ?? DateTime.MinValue; }
             set { EditValue = value; }
         }
-
-        public event EventHandler DateTimeChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
 
         protected override Control GetPopupContent()
         {

@@ -26,14 +26,7 @@ namespace DevExpress.XtraEditors.Controls
         public string Caption { get; set; }
         public int Width { get; set; }
         public bool Visible { get; set; } = true;
-        public string FormatString { get; set; } = "";
-        public FormatType FormatType { get; set; }
-        public HorzAlignment Alignment { get; set; }
-        public void Assign(LookUpColumnInfo c)
-        {
-            FieldName = c.FieldName; Caption = c.Caption; Width = c.Width; Visible = c.Visible;
-            FormatString = c.FormatString; FormatType = c.FormatType; Alignment = c.Alignment;
-        }
+        internal void Assign(LookUpColumnInfo c) { FieldName = c.FieldName; Caption = c.Caption; Width = c.Width; Visible = c.Visible; }
     }
 
     public class LookUpColumnInfoCollection : CollectionBase
@@ -42,9 +35,6 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo this[string fieldName] { get { foreach (LookUpColumnInfo c in List) if (c.FieldName == fieldName) return c; return null; } }
         public int Add(LookUpColumnInfo column) => List.Add(column);
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) List.Add(c); }
-        public void Remove(LookUpColumnInfo column) => List.Remove(column);
-        public int IndexOf(LookUpColumnInfo column) => List.IndexOf(column);
-        public int VisibleCount { get { int n = 0; foreach (LookUpColumnInfo c in List) if (c.Visible) n++; return n; } }
         public void Assign(LookUpColumnInfoCollection source)
         {
             if (source == null || source == this) return;
@@ -71,8 +61,6 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; }
         public int DropDownRows { get; set; } = 7;
         public SearchMode SearchMode { get; set; } = SearchMode.AutoComplete;
-        public bool ShowHeader { get; set; } = true;
-        public int PopupWidth { get; set; }
 
         public object DataSource
         {
@@ -104,7 +92,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The rows of the data source.</summary>
-        [Browsable(false)] public int RowCount => list?.Count ?? 0;
+        internal int RowCount => list?.Count ?? 0;
         internal object GetRow(int i) => list != null && i >= 0 && i < list.Count ? list[i] : null;
 
         PropertyDescriptorCollection Props
@@ -126,7 +114,7 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         /// <summary>The value of a field of a row (the row itself for an empty field name).</summary>
-        public object GetRowValue(object row, string field)
+        internal object GetRowValue(object row, string field)
         {
             if (row == null) return null;
             if (string.IsNullOrEmpty(field)) return row;
@@ -139,7 +127,7 @@ namespace DevExpress.XtraEditors.Repository
         static object Key(object v) => v == null || v is DBNull ? null : v is string || v.GetType().IsPrimitive || v is decimal ? (object)Convert.ToString(v) : v;
 
         /// <summary>The row index holding a value of ValueMember, or -1.</summary>
-        public int GetIndexByKeyValue(object keyValue)
+        internal int GetIndexByKeyValue(object keyValue)
         {
             var k = Key(keyValue);
             if (k == null || list == null) return -1;
@@ -157,10 +145,8 @@ namespace DevExpress.XtraEditors.Repository
             return index.TryGetValue(k, out r) ? r : -1;
         }
 
-        public object GetKeyValue(int rowIndex) => GetRowValue(GetRow(rowIndex), valueMember);
-        public object GetDataSourceRowByKeyValue(object keyValue) => GetRow(GetIndexByKeyValue(keyValue));
-        public object GetDataSourceValue(string fieldName, int rowIndex) => GetRowValue(GetRow(rowIndex), fieldName);
-        public object GetDisplayValueByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i < 0 ? null : GetRowValue(GetRow(i), DisplayField); }
+        internal object GetKeyValue(int rowIndex) => GetRowValue(GetRow(rowIndex), valueMember);
+        internal object GetDataSourceRowByKeyValue(object keyValue) => GetRow(GetIndexByKeyValue(keyValue));
         string DisplayField => string.IsNullOrEmpty(displayMember) ? valueMember : displayMember;
 
         /// <summary>Text of a row's display member.</summary>
@@ -236,9 +222,6 @@ namespace DevExpress.XtraEditors
 
         /// <summary>A field's value in the row of EditValue (null when no row is picked).</summary>
         public object GetColumnValue(string fieldName) => Properties.GetRowValue(Properties.GetDataSourceRowByKeyValue(EditValue), fieldName);
-        public object GetColumnValue(LookUpColumnInfo column) => column == null ? null : GetColumnValue(column.FieldName);
-        /// <summary>The data-source row of EditValue.</summary>
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
 
         protected override void OnEnter(EventArgs e) { typed = ""; base.OnEnter(e); }
 
@@ -282,7 +265,7 @@ namespace DevExpress.XtraEditors
             var lv = new ListView
             {
                 View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false, GridLines = false,
-                HeaderStyle = p.ShowHeader ? ColumnHeaderStyle.Nonclickable : ColumnHeaderStyle.None, Font = Font, BorderStyle = System.Windows.Forms.BorderStyle.None
+                HeaderStyle = ColumnHeaderStyle.Nonclickable, Font = Font, BorderStyle = System.Windows.Forms.BorderStyle.None
             };
             var cols = new List<string>();
             foreach (LookUpColumnInfo c in p.Columns) if (c.Visible) { cols.Add(c.FieldName); lv.Columns.Add(c.Caption, c.Width > 0 ? c.Width : 100); }
@@ -295,8 +278,7 @@ namespace DevExpress.XtraEditors
                 {
                     if (cols[k] == null) { texts[k] = p.GetRowText(i); continue; }
                     var v = p.GetRowValue(p.GetRow(i), cols[k]);
-                    var col = p.Columns[cols[k]];
-                    texts[k] = v == null || v is DBNull ? "" : col != null && !string.IsNullOrEmpty(col.FormatString) ? FormatInfo.Apply(col.FormatString, v) : Convert.ToString(v);
+                    texts[k] = v == null || v is DBNull ? "" : Convert.ToString(v);
                 }
                 lv.Items.Add(new ListViewItem(texts) { Tag = i });
             }
@@ -309,9 +291,9 @@ namespace DevExpress.XtraEditors
                 lv.Columns[k].Width = w; width += w;
             }
             int rowH = Font.Height + 6, rows = Math.Max(1, Math.Min(p.DropDownRows > 0 ? p.DropDownRows : 7, Math.Max(1, p.RowCount)));
-            int height = rowH * rows + (p.ShowHeader ? rowH + 2 : 0) + 4;
+            int height = rowH * rows + rowH + 2 + 4;
             if (p.RowCount > rows) width += SystemInformation.VerticalScrollBarWidth;
-            width = Math.Max(Width, p.PopupWidth > 0 ? p.PopupWidth : width + 4);
+            width = Math.Max(Width, width + 4);
             if (cols.Count == 1) lv.Columns[0].Width = width - 4 - (p.RowCount > rows ? SystemInformation.VerticalScrollBarWidth : 0);
             lv.Size = new Size(width, height);
 

@@ -26,7 +26,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowFocused { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public ImageOptions InitialImageOptions { get; } = new ImageOptions();
-        public bool ShowMenu { get; set; } = true;
 
         /// <summary>The image a value holds: an Image, or the bytes of an image file.</summary>
         public static Image ToImage(object value)
@@ -73,16 +72,12 @@ namespace DevExpress.XtraEditors
 {
     public class PictureEdit : BaseEdit
     {
-        Image image;
+        Image image;   // the image EditValue holds
         public PictureEdit() { SetStyle(ControlStyles.UserPaint, true); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPictureEdit();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
         public override string EditorTypeName => "PictureEdit";
-
-        /// <summary>The image shown; setting it sets EditValue.</summary>
-        [Browsable(false)]
-        public Image Image { get { return image; } set { EditValue = value; } }
 
         protected override void OnEditValueChanged()
         {

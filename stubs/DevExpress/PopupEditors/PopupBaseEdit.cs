@@ -29,14 +29,6 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "PopupBaseEdit";
         protected override BaseEdit CreateEditorInstance() => new PopupBaseEdit();
 
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public bool ShowDropDown { get; set; } = true;
-
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
-        protected internal virtual void RaisePopup(object sender) => Popup?.Invoke(sender, EventArgs.Empty);
-        protected internal virtual void RaiseCloseUp(object sender) => CloseUp?.Invoke(sender, EventArgs.Empty);
-
         internal static bool IsDropDownButton(EditorButton b) => b != null && (b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown);
     }
 
@@ -66,7 +58,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Keys belong to the content (a calendar, a list), not to tool-strip item navigation; Esc cancels.</summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == Keys.Escape) { Owner?.CancelPopup(); return true; }
+            if (keyData == Keys.Escape) return base.ProcessDialogKey(keyData);
             return false;
         }
 
@@ -102,9 +94,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         public override string EditorTypeName => "PopupBaseEdit";
 
-        public event EventHandler Popup { add { Properties.Popup += value; } remove { Properties.Popup -= value; } }
-        public event EventHandler CloseUp { add { Properties.CloseUp += value; } remove { Properties.CloseUp -= value; } }
-
         [Browsable(false)] public bool IsPopupOpen => popup != null;
 
         /// <summary>The control the drop-down shows (sized as it should appear), or null when there is nothing to show.</summary>
@@ -118,7 +107,7 @@ namespace DevExpress.XtraEditors
 
         public virtual void ShowPopup()
         {
-            if (popup != null || !Properties.ShowDropDown || Properties.ReadOnly || !Enabled || !IsHandleCreated) return;
+            if (popup != null || Properties.ReadOnly || !Enabled || !IsHandleCreated) return;
             var content = GetPopupContent();
             if (content == null) return;
             if (window == null)
@@ -128,7 +117,6 @@ namespace DevExpress.XtraEditors
             }
             window.SetContent(content);
             popup = window;
-            Properties.RaisePopup(this);
             popup.Show(this, new Point(0, Height));
             OnPopupShown(content);
         }
@@ -165,7 +153,6 @@ namespace DevExpress.XtraEditors
             p.Release();
             OnPopupClosed(content, accept);
             if (!KeepPopupContent) content.Dispose();
-            Properties.RaiseCloseUp(this);
             if (!IsDisposed && CanFocus) Focus();
         }
 

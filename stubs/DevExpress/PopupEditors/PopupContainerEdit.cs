@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
         {
             OwnerEdit = null;
             Visible = false;
-            //X
+            if (homeParent != null && !homeParent.IsDisposed && Parent == null) homeParent.Controls.Add(this);
             homeParent = null;
         }
     }
@@ -75,9 +75,6 @@ namespace DevExpress.XtraEditors.Repository
             c.ParentChanged -= HideWhenPlaced;
             c.HideOnForm();
         }
-
-        public bool ShowPopupCloseButton { get; set; } = true;
-        public bool CloseOnLostFocus { get; set; } = true;
     }
 }
 

@@ -22,8 +22,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Step { get { return step; } set { step = value; } }
         public bool PercentView { get { return percentView; } set { percentView = value; OnPropertiesChanged(); } }
         public bool ShowTitle { get { return showTitle; } set { showTitle = value; OnPropertiesChanged(); } }
-        public Color StartColor { get; set; } = Color.Empty;
-        public Color EndColor { get; set; } = Color.Empty;
 
         internal int ToPosition(object value)
         {
@@ -59,21 +57,10 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
         public override string EditorTypeName => "ProgressBarControl";
 
-        public event EventHandler PositionChanged;
-
         [Browsable(false)]
         public int Position { get { return Properties.ToPosition(EditValue); } set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); } }
 
-        public void PerformStep() => Increment(Properties.Step);
-        public void Increment(int value) => Position = Position + value;
-        public void Decrement(int value) => Position = Position - value;
-        public void ResetProgress() => Position = Properties.Minimum;
-
-        protected override void OnEditValueChanged()
-        {
-            base.OnEditValueChanged();
-            PositionChanged?.Invoke(this, EventArgs.Empty);
-        }
+        public void PerformStep() => Position = Position + Properties.Step;
 
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -86,8 +73,7 @@ namespace DevExpress.XtraEditors
             if (range > 0)
             {
                 int w = (int)((long)(Position - p.Minimum) * r.Width / range);
-                var c = p.StartColor.IsEmpty ? Color.FromArgb(22, 161, 108) : p.StartColor;
-                using (var b = new SolidBrush(c)) g.FillRectangle(b, r.X, r.Y, w, r.Height);
+                using (var b = new SolidBrush(Color.FromArgb(22, 161, 108))) g.FillRectangle(b, r.X, r.Y, w, r.Height);
             }
             if (p.ShowTitle)
                 TextRenderer.DrawText(g, Properties.GetDisplayText(EditValue), Font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);

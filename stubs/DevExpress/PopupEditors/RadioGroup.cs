@@ -20,12 +20,9 @@ namespace DevExpress.XtraEditors.Controls
     public class RadioGroupItem
     {
         public RadioGroupItem() : this(null, "") { }
-        public RadioGroupItem(object value, string description) : this(value, description, true) { }
-        public RadioGroupItem(object value, string description, bool enabled) { Value = value; Description = description ?? ""; Enabled = enabled; }
+        public RadioGroupItem(object value, string description) { Value = value; Description = description ?? ""; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
         public override string ToString() => Description;
     }
 
@@ -35,9 +32,7 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public int Add(RadioGroupItem item) => List.Add(item);
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
-        public void Remove(RadioGroupItem item) => List.Remove(item);
-        public int IndexOf(RadioGroupItem item) => List.IndexOf(item);
-        public int GetItemIndexByValue(object value)
+        internal int GetItemIndexByValue(object value)
         {
             for (int i = 0; i < Count; i++) if (SameValue(this[i].Value, value)) return i;
             return -1;
@@ -53,7 +48,7 @@ namespace DevExpress.XtraEditors.Controls
         {
             if (source == null || source == this) return;
             List.Clear();
-            foreach (RadioGroupItem i in source) List.Add(new RadioGroupItem(i.Value, i.Description, i.Enabled) { Tag = i.Tag });
+            foreach (RadioGroupItem i in source) List.Add(new RadioGroupItem(i.Value, i.Description));
         }
         protected override void OnInsertComplete(int index, object value) => CollectionChanged?.Invoke(this, EventArgs.Empty);
         protected override void OnRemoveComplete(int index, object value) => CollectionChanged?.Invoke(this, EventArgs.Empty);
@@ -79,7 +74,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Columns { get { return columns; } set { columns = value; OnPropertiesChanged(); } }
         public HorzAlignment GlyphAlignment { get; set; }
         public RadioItemHorzAlignment ItemHorzAlignment { get; set; }
-        public bool EnableFocusRect { get; set; }
 
         /// <summary>A grid cell shows the picked item's description.</summary>
         public override string GetDisplayText(FormatInfo format, object value)
@@ -174,7 +168,7 @@ namespace DevExpress.XtraEditors
 
         void Pick(int i)
         {
-            if (Properties.ReadOnly || i < 0 || i >= Properties.Items.Count || !Properties.Items[i].Enabled) return;
+            if (Properties.ReadOnly || i < 0 || i >= Properties.Items.Count) return;
             focusIndex = i;
             SetEditValue(Properties.Items[i].Value, true);
             Invalidate();
@@ -224,7 +218,7 @@ namespace DevExpress.XtraEditors
                 var r = ItemRect(i);
                 int size = Math.Max(8, Math.Min(13, r.Height - 2));
                 var glyph = new Rectangle(r.X + 3, r.Y + (r.Height - size) / 2, size, size);
-                bool enabled = Enabled && it.Enabled;
+                bool enabled = Enabled;
                 var old = g.SmoothingMode;
                 g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                 using (var b = new SolidBrush(enabled ? SystemColors.Window : SystemColors.Control)) g.FillEllipse(b, glyph);

@@ -24,7 +24,6 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
-        public bool Enabled { get; set; } = true;
         public BarManager Manager { get; internal set; }
         public event ItemClickEventHandler ItemClick;
 
@@ -35,7 +34,6 @@ namespace DevExpress.XtraBars
     public class BarButtonItem : BarItem
     {
         public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Caption = caption; manager?.Items.Add(this); }
     }
 
     public class BarItems : CollectionBase
@@ -43,7 +41,6 @@ namespace DevExpress.XtraBars
         readonly BarManager owner;
         internal BarItems(BarManager owner) { this.owner = owner; }
         public BarItem this[int index] => (BarItem)List[index];
-        public BarItem this[string name] { get { foreach (BarItem i in List) if (i.Name == name) return i; return null; } }
         public int Add(BarItem item) => List.Contains(item) ? List.IndexOf(item) : List.Add(item);
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         protected override void OnInsertComplete(int index, object value) { ((BarItem)value).Manager = owner; }
@@ -58,7 +55,6 @@ namespace DevExpress.XtraBars
 
     public class BarDockControls : CollectionBase
     {
-        public BarDockControl this[int index] => (BarDockControl)List[index];
         public void Add(BarDockControl c) { List.Add(c); }
     }
 
@@ -76,10 +72,8 @@ namespace DevExpress.XtraBars
 
     public class LinkPersistInfo
     {
-        public LinkPersistInfo(BarItem item) : this(item, false) { }
-        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+        public LinkPersistInfo(BarItem item) { Item = item; }
         public BarItem Item { get; }
-        public bool BeginGroup { get; set; }
     }
 
     public class LinksInfo : List<LinkPersistInfo>
@@ -104,15 +98,13 @@ namespace DevExpress.XtraBars
             {
                 var item = link.Item;
                 if (item == null) continue;
-                if (link.BeginGroup && menu.Items.Count > 0) menu.Items.Add(new ToolStripSeparator());
-                var mi = new ToolStripMenuItem(item.Caption) { Enabled = item.Enabled };
+                var mi = new ToolStripMenuItem(item.Caption);
                 mi.Click += (s, e) => item.PerformClick();
                 menu.Items.Add(mi);
             }
             menu.Show(screenPoint);
         }
 
-        public void HidePopup() { menu?.Close(); }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) menu?.Dispose(); base.Dispose(disposing); }

@@ -15,8 +15,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
     {
         internal BaseDocument(Form form) { Form = form; }
         public Form Form { get; }
-        public Control Control => Form;
-        public string Caption { get { return Form.Text; } set { Form.Text = value; } }
+        public string Caption => Form.Text;
     }
 
     public class DocumentCancelEventArgs : CancelEventArgs
@@ -25,32 +24,19 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseDocument Document { get; }
     }
 
-    public class DocumentEventArgs : EventArgs
-    {
-        public DocumentEventArgs(BaseDocument document) { Document = document; }
-        public BaseDocument Document { get; }
-    }
-
     public delegate void DocumentCancelEventHandler(object sender, DocumentCancelEventArgs e);
-    public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);
 
     public abstract class BaseView : Component, ISupportInitialize
     {
         protected BaseView() { }
         protected BaseView(IContainer container) { container?.Add(this); }
         internal readonly List<BaseDocument> documents = new List<BaseDocument>();
-        public IReadOnlyList<BaseDocument> Documents => documents;
-        public DocumentManager Manager { get; internal set; }
-        public BaseDocument ActiveDocument => documents.FirstOrDefault(d => d.Form == Manager?.MdiParent?.ActiveMdiChild);
+        internal DocumentManager Manager { get; set; }
 
         public event DocumentCancelEventHandler BeginFloating;
         public event DocumentCancelEventHandler DocumentClosing;
-        public event DocumentEventHandler DocumentClosed;
-        public event DocumentEventHandler DocumentAdded;
 
         internal bool RaiseClosing(BaseDocument d) { var e = new DocumentCancelEventArgs(d); DocumentClosing?.Invoke(this, e); return !e.Cancel; }
-        internal void RaiseClosed(BaseDocument d) { DocumentClosed?.Invoke(this, new DocumentEventArgs(d)); }
-        internal void RaiseAdded(BaseDocument d) { DocumentAdded?.Invoke(this, new DocumentEventArgs(d)); }
         internal bool RaiseBeginFloating(BaseDocument d) { var e = new DocumentCancelEventArgs(d); BeginFloating?.Invoke(this, e); return !e.Cancel; }
 
         public void BeginInit() { }
@@ -118,7 +104,13 @@ namespace DevExpress.XtraBars.Docking2010
             client.SendToBack();
             client.ControlAdded += (s, e) => { if (e.Control is Form f) AddDocument(f); };
             client.Resize += (s, e) => FitChildren();
-            mdiParent.MdiChildActivate += (s, e) => strip.Invalidate();
+            mdiParent.MdiChildActivate += (s, e) =>
+            {
+                // the active document is the one shown: frameless children lie on top of each other
+                var active = mdiParent.ActiveMdiChild;
+                if (active != null && view != null && view.documents.Any(d => d.Form == active)) { active.BringToFront(); Fit(active); }
+                strip.Invalidate();
+            };
             foreach (var f in mdiParent.MdiChildren) AddDocument(f);
         }
 
@@ -131,17 +123,16 @@ namespace DevExpress.XtraBars.Docking2010
             f.WindowState = FormWindowState.Normal;
             Fit(f);
             f.TextChanged += (s, e) => strip.Invalidate();
+            f.GotFocus += (s, e) => { if (mdiParent.ActiveMdiChild != f) Activate(doc); };
             f.Resize += (s, e) => { if (f.WindowState != FormWindowState.Normal) f.WindowState = FormWindowState.Normal; else Fit(f); };
             f.FormClosed += (s, e) => RemoveDocument(doc);
             f.Disposed += (s, e) => RemoveDocument(doc);
-            view.RaiseAdded(doc);
             strip.Invalidate();
         }
 
         void RemoveDocument(BaseDocument doc)
         {
             if (view == null || !view.documents.Remove(doc)) return;
-            view.RaiseClosed(doc);
             strip.Invalidate();
         }
 

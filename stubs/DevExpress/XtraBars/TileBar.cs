@@ -19,11 +19,8 @@ namespace DevExpress.XtraEditors
 
     public class TileItemAppearances
     {
-        AppearanceObject normal, hovered, selected, pressed;
+        AppearanceObject normal;
         public AppearanceObject Normal => normal ?? (normal = new AppearanceObject());
-        public AppearanceObject Hovered => hovered ?? (hovered = new AppearanceObject());
-        public AppearanceObject Selected => selected ?? (selected = new AppearanceObject());
-        public AppearanceObject Pressed => pressed ?? (pressed = new AppearanceObject());
     }
 
     public class TileItemElementImageOptions : ImageOptions
@@ -36,7 +33,6 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public TileItemContentAlignment TextAlignment { get; set; }
         public TileItemElementImageOptions ImageOptions { get; } = new TileItemElementImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class TileItemElementCollection : List<TileItemElement>
@@ -56,13 +52,10 @@ namespace DevExpress.XtraEditors
     {
         public string Name { get; set; }
         public object Tag { get; set; }
-        public string Text { get { return Elements.Count > 0 ? Elements[0].Text : null; } set { if (Elements.Count == 0) Elements.Add(new TileItemElement()); Elements[0].Text = value; } }
-        public bool Visible { get; set; } = true;
         public TileItemElementCollection Elements { get; } = new TileItemElementCollection();
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public event TileItemClickEventHandler ItemClick;
-        public void PerformItemClick() { ItemClick?.Invoke(this, new TileItemEventArgs(this)); }
-        internal Control Owner;
+        internal void PerformItemClick() { ItemClick?.Invoke(this, new TileItemEventArgs(this)); }
     }
 
     public class TileItemCollection : CollectionBase
@@ -101,8 +94,6 @@ namespace DevExpress.XtraBars.Navigation
     {
         public TileBarGroup() { Items = new TileItemCollection(); }
         public string Name { get; set; }
-        public string Text { get; set; }
-        public bool Visible { get; set; } = true;
         public TileItemCollection Items { get; }
     }
 
@@ -147,10 +138,8 @@ namespace DevExpress.XtraBars.Navigation
             int y = Math.Max(0, (ClientSize.Height - h) / 2);
             foreach (TileBarGroup g in Groups)
             {
-                if (!g.Visible) continue;
                 foreach (TileItem i in g.Items)
                 {
-                    if (!i.Visible) continue;
                     int w = i is TileBarItem bi && (bi.ItemSize == TileBarItemSize.Wide || bi.ItemSize == TileBarItemSize.Large) ? WideTileWidth : ItemSize;
                     tiles.Add((i, new Rectangle(x, y, w, h)));
                     x += w + 4;

@@ -63,7 +63,7 @@ namespace DevExpress.XtraLayout
 
         #region placing
         /// <summary>Places every item again (on resize, when an item is hidden or shown, or a tab page changes).</summary>
-        public void LayoutItems()
+        internal void LayoutItems()
         {
             if (root == null || initCount > 0) return;
             if (inLayout) { layoutAgain = true; return; }
@@ -301,7 +301,7 @@ namespace DevExpress.XtraLayout
             {
                 var t = i.OptionsTableLayoutItem;
                 int c0 = Math.Min(t.ColumnIndex, cols.Length - 2), r0 = Math.Min(t.RowIndex, rows.Length - 2);
-                int c1 = Math.Min(c0 + Math.Max(1, t.ColumnSpan), cols.Length - 1), r1 = Math.Min(r0 + Math.Max(1, t.RowSpan), rows.Length - 1);
+                int c1 = Math.Min(c0 + 1, cols.Length - 1), r1 = Math.Min(r0 + 1, rows.Length - 1);
                 var cell = c0 < 0 || r0 < 0 ? Rectangle.Empty
                     : new Rectangle(client.X + cols[c0], client.Y + rows[r0], cols[c1] - cols[c0], rows[r1] - rows[r0]);
                 Place(i, cell, shown, pendingShown);

@@ -60,8 +60,6 @@ namespace DevExpress.XtraLayout
     {
         public int RowIndex { get; set; }
         public int ColumnIndex { get; set; }
-        public int RowSpan { get; set; } = 1;
-        public int ColumnSpan { get; set; } = 1;
     }
 
     public class ColumnDefinition
@@ -107,7 +105,8 @@ namespace DevExpress.XtraLayout
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
-        public Utils.Padding Padding { get { return padding ?? (padding = DefaultPadding()); } set { padding = value; } }
+        public Utils.Padding Padding { get { return padding ?? DefaultPadding(); } set { padding = value; } }
+        internal bool PaddingSet => padding != null;
         public Utils.Padding Spacing { get { return spacing ?? (spacing = new Utils.Padding(0)); } set { spacing = value; } }
         public bool TextVisible { get; set; } = true;
         public Size TextSize { get; set; }
@@ -133,14 +132,14 @@ namespace DevExpress.XtraLayout
         public event EventHandler Click;
         internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
 
-        public LayoutGroup Parent { get; internal set; }
+        internal LayoutGroup Parent { get; set; }
         internal LayoutControl RootOwner;
-        public LayoutControl Owner { get { var i = this; while (i.Parent != null) i = i.Parent; return i.RootOwner; } }
+        internal LayoutControl Owner { get { var i = this; while (i.Parent != null) i = i.Parent; return i.RootOwner; } }
 
         /// <summary>Where the item is now, in the layout control's client coordinates.</summary>
-        public Rectangle Bounds { get; internal set; }
+        internal Rectangle Bounds { get; set; }
         internal Rectangle TextBounds;
-        public bool IsHidden => visibility == LayoutVisibility.Never || visibility == LayoutVisibility.OnlyInCustomization;
+        internal bool IsHidden => visibility == LayoutVisibility.Never || visibility == LayoutVisibility.OnlyInCustomization;
 
         protected virtual Utils.Padding DefaultPadding() => new Utils.Padding(2);
         internal virtual bool HasText => false;
@@ -196,8 +195,6 @@ namespace DevExpress.XtraLayout
         public BaseLayoutItem this[int index] => (BaseLayoutItem)List[index];
         public void Add(BaseLayoutItem item) { List.Add(item); }
         public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) List.Add(i); }
-        public void Remove(BaseLayoutItem item) { List.Remove(item); }
-        public bool Contains(BaseLayoutItem item) => List.Contains(item);
         protected override void OnInsertComplete(int index, object value)
         {
             var i = (BaseLayoutItem)value; i.Parent = owner; owner.ItemsChanged();
@@ -224,8 +221,7 @@ namespace DevExpress.XtraLayout
         public LayoutMode LayoutMode { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public OptionsTableLayoutGroup OptionsTableLayoutGroup { get; } = new OptionsTableLayoutGroup();
-        protected override Utils.Padding DefaultPadding() => null;
-        internal bool PaddingSet => ((BaseLayoutItem)this).Padding != null;
+        protected override Utils.Padding DefaultPadding() => new Utils.Padding(GroupBordersVisible ? 4 : 0);
 
         /// <summary>Enabling or disabling a group does the same to every control inside it.</summary>
         public bool Enabled

@@ -33,7 +33,6 @@ namespace DevExpress.XtraTab
         bool pageVisible = true;
         internal XtraTabControl Owner;
         public XtraTabPage() { UseVisualStyleBackColor = false; }
-        public PageAppearance Appearance { get; } = new PageAppearance();
 
         /// <summary>A page that is not visible has no header; the control keeps it in TabPages.</summary>
         public bool PageVisible
@@ -49,10 +48,7 @@ namespace DevExpress.XtraTab
         readonly XtraTabControl owner;
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
         public XtraTabPage this[int index] => (XtraTabPage)List[index];
-        public XtraTabPage Add(XtraTabPage page) { List.Add(page); return page; }
-        public XtraTabPage Add(string text) => Add(new XtraTabPage { Text = text });
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) List.Add(p); }
-        public void Remove(XtraTabPage page) { List.Remove(page); }
         public int IndexOf(XtraTabPage page) => List.IndexOf(page);
         public bool Contains(XtraTabPage page) => List.Contains(page);
         protected override void OnInsertComplete(int index, object value) { ((XtraTabPage)value).Owner = owner; owner.SyncPages(); }

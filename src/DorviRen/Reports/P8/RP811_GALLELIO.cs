@@ -1,0 +1,21 @@
+// RP811_GALLELIO: the GALLELIO customer's monthly bill (P811, GNCODE smart_cd = GALLELIO): RP811's layout with
+// disposal, 60-size parcels, unpacking, receipts, return bundles and the month's average stock.
+using System.Data;
+
+namespace DorviRen.Reports.P8
+{
+    public class RP811_GALLELIO : RP811
+    {
+        static readonly string[,] days =
+        {
+            { "일자", "SUBL_DATE" }, { "시내", "S_QTY" }, { "지방", "J_QTY" }, { "기타", "G_QTY" }, { "총출고", "TOT_QTY" },
+            { "보호대", "M_QTY" }, { "명세표", "DEMJI_QTY" }, { "폐기", "DISUSE_QTY" }, { "박스", "BOX_QTY" }, { "입고", "IPGO_QTY" },
+            { "총입고", "IPGOTOT_QTY" }, { "시내반품", "SBAN_QTY" }, { "지방반품", "JBAN_QTY" }, { "P반품", "PBAN_QTY" },
+            { "G반품", "GBAN_QTY" }, { "반품덩이", "BANPDUNG_QTY" }, { "재생", "JS_QTY" }, { "해체", "UNTIE_QTY" },
+            { "60택배", "BESONG_QTY60" }, { "정품재고", "JG_QTY10" }, { "반품재고", "JG_QTY20" },
+            { "정품평균", "AVG_QTY10" }, { "반품평균", "AVG_QTY20" }
+        };
+
+        public RP811_GALLELIO(DataSet ds) : base(ds, days) { }
+    }
+}
