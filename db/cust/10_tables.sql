@@ -788,6 +788,7 @@ CREATE TABLE BANPMT (
   B_AMT              NUMBER,
   B_QTY              NUMBER,
   CHK_GB             VARCHAR2(20),
+  DEL_YN             VARCHAR2(1),
   DUNG_QTY           NUMBER,
   INS_DATE           VARCHAR2(14),
   INS_EMP            VARCHAR2(50),
@@ -864,11 +865,16 @@ CREATE TABLE BJUMUN (
 );
 
 CREATE TABLE BKBACK (
+  BK_NM              VARCHAR2(200),
+  B_QTY              NUMBER,
   METAX_NO           VARCHAR2(50),
   PM_REMK            VARCHAR2(1000),
   RETN_GB            VARCHAR2(50),
   SUBL_DATE          VARCHAR2(8),
-  TAX_DATE           VARCHAR2(8)
+  SUBL_NO            NUMBER,
+  SUBL_SEQ           NUMBER,
+  TAX_DATE           VARCHAR2(8),
+  TAX_NO             VARCHAR2(50)
 );
 
 CREATE TABLE BKHIST (
@@ -1724,10 +1730,13 @@ CREATE TABLE SETJOB (
 
 CREATE TABLE SETMST (
   BK_CD              VARCHAR2(50),
+  B_QTY              NUMBER,
   JG_GB              VARCHAR2(50),
   OUT_DANGA          NUMBER,
   PM_REMK            VARCHAR2(1000),
+  SUBL_DATE          VARCHAR2(8),
   SUBL_GB            VARCHAR2(50),
+  SUBL_NO            NUMBER,
   TAX_NO             VARCHAR2(50)
 );
 

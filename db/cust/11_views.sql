@@ -2,15 +2,15 @@
 -- and that are not here yet (V_BKSBJG_PUB, V_CHULBAN4, V_SUBL*, ...) are listed as open in db's report.
 
 -- Stock movements per day, book and warehouse (JG_GB): receipts (BKSUBL) and store returns (BANPDT)
--- raise stock, sales (BKMECH) and returns to suppliers (BKRETN) lower it, stock adjustments
--- (JGSUBL) raise it for SUBL_GB '71' and lower it for '72', a state transfer (BKMOVE) moves it from
+-- raise stock, sales (BKMECH) and returns to suppliers (BKRETN) lower it, a disposal (JGSUBL '71')
+-- lowers it and an adjustment ('72') moves it by its signed quantity, a state transfer (BKMOVE) moves it from
 -- JG_GB1 to JG_GB2. P411_LIME / P412 add UP_QTY - DOWN_QTY to the month's carried-in stock (BOOKMM).
 CREATE VIEW V_JG_PUB AS
   SELECT TAX_NO, BK_CD, JG_GB, SUBL_DATE, B_QTY AS UP_QTY, 0 AS DOWN_QTY FROM BKSUBL
   UNION ALL SELECT TAX_NO, BK_CD, JG_GB, SUBL_DATE, B_QTY, 0 FROM BANPDT
   UNION ALL SELECT TAX_NO, BK_CD, JG_GB, SUBL_DATE, 0, B_QTY FROM BKMECH
   UNION ALL SELECT TAX_NO, BK_CD, JG_GB, SUBL_DATE, 0, B_QTY FROM BKRETN
-  UNION ALL SELECT TAX_NO, BK_CD, JG_GB, SUBL_DATE, DECODE(SUBL_GB, '72', 0, B_QTY), DECODE(SUBL_GB, '72', B_QTY, 0) FROM JGSUBL
+  UNION ALL SELECT TAX_NO, BK_CD, JG_GB, SUBL_DATE, DECODE(SUBL_GB, '71', 0, GREATEST(B_QTY, 0)), DECODE(SUBL_GB, '71', B_QTY, GREATEST(-B_QTY, 0)) FROM JGSUBL
   UNION ALL SELECT TAX_NO, BK_CD, JG_GB2, SUBL_DATE, B_QTY, 0 FROM BKMOVE
   UNION ALL SELECT TAX_NO, BK_CD, JG_GB1, SUBL_DATE, 0, B_QTY FROM BKMOVE;
 

@@ -1,6 +1,7 @@
 -- Views and functions that the P4 screens (stock, sales and receivables inquiries) read, written from
 -- how their queries use them. Ledger accounts of JPDATE as the P4 screens read them: 1300 sales,
--- 1200 returns, 21xx collections, 22xx adjustments (P421, P423, P426, P432, P433).
+-- 1200 returns, 21xx collections, 22xx adjustments (P421, P423, P426, P432, P433). Stock adjustments
+-- (JGSUBL) as P413, P416 and P418 read them: '71' disposal (lowers), '72' adjustment, signed.
 
 -- Sales and return lines per day, store and book (P417, P421, P423, P426): shipped lines of sales
 -- slips (BKMECH of a CHULMT slip in shipping, CHK_GB >= '3', with the slip's ME_GB) and store return
@@ -143,16 +144,6 @@ BEGIN
 END;
 //
 
--- Stock at the start of P_DATE (P418, P418_LIME carried-in stock).
-CREATE OR REPLACE FUNCTION F_LEFTJGCHK(P_DATE VARCHAR2, P_TAX_NO VARCHAR2, P_BK_CD VARCHAR2, P_JG_GB VARCHAR2) RETURN NUMBER
-AS
-  V_QTY NUMBER;
-BEGIN
-  SELECT SUM(JG_QTY) INTO V_QTY FROM BKSBJG WHERE TAX_NO = P_TAX_NO AND BK_CD = P_BK_CD AND JG_GB = P_JG_GB;
-  RETURN NVL(V_QTY, 0) - F_JGMOVE_AFTER(P_DATE, P_JG_GB, P_BK_CD, P_TAX_NO);
-END;
-//
-
 -- Return stock waiting for a decision, by kind (S good, J recycle, H hold, Z disposal), as P411_LIME
 -- and P418_LIME show it: the waiting quantities kept on the return-stock row of BKSBJG. The schema
 -- keeps no dated history of them, so the date does not narrow the figure.
@@ -166,14 +157,13 @@ BEGIN
 END;
 //
 
--- Receivable of a store at the end of P_DATE: sales (1xxx accounts: 1300 sales, less 1200 returns)
--- less collections (21xx) and adjustments (22xx) in JPDATE up to that day (P421, P423, P426).
+-- Receivable of a store at the end of P_DATE, as the ledger (P612) sums JPDATE up to that day: sales (13xx)
+-- and adjustments (22xx) raise it, returns (12xx) and collections (21xx) lower it (P421, P423, P426, P6).
 CREATE OR REPLACE FUNCTION F_MISU_PUB(P_DATE VARCHAR2, P_TAX_NO VARCHAR2, P_METAX_NO VARCHAR2) RETURN NUMBER
 AS
   V_AMT NUMBER;
 BEGIN
-  SELECT SUM(CASE WHEN JP_ACCT = '1300' THEN JP_AMT WHEN JP_ACCT = '1200' THEN -JP_AMT
-                  WHEN SUBSTR(JP_ACCT, 1, 2) IN ('21', '22') THEN -JP_AMT ELSE 0 END)
+  SELECT SUM(DECODE(SUBSTR(JP_ACCT, 1, 2), '13', JP_AMT, '22', JP_AMT, '12', -JP_AMT, '21', -JP_AMT, 0))
     INTO V_AMT FROM JPDATE
    WHERE TAX_NO = P_TAX_NO AND METAX_NO = P_METAX_NO AND JP_DATE <= P_DATE;
   RETURN NVL(V_AMT, 0);

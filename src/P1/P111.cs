@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
 using DorviRen.Properties;
 
 namespace DorviRen.Forms.P1

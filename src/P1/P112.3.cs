@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static DorviRen.Forms.Base.BookFunc;
 using System.Text;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using KEasyOMS.Manager;
-using DorviRen.Forms.Base;
 using DevExpress.XtraEditors;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P1
 {

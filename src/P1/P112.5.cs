@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
 using Oracle.ManagedDataAccess.Client;
-using KEasyOMS.Channels;
-using KEasyOMS.DataMangers;
 
 using DevExpress.XtraCharts;
 using DevExpress.XtraScheduler;

@@ -9,9 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.LoginInfo;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P1
 {

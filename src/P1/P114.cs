@@ -7,7 +7,7 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using Oracle.ManagedDataAccess.Client;
 using System;
 using System.Collections.Generic;

@@ -16,9 +16,8 @@ namespace DorviRen.Forms.P1
 
     using DorviRen.Forms.Comm;
 
-    using Manager;
 
-    using Models;
+    using static DorviRen.Models;
 
     using Oracle.ManagedDataAccess.Client;
 

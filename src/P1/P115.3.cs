@@ -13,7 +13,7 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;
 
-using KEasyOMS.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P1
 {

@@ -20,8 +20,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraScheduler.Drawing;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.ViewInfo;
-using DorviRen.Classes;
-using DorviRen.Helpers;
 using Oracle.ManagedDataAccess.Types;
 using System;
 

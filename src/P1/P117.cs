@@ -15,8 +15,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
-using DorviRen.Models;
+using static DorviRen.Models;
 using Oracle.ManagedDataAccess.Client;
 
 namespace DorviRen.Forms.P1

@@ -1,6 +1,5 @@
 using DevExpress.XtraSplashScreen;
-using KEasyOMS.Models;
-using Manager;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

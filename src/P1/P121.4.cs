@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using Oracle.ManagedDataAccess.Client;
-using Models;
+using static DorviRen.Models;
 using DorviRen.Forms.Comm;
 using DorviRen.Reports.P1;
 

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using Models;
+using static DorviRen.Models;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;

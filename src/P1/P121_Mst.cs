@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraLayout;
-using Models;
+using static DorviRen.Models;
 using DorviRen.Forms.Comm;
 
 namespace DorviRen.Forms.P1

@@ -22,10 +22,7 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraTreeList.Nodes;
 
 using DorviRen.Forms.Comm;
-using DorviRen.Forms.P1.P121;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
-using KEasyOMS.P1.P121;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P1
 {

@@ -14,7 +14,7 @@ using DevExpress.XtraReports;
 using DorviRen.Forms;
 using DorviRen.Forms.P1;
 using DorviRen.Forms.P5;
-using Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P1
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
 
 namespace DorviRen.Forms.P1
 {

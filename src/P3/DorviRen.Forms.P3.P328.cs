@@ -98,7 +98,7 @@ namespace DorviRen.Forms.P3
 
             // 이동구분
             System.Collections.Generic.List<Models.LueModel> subl_gb = new System.Collections.Generic.List<Models.LueModel>();
-            subl_gb = Func.FindGncodeList("subl_gb", out rtnMsg, "", "AND FLD_CODE IN ('31','32') ", "Y", "전체", true);
+            subl_gb = Manager.Func.FindGncodeList("subl_gb", out rtnMsg, "", "AND FLD_CODE IN ('31','32') ", "Y", "전체", true);
             // A blank VALUE row is put first so that ItemIndex 0 in ClearText and an empty
             // EditValue both mean no type filter in SearchData.
             subl_gb.Insert(0, new Models.LueModel { VALUE = "", NAME = "전체", DISPLAY = "전체" });

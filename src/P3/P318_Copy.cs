@@ -52,7 +52,7 @@ namespace DorviRen.Forms.P3
                 }
                 else if (txt_IpgoNm.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, txt_IpgoNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, txt_IpgoNm.Text);
                     if (txt_IpgoCd.Text != "")
                     {
                         txt_PmRemk.Focus();
@@ -64,13 +64,13 @@ namespace DorviRen.Forms.P3
 
         private void btn_MeipCd_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, "");
+            lbl_topMsg.Text = Manager.Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, "");
             if (txt_IpgoCd.Text != "") txt_PmRemk.Focus(); else txt_IpgoNm.Focus();
         }
 
         private void txt_MeipNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetIpgocd(ref txt_IpgoNm, ref txt_IpgoCd);
+            Manager.Func.ResetIpgocd(ref txt_IpgoNm, ref txt_IpgoCd);
         }
 
         #endregion
@@ -89,12 +89,12 @@ namespace DorviRen.Forms.P3
             try
             {
                 #region ========== Trigger Valid Check ==========
-                string triggerName = Func.TriggerChk("T_BKSUBL");
+                string triggerName = Manager.Func.TriggerChk("T_BKSUBL");
                 if (triggerName == "") throw new Exception("TRIGGER ERROR !!\r\nT_BKSUBL ");
                 #endregion
 
                 #region ========== Power Check Start ==========
-                var inspwr = Func.F_INSCHK(this.Name, "", "");
+                var inspwr = Manager.Func.F_INSCHK(this.Name, "", "");
                 if (inspwr == "N") throw new Exception("입력권한이 없습니다.");
                 #endregion
 

@@ -834,6 +834,7 @@ namespace DorviRen.Forms.P3
             this.gv_1.RowDeleting += new DevExpress.Data.RowDeletingEventHandler(this.gv_1_RowDeleting);
             this.gv_1.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gv_1_ValidateRow);
             this.gv_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gv_1_KeyDown);
+            this.gv_1.DoubleClick += new System.EventHandler(this.gv_1_DoubleClick);
             // 
             // SEQ
             // 

@@ -956,6 +956,22 @@ namespace DorviRen.Forms.P3
             editor.SelectAll();
         }
 
+        /// <summary>
+        /// 출고율 더블클릭: 서점의 해당 도서 출고히스토리에서 반품에 사용할 출고율 선택
+        /// </summary>
+        private void gv_1_DoubleClick(object sender, EventArgs e)
+        {
+            if (gv_1.FocusedColumn != OUT_RATE || gv_1.GetFocusedRowCellValue(BK_CD) == null) return;
+
+            P321_Bkhist frm = new P321_Bkhist();
+            frm.SetBkCd = gv_1.GetFocusedRowCellValue(BK_CD).ToString();
+            frm.SetMetaxNo = txt_MetaxNo.Text;
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                gv_1.SetFocusedRowCellValue(OUT_RATE, frm.GetOutRate);
+            }
+        }
+
         private void gv_1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (e.Column == OUT_DANGA || e.Column == B_QTY || e.Column == OUT_RATE)

@@ -54,7 +54,7 @@ namespace DorviRen.Forms.P3
             {
                 if (txt_MecustNm.Text != "")
                 {
-                    CUSTCL ds = Func.FindCustcl(txt_MecustNm.Text, out string msg);
+                    CUSTCL ds = Manager.Func.FindCustcl(txt_MecustNm.Text, out string msg);
                     // A lookup message containing "서점" is shown, and the tax number is cleared
                     // before the result is checked.
                     if (msg.Contains("서점"))
@@ -87,13 +87,13 @@ namespace DorviRen.Forms.P3
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
             // 매출처
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btn_Custme_Click(object sender, EventArgs e)
         {
             // An empty search text opens the lookup without a name filter.
-            CUSTCL ds = Func.FindCustcl("", out string msg);
+            CUSTCL ds = Manager.Func.FindCustcl("", out string msg);
             if (msg.Contains("서점"))
             {
                 lbl_topMsg.Text = msg;
@@ -155,13 +155,13 @@ namespace DorviRen.Forms.P3
             try
             {
                 #region '트리거 복원 확인..'
-                string trigger = Func.TriggerChk("T_BKSUBL");
+                string trigger = Manager.Func.TriggerChk("T_BKSUBL");
                 // An empty result from the trigger check aborts before any other step.
                 if (trigger == "") throw new Exception("TRIGGER ERROR !!\r\nT_BKSUBL ");
                 #endregion
 
                 #region '권한체크..'
-                string p_power = Func.F_INSCHK(this.Name);
+                string p_power = Manager.Func.F_INSCHK(this.Name);
                 // Only "N" denies input; any other value lets the copy go on.
                 if (p_power == "N") throw new Exception("입력권한이 없습니다.");
                 #endregion
@@ -191,7 +191,7 @@ namespace DorviRen.Forms.P3
                 sb.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
                 sb.AppendLine("WHERE TAX_NO = '" + taxNo + "' AND METAX_NO = '" + org_taxNo + "' ");
                 // The result is escaped again because it is put back into the INSERT text.
-                string JpNo = SqlText(DB.SelectQryString(sb.ToString(), out DbMsg, ""));
+                string JpNo = SqlText(Manager.DB.SelectQryString(sb.ToString(), out DbMsg, ""));
                 if (DbMsg != "") throw new Exception("자금대표서점 확인중 오류- " + DbMsg);
                 #endregion
 
@@ -199,7 +199,7 @@ namespace DorviRen.Forms.P3
                 sb.Clear();
                 sb.AppendLine("SELECT BESONG_GB, BESONG_CD FROM CUSTME ");
                 sb.AppendLine("WHERE METAX_NO = '" + org_taxNo + "' ");
-                dt = DB.SelectQryDataTable(sb.ToString(), out DbMsg, "");
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out DbMsg, "");
                 // A bookstore with no CUSTME row stops the copy, because Rows[0] is read next.
                 if (dt.Rows.Count == 0 || DbMsg != "") throw new Exception("매출처 배송정보확인중 오류- " + DbMsg);
 
@@ -217,7 +217,7 @@ namespace DorviRen.Forms.P3
                 // The MYINFO flag picks the numbering mode. With "Y", both numbers are MAX + 1
                 // over existing BANPMT rows. Otherwise one database sequence value serves as both.
                 // Example: a highest SUBL_NO of 7 gives 8.
-                string sublGbn = DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out DbMsg, "");
+                string sublGbn = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out DbMsg, "");
                 if (sublGbn == "Y")
                 {
                     // 전표번호
@@ -226,7 +226,7 @@ namespace DorviRen.Forms.P3
                     // The slip-number maximum is read for org_sublDate and the user's TAX_NO, not
                     // for new_sublDate.
                     sb.AppendLine("WHERE SUBL_DATE = '" + org_sublDate + "' AND  TAX_NO = '" + taxNo + "' ");
-                    int nmax = DB.SelectQryInt(sb.ToString(), out DbMsg, "");
+                    int nmax = Manager.DB.SelectQryInt(sb.ToString(), out DbMsg, "");
                     if (DbMsg != "")
                     {
                         throw new Exception("전표번호 확인 중 오류 - SQL ERROR");
@@ -238,7 +238,7 @@ namespace DorviRen.Forms.P3
                     // TSUBL_NO counts separately per TAX_DATE, so it can differ from SUBL_NO in
                     // this mode.
                     sb.AppendLine("SELECT MAX(TSUBL_NO) TSUBL_NO FROM BANPMT WHERE TAX_DATE = '" + org_taxDate + "' AND  TAX_NO = '" + taxNo + "'  ");
-                    int nmax2 = DB.SelectQryInt(sb.ToString(), out DbMsg, "");
+                    int nmax2 = Manager.DB.SelectQryInt(sb.ToString(), out DbMsg, "");
                     if (DbMsg != "")
                     {
                         throw new Exception("전표번호(T) 확인 중 오류 - SQL ERROR");
@@ -250,7 +250,7 @@ namespace DorviRen.Forms.P3
                 #region '시퀀스인 경우...'
                 else
                 {
-                    NewSublNo = DB.SelectQryInt("SELECT BANPMT_NUM.NEXTVAL FROM DUAL ", out DbMsg, "");
+                    NewSublNo = Manager.DB.SelectQryInt("SELECT BANPMT_NUM.NEXTVAL FROM DUAL ", out DbMsg, "");
                     // In sequence mode the T number always equals the slip number.
                     NewTsublNo = NewSublNo;
                 }
@@ -308,7 +308,7 @@ namespace DorviRen.Forms.P3
                 #endregion
 
                 #region '디비저장..'
-                DB.ExecuteQryList(saveDatas, out DbMsg, "");
+                Manager.DB.ExecuteQryList(saveDatas, out DbMsg, "");
                 if (DbMsg != "") throw new Exception("복사 중 오류- " + DbMsg);
                 #endregion
 

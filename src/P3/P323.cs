@@ -111,7 +111,7 @@ namespace DorviRen.Forms.P3
             List<LueModel> LueList = new List<LueModel>();
             // Code '10' is excluded from the warehouse list. A "전체" entry with an empty value is
             // inserted first so the default selection filters nothing.
-            LueList = Func.FindGncodeList("jgpub_gb", out result, "", " and fld_code != '10' ", "Y", "전체", true);
+            LueList = Manager.Func.FindGncodeList("jgpub_gb", out result, "", " and fld_code != '10' ", "Y", "전체", true);
             LueList.Insert(0, new LueModel { VALUE = "", NAME = "전체", DISPLAY = "전체" });
 
             lue_RtnGb.Properties.DataSource = LueList;
@@ -173,7 +173,7 @@ namespace DorviRen.Forms.P3
                     CUSTCL mv_setMod;
                     string resultLbl;
 
-                    mv_setMod = Func.FindCustcl(txt_MecustNm.Text, out resultLbl, "", "", "");
+                    mv_setMod = Manager.Func.FindCustcl(txt_MecustNm.Text, out resultLbl, "", "", "");
 
                     // Any message containing "서점" clears the code, so a failed lookup cannot leave
                     // the code of a previous bookstore behind.
@@ -225,7 +225,7 @@ namespace DorviRen.Forms.P3
             CUSTCL mv_setMod;
             string resultLbl;
 
-            mv_setMod = Func.FindCustcl(keyword, out resultLbl, "", "", "");
+            mv_setMod = Manager.Func.FindCustcl(keyword, out resultLbl, "", "", "");
 
             if (resultLbl.Contains("서점"))
             {
@@ -249,7 +249,7 @@ namespace DorviRen.Forms.P3
         /// <param name="e"></param>
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         /// <summary>
@@ -261,11 +261,11 @@ namespace DorviRen.Forms.P3
         {
             if (tabbedControlGroup1.SelectedTabPageIndex == 0)
             {
-                Func.ExportExcel(gv_1);
+                Manager.Func.ExportExcel(gv_1);
             }
             else if (tabbedControlGroup1.SelectedTabPageIndex == 1)
             {
-                Func.ExportExcel(gv_3);
+                Manager.Func.ExportExcel(gv_3);
             }
         }
 
@@ -325,7 +325,7 @@ namespace DorviRen.Forms.P3
                         return;
                     }
 
-                    DataTable dt1 = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    DataTable dt1 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 
                     // This return skips the row-count check below, so after a query error the
                     // status label is not updated. The finally block still closes the wait form.
@@ -412,7 +412,7 @@ namespace DorviRen.Forms.P3
                         return;
                     }
 
-                    DataTable dt1 = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    DataTable dt1 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 
                     if (msg != "")
                     {
@@ -555,7 +555,7 @@ namespace DorviRen.Forms.P3
                 sb.AppendLine("  AND A.BK_CD = B.BK_CD AND A.TAX_NO = B.TAX_NO  ");
                 sb.AppendLine("  ORDER BY SUBL_SEQ ");
 
-                DataTable dt1 = DB.SelectQryDataTable(sb.ToString(), out msg);
+                DataTable dt1 = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
 
                 if (msg != "")
                 {
@@ -669,7 +669,7 @@ namespace DorviRen.Forms.P3
             string msg = "";
 
             //수정권한 체크
-            string UPDCHK = Func.F_UPDCHK(this.Name, "", "");
+            string UPDCHK = Manager.Func.F_UPDCHK(this.Name, "", "");
             // Only the exact value "Y" grants edit rights. Any other result, including empty,
             // stops the update.
             if (UPDCHK != "Y")
@@ -747,7 +747,7 @@ namespace DorviRen.Forms.P3
 
 
 
-            DB.ExecuteQryList(dic_List, out msg);
+            Manager.DB.ExecuteQryList(dic_List, out msg);
 
             if (msg != "")
             {

@@ -47,7 +47,7 @@ namespace DorviRen.Forms.P3
             // 세트작업구분
             System.Collections.Generic.List<LueModel> list1 = new System.Collections.Generic.List<LueModel>();
             // Only set-assembly codes starting with 8 are listed.
-            list1 = Func.FindGncodeList("subl_gb", out gubun, "", "  and fld_code like '8%' ", "Y"/*AddCodeYN*/, "전체", true);
+            list1 = Manager.Func.FindGncodeList("subl_gb", out gubun, "", "  and fld_code like '8%' ", "Y"/*AddCodeYN*/, "전체", true);
             // This blank "전체" entry has VALUE "", and an empty value later means the filter is
             // left out of the query.
             list1.Insert(0, new LueModel { VALUE = "", NAME = "전체", DISPLAY = "전체" });
@@ -64,7 +64,7 @@ namespace DorviRen.Forms.P3
 
             // 상품상태
             System.Collections.Generic.List<LueModel> list2 = new System.Collections.Generic.List<LueModel>();
-            list2 = Func.FindGncodeList("jg_gb", out gubun, "", "", "Y"/*AddCodeYN*/, "전체", true);
+            list2 = Manager.Func.FindGncodeList("jg_gb", out gubun, "", "", "Y"/*AddCodeYN*/, "전체", true);
             lue_JgGb.Properties.DataSource = list2;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -169,7 +169,7 @@ namespace DorviRen.Forms.P3
                     if (JgGb != "") s.AppendLine("  AND A.JG_GB = '" + SqlText(JgGb) + "'      ");
                     s.AppendLine(" ORDER BY SUBL_DATE, SUBL_NO ");
 
-                    DataTable dTable = DB.SelectQryDataTable(s.ToString(), out msg);
+                    DataTable dTable = Manager.DB.SelectQryDataTable(s.ToString(), out msg);
                     if (msg != "")
                     {
                         MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -235,7 +235,7 @@ namespace DorviRen.Forms.P3
                 s.AppendLine("  AND SUBL_NO = '" + SqlText(SublNo) + "' ");
                 s.AppendLine(" ORDER BY SUBL_SEQ ");
 
-                DataTable dTable = DB.SelectQryDataTable(s.ToString(), out msg);
+                DataTable dTable = Manager.DB.SelectQryDataTable(s.ToString(), out msg);
                 if (msg != "")
                 {
                     MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -274,8 +274,8 @@ namespace DorviRen.Forms.P3
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            if (ActiveGrid == 1) Func.ExportExcel(gv_1);
-            else if (ActiveGrid == 2) Func.ExportExcel(gv_2);
+            if (ActiveGrid == 1) Manager.Func.ExportExcel(gv_1);
+            else if (ActiveGrid == 2) Manager.Func.ExportExcel(gv_2);
         }
 
         private void gv_1_ColumnFilterChanged(object sender, EventArgs e)

@@ -115,7 +115,7 @@ namespace DorviRen.Forms.P3
              * 기본 : 20 - 반품창고
              * 
              */
-            jgList = Func.FindGncodeList("jg_gb", out msg, "", "", "N", "전체", true);
+            jgList = Manager.Func.FindGncodeList("jg_gb", out msg, "", "", "N", "전체", true);
             this.lue_JgGb.Properties.DataSource = jgList;
             this.lue_JgGb.Properties.DisplayMember = "DISPLAY";
             this.lue_JgGb.Properties.ValueMember = "VALUE";
@@ -142,7 +142,7 @@ namespace DorviRen.Forms.P3
                 // 서점을 그대로 입력. 
                 if (txt_MecustNm.Text != "")
                 {
-                    var cust = Func.FindCustcl(txt_MecustNm.Text, out string msg);
+                    var cust = Manager.Func.FindCustcl(txt_MecustNm.Text, out string msg);
 
                     if (msg.Contains("서점") == true)
                     {
@@ -177,13 +177,13 @@ namespace DorviRen.Forms.P3
         }
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         // 매출처, 서점 찾아서 입력하기
         private void btn_Custme_Click(object sender, EventArgs e) // 서점찾기
         {
-            var cust = Func.FindCustcl("", out string msg);
+            var cust = Manager.Func.FindCustcl("", out string msg);
 
             if (msg.Contains("서점") == true)
             {
@@ -333,11 +333,11 @@ namespace DorviRen.Forms.P3
             // 도서명 & 저자 조회
             if (searchWriter != "")
             {
-                bookList = Func.FindBookcdListSql(val.ToString(), out msg, findWhere, true);
+                bookList = Manager.Func.FindBookcdListSql(val.ToString(), out msg, findWhere, true);
             }
             else
             {
-                bookList = Func.FindBookcdList(val.ToString(), out msg, "BK_CD,BAR_CD,SUBJECT", true, "");
+                bookList = Manager.Func.FindBookcdList(val.ToString(), out msg, "BK_CD,BAR_CD,SUBJECT", true, "");
             }
 
             if (msg != "")
@@ -591,12 +591,12 @@ namespace DorviRen.Forms.P3
                 StringBuilder sb = new StringBuilder();
 
                 // TRIGGER 확인
-                string trgChk = Func.TriggerChk("T_BANPDT");
+                string trgChk = Manager.Func.TriggerChk("T_BANPDT");
 
                 if (trgChk == "") throw new Exception("TRIGGER ERROR !!\r\nT_BANPDT ");
 
                 // 반품전표 권한체크
-                string insChk = Func.F_INSCHK(this.Name);
+                string insChk = Manager.Func.F_INSCHK(this.Name);
                 if (insChk == "N") throw new Exception("입력권한이 없습니다.");
 
                 int oldSublNo;
@@ -910,7 +910,7 @@ namespace DorviRen.Forms.P3
             string msg = "";
 
             // TRIGGER 확인
-            string strChk = Func.TriggerChk("T_BANPDT");
+            string strChk = Manager.Func.TriggerChk("T_BANPDT");
 
             if (strChk == "")
             {
@@ -919,7 +919,7 @@ namespace DorviRen.Forms.P3
             else
             {
                 // 반품전표 접근 권한 체크
-                string inDel = Func.F_DELCHK(this.Name);
+                string inDel = Manager.Func.F_DELCHK(this.Name);
                 if (inDel == "N")
                 {
                     MessageBox.Show("삭제권한이 없습니다.");
@@ -1125,12 +1125,12 @@ namespace DorviRen.Forms.P3
                 }
 
                 // TRIGGER 확인
-                msg = Func.TriggerChk("T_BANPDT");
+                msg = Manager.Func.TriggerChk("T_BANPDT");
 
                 if (msg == "") throw new Exception("TRIGGER ERROR !!\r\nT_BANPDT ");
 
                 // 반품전표 접근 권한 체크
-                msg = Func.F_DELCHK(this.Name);
+                msg = Manager.Func.F_DELCHK(this.Name);
                 if (msg == "N") throw new Exception("삭제권한이 없습니다.");
 
                 if (MessageBox.Show("* 해당 반품전표를 삭제하시겠습니까 ??", "알림", MessageBoxButtons.YesNo) != DialogResult.Yes) throw new Exception("");
@@ -1194,7 +1194,7 @@ namespace DorviRen.Forms.P3
                 string sublNo = banpmt.SUBL_NO;
                 string taxNo = banpmt.TAX_NO;
 
-                this.txt_SublDate.DateTime = Func.StringToDate(sublDate, Func.DateMaskType.YYYYMMDD);
+                this.txt_SublDate.DateTime = Manager.Func.StringToDate(sublDate, Func.DateMaskType.YYYYMMDD);
                 this.txt_SublNo.EditValue = sublNo;
 
                 SearchBanpdt();
@@ -1237,7 +1237,7 @@ namespace DorviRen.Forms.P3
             {
                 dt.Columns.Add("BTN_DEL");
 
-                Func.SetDateEdit(dt.Rows[0]["TAX_DATE"].ToString(), ref txt_TaxDate);
+                Manager.Func.SetDateEdit(dt.Rows[0]["TAX_DATE"].ToString(), ref txt_TaxDate);
                 txt_TsublNo.Text = dt.Rows[0]["TSUBL_NO"].ToString();
                 txt_MecustNm.Text = dt.Rows[0]["MECUST_NM"].ToString();
                 txt_MetaxNo.Text = dt.Rows[0]["METAX_NO"].ToString();
@@ -1477,12 +1477,12 @@ namespace DorviRen.Forms.P3
                 List<string> sqlList = new List<string>();
 
                 // TRIGGER 확인
-                msg = Func.TriggerChk("T_BANPDT");
+                msg = Manager.Func.TriggerChk("T_BANPDT");
 
                 if (msg == "") throw new Exception("TRIGGER ERROR !!\r\nT_BANPDT ");
 
                 // 반품전표 권한체크
-                msg = Func.F_INSCHK(this.Name);
+                msg = Manager.Func.F_INSCHK(this.Name);
                 if (msg == "N") throw new Exception("입력권한이 없습니다.");
 
                 string sublDate = txt_SublDate.DateTime.ToString("yyyyMMdd");

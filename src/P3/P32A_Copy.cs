@@ -52,7 +52,7 @@ namespace DorviRen.Forms.P3
             {
                 if (txt_MecustNm.Text != "")
                 {
-                    CUSTCL oCustcl = Func.FindCustcl(txt_MecustNm.Text, out string ErrMsg);
+                    CUSTCL oCustcl = Manager.Func.FindCustcl(txt_MecustNm.Text, out string ErrMsg);
                     if (ErrMsg.Contains("서점"))
                     {
                         lbl_topMsg.Text = ErrMsg;
@@ -79,11 +79,11 @@ namespace DorviRen.Forms.P3
         }
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
         private void btn_Custme_Click(object sender, EventArgs e)
         {
-            CUSTCL oCustcl = Func.FindCustcl("", out string ErrMsg);
+            CUSTCL oCustcl = Manager.Func.FindCustcl("", out string ErrMsg);
             if (ErrMsg.Contains("서점"))
             {
                 lbl_topMsg.Text = ErrMsg;
@@ -128,9 +128,9 @@ namespace DorviRen.Forms.P3
             try
             {
                 #region ----------------------------------------- 트리거 확인 ------------------------------------------ 
-                string TrgChk = Func.TriggerChk("T_BKSUBL");
+                string TrgChk = Manager.Func.TriggerChk("T_BKSUBL");
                 if (TrgChk == "") throw new Exception($"TRIGGER ERROR !!{Environment.NewLine}T_BKSUBL ");
-                string TrgChk_INS = Func.F_INSCHK(this.Name);
+                string TrgChk_INS = Manager.Func.F_INSCHK(this.Name);
                 if (TrgChk_INS == "N") throw new Exception($"입력권한이 없습니다.");
                 #endregion
 

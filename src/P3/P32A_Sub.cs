@@ -265,7 +265,7 @@ namespace DorviRen.Forms.P3
         //서점포커스 아웃
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btn_Custme_Click(object sender, EventArgs e)

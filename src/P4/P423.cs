@@ -658,7 +658,7 @@ namespace DorviRen.Forms.P4
                     splashScreenManager.SetWaitFormDescription("조회중입니다.");
 
                     sb.Clear();
-                    sb.AppendLine("select nvl(a.zone_gb,'0') zone_gb, NVL(A.ZONE_NM,'미지정지역') ZONE_NM,");
+                    sb.AppendLine("select nvl(a.zone_gb,'0') zone_gb, NVL(MAX(A.ZONE_NM),'미지정지역') ZONE_NM,");
                     sb.AppendLine("       nvl(SUM(B.B_QTY), 0) B_QTY, nvl(SUM(B.B_AMT), 0) B_AMT,");
                     sb.AppendLine("       nvl(SUM(B.BAN_QTY), 0) BAN_QTY, nvl(SUM(B.BAN_AMT), 0) BAN_AMT,");
                     sb.AppendLine("       nvl(SUM(B.QTY), 0) QTY, nvl(SUM(B.AMT), 0) AMT,");
@@ -669,6 +669,7 @@ namespace DorviRen.Forms.P4
                     // The region comes from CUSTME for the grouped key and defaults to '--' when
                     // none is found. The outer select turns a null zone_gb into '0'.
                     sb.AppendLine("                MAX(NVL((select zone_cd from custme where metax_no = NVL(Z.JPTAX_NO, Z.METAX_NO)),'--')) ZONE_GB, ");
+                    sb.AppendLine("                MAX((select zone_nm from custme where metax_no = NVL(Z.JPTAX_NO, Z.METAX_NO))) ZONE_NM, ");
                     sb.AppendLine("                nvl(f_misu_pub('" + sublDate2 + "','" + taxNo + "', NVL(JPTAX_NO,METAX_NO)), 0) IW_AMT");
                     sb.AppendLine("           from CUSTCL Z ");
                     sb.AppendLine("          where tax_no = '" + taxNo + "'");

@@ -27,9 +27,9 @@ namespace DorviRen.Forms.P6
             sEmpNo = LoginInfo.Default.EmpNo;
 
             //[1] 권한 체크
-            sErrCode = Func.F_INSCHK(Name, sTaxNo); if (sErrCode == "N") { MessageBox.Show("입력 권한이 없습니다."); return; }
+            sErrCode = Manager.Func.F_INSCHK(Name, sTaxNo); if (sErrCode == "N") { MessageBox.Show("입력 권한이 없습니다."); return; }
 
-            sErrCode = Func.TriggerChk("T_JPDATE");
+            sErrCode = Manager.Func.TriggerChk("T_JPDATE");
             if (sErrCode == "") { MessageBox.Show("프로시져 오류[T_JPDATE]"); return; }
 
             if (txt_JpDate.Text == "") { MessageBox.Show("* 일자를 입력하세요 !!"); txt_JpDate.Focus(); }
@@ -54,7 +54,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("  AND TAX_NO = '" + sTaxNo + "' ");
                 sb.AppendLine("  AND JP_ACCT LIKE '2%' ");
 
-                iSublNo = DB.SelectQryInt(sb.ToString(), out sErrMsg);
+                iSublNo = Manager.DB.SelectQryInt(sb.ToString(), out sErrMsg);
                 if (sErrMsg != "") { MessageBox.Show("전표번호 자동부여중 오류- " + sErrMsg); return; }
                 // Guards against a 0 result so numbering never starts below 1.
                 if (iSublNo == 0) iSublNo = 1;
@@ -68,7 +68,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("WHERE TAX_NO = '" + sTaxNo + "' ");
                 sb.AppendLine("  AND METAX_NO = '" + SqlText(txt_MetaxNo.Text) + "' ");
 
-                sJpTaxNo = DB.SelectQryString(sb.ToString(), out sErrMsg);
+                sJpTaxNo = Manager.DB.SelectQryString(sb.ToString(), out sErrMsg);
                 if (sErrMsg != "") { MessageBox.Show("대표서점 검색 중 오류- " + sErrMsg); return; }
                 // A store with no representative, or with no CUSTCL row, is posted under its own
                 // code.
@@ -99,7 +99,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine(" '" + sEmpNo + "', TO_CHAR(sysdate, 'yyyymmddhh24miss')");
                 sb.AppendLine(")");
 
-                DB.ExecuteQry(sb.ToString(), out sErrMsg);
+                Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg);
                 if (sErrMsg != "") { MessageBox.Show("입력 중 오류- " + sErrMsg); return; }
 
                 // The grid is reloaded before the input fields are cleared.
@@ -170,7 +170,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("   AND METAX_NO = '" + SqlText(sMetaxNo) + "' ");
                 sb.AppendLine("   AND SUBL_NO = '" + SqlText(sSublNo) + "' ");
 
-                DB.ExecuteQry(sb.ToString(), out sErrMsg);
+                Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg);
                 if (sErrMsg != "") { lbl_topMsg.Text = "수정 중 오류"; throw new Exception("수정 중 오류- " + sErrMsg); }
 
                 SearchData();
@@ -240,7 +240,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("   AND JP_ACCT = '" + SqlText(sJpAcct) + "' ");
                 sb.AppendLine("   AND SUBL_NO = '" + SqlText(sSublNo) + "' ");
 
-                DB.ExecuteQry(sb.ToString(), out sErrMsg);
+                Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg);
                 if (sErrMsg != "") { lbl_topMsg.Text = "삭제 중 오류"; throw new Exception("삭제 중 오류- " + sErrMsg); }
 
                 SearchData();
@@ -260,9 +260,9 @@ namespace DorviRen.Forms.P6
         private void btn_Excel_Click(object sender, EventArgs e)
         {
             if (xtraTabControl1.SelectedTabPageIndex == 0)
-                Func.ExportExcel(gv_1);
+                Manager.Func.ExportExcel(gv_1);
             else
-                Func.ExportExcel(gv_2);
+                Manager.Func.ExportExcel(gv_2);
         }
 
         private void txt_MecustNm_KeyDown(object sender, KeyEventArgs e)
@@ -306,7 +306,7 @@ namespace DorviRen.Forms.P6
             CUSTCL cc = new CUSTCL();
             string sErrMsg;
 
-            cc = Func.FindCustcl(keyword, out sErrMsg, "", "", "Y");
+            cc = Manager.Func.FindCustcl(keyword, out sErrMsg, "", "", "Y");
 
             // FindCustcl messages that mention a store mean no match, so the code field is cleared
             // and the message is shown.
@@ -326,7 +326,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("SELECT MISU_AMT FROM CUSTMM WHERE SUBL_YYMM = TO_CHAR(SYSDATE,'YYYYMM') AND TAX_NO = '" + sTaxNo + "' AND METAX_NO = '" + SqlText(txt_MetaxNo.Text) + "' ");
                 // With no CUSTMM row for this month, the balance box gets whatever the query
                 // helper returns for no result.
-                txt_MisuAmt.Text = DB.SelectQryString(sb.ToString(), out sErrMsg);
+                txt_MisuAmt.Text = Manager.DB.SelectQryString(sb.ToString(), out sErrMsg);
 
                 lue_JpAcct.Focus();
                 lbl_topMsg.Text = sErrMsg;
@@ -336,7 +336,7 @@ namespace DorviRen.Forms.P6
 
         private void txt_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void txt_MecustNm2_KeyDown(object sender, KeyEventArgs e)
@@ -375,7 +375,7 @@ namespace DorviRen.Forms.P6
             string sErrMsg;
 
             // Same lookup as SetCustclInfo but with the last flag empty, and no balance lookup.
-            cc = Func.FindCustcl(keyword, out sErrMsg, "", "", "");
+            cc = Manager.Func.FindCustcl(keyword, out sErrMsg, "", "", "");
 
             if (sErrMsg.Contains("서점"))
             {
@@ -396,7 +396,7 @@ namespace DorviRen.Forms.P6
 
         private void txt_Leave2(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm2, ref txt_MetaxNo2);
+            Manager.Func.ResetCustcl(ref txt_MecustNm2, ref txt_MetaxNo2);
         }
 
 
@@ -597,10 +597,10 @@ namespace DorviRen.Forms.P6
             sEmpNo = LoginInfo.Default.EmpNo;
 
             //[1] 권한 체크
-            sErrCode = Func.F_INSCHK(Name, sTaxNo);
+            sErrCode = Manager.Func.F_INSCHK(Name, sTaxNo);
             if (sErrCode == "N") { MessageBox.Show("입력 권한이 없습니다."); return; }
 
-            sErrCode = Func.TriggerChk("T_JPDATE");
+            sErrCode = Manager.Func.TriggerChk("T_JPDATE");
             if (sErrCode == "") { MessageBox.Show("프로시져 오류[T_JPDATE]"); return; }
 
             //[2] 데이터 체크
@@ -692,7 +692,7 @@ namespace DorviRen.Forms.P6
                     sb.AppendLine("WHERE FLD_ID = 'jp_acct' AND FLD_CODE LIKE '2%' ");
                     sb.AppendLine("  AND FLD_CODE = '" + SqlText(ejp_acct) + "' ");
 
-                    returnVal = DB.SelectQryString(sb.ToString(), out sErrMsg);
+                    returnVal = Manager.DB.SelectQryString(sb.ToString(), out sErrMsg);
                     // An empty result means the code was not found, and the import stops at this
                     // row.
                     if (returnVal == "")
@@ -713,7 +713,7 @@ namespace DorviRen.Forms.P6
                     // This is queried again for every sheet row, so rows already inserted earlier
                     // in the same import are counted. Three rows with one date get 1, 2 and 3 when
                     // that date starts empty.
-                    iSublNo = DB.SelectQryInt(sb.ToString(), out sErrMsg);
+                    iSublNo = Manager.DB.SelectQryInt(sb.ToString(), out sErrMsg);
                     if (sErrMsg != "") { MessageBox.Show("전표번호 자동부여중 오류- " + sErrMsg); return; }
                     if (iSublNo == 0) iSublNo = 1;
 
@@ -725,7 +725,7 @@ namespace DorviRen.Forms.P6
                     sb.AppendLine("WHERE TAX_NO = '" + sTaxNo + "' ");
                     sb.AppendLine("  AND METAX_NO = '" + SqlText(emetax_no) + "' ");
 
-                    metaxNo = DB.SelectQryString(sb.ToString(), out sErrMsg);
+                    metaxNo = Manager.DB.SelectQryString(sb.ToString(), out sErrMsg);
                     if (sErrMsg != "")
                     {
                         MessageBox.Show("서점: " + emetax_no + " 검색 중 오류- " + sErrMsg);
@@ -756,7 +756,7 @@ namespace DorviRen.Forms.P6
                     sb.AppendLine(" '" + sEmpNo + "', TO_CHAR(sysdate, 'yyyymmddhh24miss')");
                     sb.AppendLine(")");
 
-                    DB.ExecuteQry(sb.ToString(), out sErrMsg);
+                    Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg);
                     if (sErrMsg != "")
                     {
                         // A failed insert also stops the loop, leaving earlier rows in place.

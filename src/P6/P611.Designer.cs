@@ -135,14 +135,14 @@ namespace DorviRen.Forms.P6
             string tax_no = LoginInfo.Default.TaxNo;
             string emp_no = LoginInfo.Default.EmpNo;
             // 입력권한체크
-            string auth = Func.F_INSCHK(this.Name, tax_no, "");
+            string auth = Manager.Func.F_INSCHK(this.Name, tax_no, "");
             if (auth == "N")
             {
                 System.Windows.Forms.MessageBox.Show("입력 권한이 없습니다.");
                 return;
             }
 
-            string triChk = Func.TriggerChk("T_JPDATE");
+            string triChk = Manager.Func.TriggerChk("T_JPDATE");
             if (triChk == "")
             {
                 System.Windows.Forms.MessageBox.Show("프로시져 오류[T_JPDATE]");
@@ -232,7 +232,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("WHERE JP_DATE = '" + tmpDate + "' ");
                 sb.AppendLine("  AND TAX_NO = '" + SqlText(tax_no) + "' ");
                 sb.AppendLine("  AND JP_ACCT LIKE '2%' ");
-                tmp1 = DB.SelectQryInt(sb.ToString(), out err, "");
+                tmp1 = Manager.DB.SelectQryInt(sb.ToString(), out err, "");
                 if (err != "")
                 {
                     System.Windows.Forms.MessageBox.Show("전표번호 자동부여중 오류- " + err);
@@ -246,7 +246,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
                 sb.AppendLine("WHERE TAX_NO = '" + SqlText(tax_no) + "' ");
                 sb.AppendLine("  AND METAX_NO = '" + SqlText(emetax_no) + "' ");
-                tmpMetaxNo = DB.SelectQryString(sb.ToString(), out err, "");
+                tmpMetaxNo = Manager.DB.SelectQryString(sb.ToString(), out err, "");
                 if (err != "")
                 {
                     System.Windows.Forms.MessageBox.Show("서점: " + emetax_no + " 검색 중 오류- "+err);
@@ -259,7 +259,7 @@ namespace DorviRen.Forms.P6
 
                 sb.Clear();
                 sb.AppendLine("SELECT MISU_AMT FROM CUSTMM WHERE SUBL_YYMM = '" + tmpDate.Substring(0, 6) + "' AND TAX_NO = '" + SqlText(tax_no) + "' AND METAX_NO = '" + SqlText(emetax_no) + "'  ");
-                int beforeMisu = DB.SelectQryInt(sb.ToString(),out err, "");
+                int beforeMisu = Manager.DB.SelectQryInt(sb.ToString(),out err, "");
                 int curMisu = ejp_amt - beforeMisu;
                 if (curMisu == 0)  continue;
 
@@ -281,7 +281,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine(" '" + SqlText(ebigo) + "', '" + SqlText(emp_no) + "', TO_CHAR(sysdate, 'yyyymmddhh24miss'),");
                 sb.AppendLine(" '" + SqlText(emp_no) + "', TO_CHAR(sysdate, 'yyyymmddhh24miss')");
                 sb.AppendLine(")");
-                DB.ExecuteQry(sb.ToString(), out err, "");
+                Manager.DB.ExecuteQry(sb.ToString(), out err, "");
                 if (err != "")
                 {
                     System.Windows.Forms.MessageBox.Show("입력 중 오류- "+err);

@@ -225,7 +225,7 @@ namespace DorviRen.Forms.P6
             var model1 = new List<LueModel>();
 
             //-- 계정과목
-            model1 = Func.FindGncodeList("jp_acct", out result, "", "AND FLD_CODE LIKE '21%' ", "N", "전체", true);
+            model1 = Manager.Func.FindGncodeList("jp_acct", out result, "", "AND FLD_CODE LIKE '21%' ", "N", "전체", true);
             lue_JpAcct.Properties.DataSource = model1;
             lue_JpAcct.Properties.DisplayMember = "DISPLAY";
             lue_JpAcct.Properties.ValueMember = "VALUE";
@@ -237,7 +237,7 @@ namespace DorviRen.Forms.P6
 
             //-- 은행
             var model2 = new List<LueModel>();
-            model2 = Func.FindGncodeList("bank_cd", out result, "", "", "N", "전체", true);
+            model2 = Manager.Func.FindGncodeList("bank_cd", out result, "", "", "N", "전체", true);
             lue_BankCd.Properties.DataSource = model2;
             lue_BankCd.Properties.DisplayMember = "DISPLAY";
             lue_BankCd.Properties.ValueMember = "VALUE";
@@ -258,7 +258,7 @@ namespace DorviRen.Forms.P6
             //-- 계정과목
             string vGubun = "";
             if (rdo_Gubun.SelectedIndex == 0) vGubun = " AND FLD_CODE LIKE '21%' "; else vGubun = " AND FLD_CODE LIKE '22%' ";
-            model1 = Func.FindGncodeList("jp_acct", out result, "", vGubun, "N", "전체", true);
+            model1 = Manager.Func.FindGncodeList("jp_acct", out result, "", vGubun, "N", "전체", true);
             lue_JpAcct.Properties.DataSource = model1;
             lue_JpAcct.Properties.DisplayMember = "DISPLAY";
             lue_JpAcct.Properties.ValueMember = "VALUE";
@@ -278,7 +278,7 @@ namespace DorviRen.Forms.P6
             //-- 계정과목
             string vGubun = "";
             if (rdo_Gubun2.SelectedIndex == 1) vGubun = " AND FLD_CODE LIKE '21%' "; else if (rdo_Gubun2.SelectedIndex == 2) vGubun = " AND FLD_CODE LIKE '22%' "; else vGubun = " AND SUBSTR(FLD_CODE,1,2) IN ('21','22') ";
-            model1 = Func.FindGncodeList("jp_acct", out result, "", vGubun, "N", "전체", true);
+            model1 = Manager.Func.FindGncodeList("jp_acct", out result, "", vGubun, "N", "전체", true);
             model1.Insert(0, new LueModel { VALUE = "", NAME = "전체", DISPLAY = "전체" });
             lue_JpAcct2.Properties.DataSource = model1;
             lue_JpAcct2.Properties.DisplayMember = "DISPLAY";
@@ -446,7 +446,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("   AND SUBSTR(JP_ACCT, 1, 2) IN ('21', '22') ");
                 sb.AppendLine("   ORDER BY JP_DATE, SUBL_NO DESC ");
 
-                dt = DB.SelectQryDataTable(sb.ToString(), out result);
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out result);
                 if (result != "")
                 {
                     throw new Exception("조회 중 오류 !!- " + result);
@@ -507,7 +507,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("  AND METAX_NO = '" + vMetaxNo.Replace("'", "''") + "' ");
                 sb.AppendLine("  AND SUBL_NO = '" + vSublNo.Replace("'", "''") + "' ");
 
-                dt = DB.SelectQryDataTable(sb.ToString(), out result);
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out result);
                 if (result != "")
                 {
                     throw new Exception("전표 상세조회중 오류- " + result);
@@ -516,7 +516,7 @@ namespace DorviRen.Forms.P6
                 {
                     if (gv_1.RowCount > 0)
                     {
-                        Func.SetDateEdit(dt.Rows[0]["JP_DATE"].ToString(), ref txt_JpDate);
+                        Manager.Func.SetDateEdit(dt.Rows[0]["JP_DATE"].ToString(), ref txt_JpDate);
                         txt_SublNo.Text = dt.Rows[0]["SUBL_NO"].ToString();
                         txt_MecustNm.Text = dt.Rows[0]["MECUST_NM"].ToString();
                         txt_MetaxNo.Text = dt.Rows[0]["METAX_NO"].ToString();
@@ -527,8 +527,8 @@ namespace DorviRen.Forms.P6
                         lue_JpAcct.EditValue = dt.Rows[0]["JP_ACCT"].ToString();
                         txt_BillNo.Text = dt.Rows[0]["BILL_NO"].ToString();
                         lue_BankCd.EditValue = dt.Rows[0]["BANK_CD"].ToString();
-                        Func.SetDateEdit(dt.Rows[0]["ST_DATE"].ToString(), ref txt_StDate);
-                        Func.SetDateEdit(dt.Rows[0]["ED_DATE"].ToString(), ref txt_EdDate);
+                        Manager.Func.SetDateEdit(dt.Rows[0]["ST_DATE"].ToString(), ref txt_StDate);
+                        Manager.Func.SetDateEdit(dt.Rows[0]["ED_DATE"].ToString(), ref txt_EdDate);
                         txt_JpDesc.Text = dt.Rows[0]["JP_DESC"].ToString();
                         txt_JpAmt.Text = dt.Rows[0]["JP_AMT"].ToString();
                         txt_PmRemk.Text = dt.Rows[0]["PM_REMK"].ToString();
@@ -583,7 +583,7 @@ namespace DorviRen.Forms.P6
                 if (txt_MetaxNo2.Text != "") sb.AppendLine(" AND METAX_NO = '" + (txt_MetaxNo2.Text ?? "").Replace("'", "''") + "' ");
                 sb.AppendLine("   ORDER BY JP_DATE, SUBL_NO ");
 
-                dt = DB.SelectQryDataTable(sb.ToString(), out result);
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out result);
                 if (result != "")
                 {
                     throw new Exception("조회 중 오류 !!- " + result);

@@ -40,7 +40,7 @@ namespace DorviRen.Forms.P6
             }
             if (setMetaxNo != null)
             {
-                txt_SublDate.DateTime = Manager.Func.StringToDate(setSublDate, Manager.Func.DateMaskType.YYYYMMDD);
+                txt_SublDate.DateTime = Manager.Func.StringToDate(setSublDate, Func.DateMaskType.YYYYMMDD);
                 txt_MecustNm.Text = setMecustNm;
                 txt_MetaxNo.Text = setMetaxNo;
                 txt_SublNo.Text = setSublNo;

@@ -174,6 +174,9 @@ namespace DorviRen.Forms.P6
             this.gv_1.OptionsView.ColumnAutoWidth = false;
             this.gv_1.OptionsView.ShowFooter = true;
             this.gv_1.OptionsView.ShowIndicator = false;
+            this.gv_1.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gv_1_RowCellClick);
+            this.gv_1.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gv_1_RowStyle);
+            this.gv_1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gv_1_MouseDown);
             // 
             // SEQ
             // 

@@ -114,7 +114,7 @@ namespace DorviRen.Forms.P6
 
         private void SetCustclInfo(string keyword)
         {
-            var custcl = Func.FindCustcl(keyword, out string msg);
+            var custcl = Manager.Func.FindCustcl(keyword, out string msg);
 
             // A message mentioning a bookstore clears the code, so a stale code is not used in the
             // next search.
@@ -137,7 +137,7 @@ namespace DorviRen.Forms.P6
 
         private void txt_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btn_Search_Click(object sender, EventArgs e)
@@ -175,7 +175,7 @@ namespace DorviRen.Forms.P6
 
                     #region 자료조회
 
-                    var dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    var dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -291,7 +291,7 @@ namespace DorviRen.Forms.P6
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gv_1);
+            Manager.Func.ExportExcel(gv_1);
         }
 
         private void rdo_Gb_SelectedIndexChanged(object sender, EventArgs e)

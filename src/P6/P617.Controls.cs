@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using static DorviRen.Manager;
 
 namespace DorviRen.Forms.P6
 {
@@ -62,7 +61,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("   AND A.METAX_NO = B.METAX_NO ");                
                 sb.AppendLine(" ORDER BY AC_DATE, CAL_NO ");                
 
-                dt = DB.SelectQryDataTable(sb.ToString(), out sErrMsg, "");
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out sErrMsg, "");
 
                 if (sErrMsg != "")
                 {
@@ -334,7 +333,7 @@ namespace DorviRen.Forms.P6
             string sAcDate = txt_AcDate.DateTime.ToString("yyyyMMdd");
             string sErrMsg = "";
             
-            string sInsYN = Func.F_INSCHK(this.Name, sTaxNo, sWorkerNo);
+            string sInsYN = Manager.Func.F_INSCHK(this.Name, sTaxNo, sWorkerNo);
             if (sInsYN != "Y")
             {
                 MessageBox.Show("입력 권한이 없습니다.");
@@ -379,7 +378,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("SELECT NVL(MAX(CAL_NO),0) + 1 FROM TAXCAL ");
                 sb.AppendLine("WHERE AC_DATE = '" + sAcDate + "' ");
                 sb.AppendLine("  AND TAX_NO = '" + sTaxNo + "' ");
-                Int32.TryParse(DB.SelectQryString(sb.ToString(), out sErrMsg, ""), out iNextCalNo);
+                Int32.TryParse(Manager.DB.SelectQryString(sb.ToString(), out sErrMsg, ""), out iNextCalNo);
 
                 if (iNextCalNo <= 0 || sErrMsg != "")
                 {
@@ -399,7 +398,7 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine(" " + iAmt.ToString() + ", 0 , '도서대금', '" + sWorkerNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + sWorkerNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 sb.AppendLine(") ");
 
-                DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
+                Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
                 if (sErrMsg != "")
                 {
                     MessageBox.Show("입력 중 오류- " + sMecustNm + sErrMsg);
@@ -470,7 +469,7 @@ namespace DorviRen.Forms.P6
             string sAcDate = txt_AcDate2.DateTime.ToString("yyyyMMdd");
             string sErrMsg = "";
             
-            string sInsYN = Func.F_INSCHK(this.Name, sTaxNo, sWorkerNo);
+            string sInsYN = Manager.Func.F_INSCHK(this.Name, sTaxNo, sWorkerNo);
             if (sInsYN != "Y")
             {
                 MessageBox.Show("입력 권한이 없습니다.");
@@ -486,7 +485,7 @@ namespace DorviRen.Forms.P6
             sb.AppendLine("SELECT NVL(MAX(CAL_NO),0) + 1 FROM TAXCAL ");
             sb.AppendLine("WHERE AC_DATE = '" + sAcDate + "' ");
             sb.AppendLine("  AND TAX_NO = '" + sTaxNo + "' ");
-            Int32.TryParse(DB.SelectQryString(sb.ToString(), out sErrMsg, ""), out iNextCalNo);
+            Int32.TryParse(Manager.DB.SelectQryString(sb.ToString(), out sErrMsg, ""), out iNextCalNo);
 
             if (iNextCalNo <= 0 || sErrMsg != "")
             {
@@ -506,7 +505,7 @@ namespace DorviRen.Forms.P6
             sb.AppendLine(" " + iAmt.ToString() + ", 0 , '" + SqlText(sRemark) + "', '" + sWorkerNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + sWorkerNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
             sb.AppendLine(") ");
 
-            DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
+            Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
             if (sErrMsg != "")
             {
                 MessageBox.Show("입력 중 오류- " + sErrMsg);
@@ -514,8 +513,8 @@ namespace DorviRen.Forms.P6
             }
             else
             {
-                Func.SetDateEdit(txt_AcDate2.DateTime.ToString("yyyyMMdd"), ref txt_JpDate1);
-                Func.SetDateEdit(txt_AcDate2.DateTime.ToString("yyyyMMdd"), ref txt_JpDate2);
+                Manager.Func.SetDateEdit(txt_AcDate2.DateTime.ToString("yyyyMMdd"), ref txt_JpDate1);
+                Manager.Func.SetDateEdit(txt_AcDate2.DateTime.ToString("yyyyMMdd"), ref txt_JpDate2);
 
                 ClearText1();
                 SearchData2();
@@ -573,7 +572,7 @@ namespace DorviRen.Forms.P6
             sb.AppendLine("  AND METAX_NO = '" + SqlText(sMetaxNo) + "' ");
             sb.AppendLine("  AND CAL_NO = " + sCalNo + " ");
 
-            DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
+            Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
             if (sErrMsg != "")
             {
                 MessageBox.Show("수정 중 오류- " + sErrMsg);
@@ -605,7 +604,7 @@ namespace DorviRen.Forms.P6
             string sErrMsg = "";
 
             StringBuilder sb = new StringBuilder();
-            string sDelYN = Func.F_DELCHK(this.Name, sTaxNo, sWorkerNo);
+            string sDelYN = Manager.Func.F_DELCHK(this.Name, sTaxNo, sWorkerNo);
             
             if(sDelYN != "Y")
             {
@@ -625,7 +624,7 @@ namespace DorviRen.Forms.P6
             sb.AppendLine("  AND METAX_NO = '" + SqlText(sMetaxNo) + "' ");
             sb.AppendLine("  AND CAL_NO = "+ sCalNo +" ");
             
-            DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
+            Manager.DB.ExecuteQry(sb.ToString(), out sErrMsg, "");
             if (sErrMsg != "")
             {
                 MessageBox.Show("삭제 중 오류- " + sErrMsg);
@@ -644,7 +643,7 @@ namespace DorviRen.Forms.P6
             string sWorkerNo = LoginInfo.Default.EmpNo;
             string sErrMsg = "";
 
-            string sDelYN = Func.F_DELCHK(this.Name, sTaxNo, sWorkerNo);
+            string sDelYN = Manager.Func.F_DELCHK(this.Name, sTaxNo, sWorkerNo);
             if(sDelYN != "Y")
             {
                 MessageBox.Show("삭제 권한이 없습니다.");
@@ -699,7 +698,7 @@ namespace DorviRen.Forms.P6
                 progressBarControl1.Update();
             }
 
-            DB.ExecuteQryList(lstDelQry, out sErrMsg, "");
+            Manager.DB.ExecuteQryList(lstDelQry, out sErrMsg, "");
             if (sErrMsg != "")
             {
                 MessageBox.Show("삭제 중 오류- " + sErrMsg);

@@ -118,7 +118,7 @@ namespace DorviRen.Forms.P6
             Int32 TransCnt;
 
             // 사용자 권한 체크
-            string insChk = Func.F_INSCHK(this.Name, taxno, empno);
+            string insChk = Manager.Func.F_INSCHK(this.Name, taxno, empno);
 
             if (insChk != "Y")
             {

@@ -112,7 +112,7 @@ namespace DorviRen.Forms.P8
                     // adds nothing to the balance.
                     sb.AppendLine("               DECODE(SUBSTRB(JP_ACCT, 1, 2), '31', TO_CHAR(JP_AMT)) REQ_AMT, ");
                     sb.AppendLine("               DECODE(SUBSTRB(JP_ACCT, 1, 2), '21', TO_CHAR(JP_AMT)) SU_AMT, ");
-                    sb.AppendLine("               (SELECT IWMISU_AMT FROM FUNDMM WHERE SUBL_YYMM = '" + sttDate + "' AND TAX_NO = '" + taxNoSql + "') IWMISU_AMT ");
+                    sb.AppendLine("               (SELECT IWMISU_AMT FROM FUNDMM WHERE SUBL_YYMM = '" + sttDate.Substring(0, 6) + "' AND TAX_NO = '" + taxNoSql + "') IWMISU_AMT ");
                     sb.AppendLine("          FROM FUNDDD ");
                     sb.AppendLine("         WHERE JP_DATE BETWEEN '" + sttDate + "' AND '" + endDate + "' ");
                     sb.AppendLine("           AND TAX_NO = '" + taxNoSql + "' ");
@@ -127,7 +127,7 @@ namespace DorviRen.Forms.P8
                     sb.AppendLine("               '' SU_AMT, ");
                     sb.AppendLine("               IWMISU_AMT ");
                     sb.AppendLine("          FROM FUNDMM ");
-                    sb.AppendLine("         WHERE SUBL_YYMM = '" + sttDate + "' ");
+                    sb.AppendLine("         WHERE SUBL_YYMM = '" + sttDate.Substring(0, 6) + "' ");
                     sb.AppendLine("           AND TAX_NO = '" + taxNoSql + "' ");
                     sb.AppendLine("       ) ");
 

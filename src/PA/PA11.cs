@@ -11,9 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
-using DorviRen.Manager;
 using DevExpress.Accessibility;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.PA
 {
@@ -60,7 +59,7 @@ namespace DorviRen.Forms.PA
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gv_1);
+            Manager.Func.ExportExcel(gv_1);
         }
         #endregion
 
@@ -134,7 +133,7 @@ namespace DorviRen.Forms.PA
                     sbSQL.AppendLine("WHERE TAX_NO = '" + taxNo + "' ");
                     sbSQL.AppendLine("  AND MEIP_CD = '" + SqlText(txt_SMeipNm.Text) + "' ");
 
-                    nCount = DB.SelectQryInt(sbSQL.ToString(), out strError);
+                    nCount = Manager.DB.SelectQryInt(sbSQL.ToString(), out strError);
                 }                
 
                 sbSQL.Clear();
@@ -163,7 +162,7 @@ namespace DorviRen.Forms.PA
 
                 sbSQL.AppendLine("ORDER BY MEIP_NM ");
 
-                dt = DB.SelectQryDataTable(sbSQL.ToString(), out strError);
+                dt = Manager.DB.SelectQryDataTable(sbSQL.ToString(), out strError);
                 if (strError != "")
                 {
                     throw new Exception("조회 중 오류 !!- " + strError);
@@ -229,7 +228,7 @@ namespace DorviRen.Forms.PA
                 sbSQL.AppendLine("WHERE TAX_NO = '" + taxNo + "' ");
                 sbSQL.AppendLine("  AND MEIP_CD = '" + SqlText(strMeipCd) + "' ");
 
-                dt = DB.SelectQryDataTable(sbSQL.ToString(), out strError);
+                dt = Manager.DB.SelectQryDataTable(sbSQL.ToString(), out strError);
                 if (strError != "")
                 {
                     throw new Exception("매입처 상세조회중 오류- " + strError);
@@ -260,8 +259,8 @@ namespace DorviRen.Forms.PA
                     txt_DeptNm.Text = dt.Rows[0]["DEPT_NM"].ToString();
                     // Dates are stored as strings, and an empty value leaves the date editor blank
                     // instead of being passed to Func.SetDateEdit.
-                    if (dt.Rows[0]["ST_DATE"].ToString() != "") Func.SetDateEdit(dt.Rows[0]["ST_DATE"].ToString(), ref txt_StDate); else txt_StDate.EditValue = "";
-                    if (dt.Rows[0]["END_DATE"].ToString() != "") Func.SetDateEdit(dt.Rows[0]["END_DATE"].ToString(), ref txt_EndDate); else txt_EndDate.EditValue = "";                    
+                    if (dt.Rows[0]["ST_DATE"].ToString() != "") Manager.Func.SetDateEdit(dt.Rows[0]["ST_DATE"].ToString(), ref txt_StDate); else txt_StDate.EditValue = "";
+                    if (dt.Rows[0]["END_DATE"].ToString() != "") Manager.Func.SetDateEdit(dt.Rows[0]["END_DATE"].ToString(), ref txt_EndDate); else txt_EndDate.EditValue = "";                    
                     txt_PmRemk.Text = dt.Rows[0]["PM_REMK"].ToString();
                     if(dt.Rows[0]["END_YN"].ToString() == "Y") chk_EndYn.Checked = true;
                     else chk_EndYn.Checked = false;
@@ -327,7 +326,7 @@ namespace DorviRen.Forms.PA
                 List<string> sqlQueries = new List<string>();
             
                 // 입력권한이 있는지 체크
-                string strInsYn = Func.F_INSCHK(this.Name);
+                string strInsYn = Manager.Func.F_INSCHK(this.Name);
                 if (strInsYn != "Y") throw new Exception("입력권한이 없습니다.");
 
                 // 매입처명 중복 체크                
@@ -335,7 +334,7 @@ namespace DorviRen.Forms.PA
                 // Name uniqueness is checked only per TAX_NO and only on insert; update does not
                 // repeat this check.
                 sbSQL.AppendLine("SELECT MEIP_NM FROM MEIPCD WHERE TAX_NO = '" + taxNo + "' AND MEIP_NM = '" + SqlText(txt_MeipNm.Text) + "' ");
-                string strMeipNm = DB.SelectQryString(sbSQL.ToString(), out strError);
+                string strMeipNm = Manager.DB.SelectQryString(sbSQL.ToString(), out strError);
                 if (strMeipNm != "")
                 {
                     MessageBox.Show("* 존재하는 매입처명입니다 !! \r\n  다른 매입처명을 입력하세요 .");
@@ -353,7 +352,7 @@ namespace DorviRen.Forms.PA
                 sbSQL.AppendLine("SELECT LPAD(NVL(MAX(TO_NUMBER(MEIP_CD)),0)+1, 4,'0') FROM MEIPCD  ");
                 sbSQL.AppendLine("WHERE TAX_NO = '" + taxNo + "' ");
 
-                string strMeipCode = DB.SelectQryString(sbSQL.ToString(), out strError);
+                string strMeipCode = Manager.DB.SelectQryString(sbSQL.ToString(), out strError);
                 if (strError != "")
                 {
                     MessageBox.Show("매입처 코드 부여중 오류- " + strError);
@@ -408,7 +407,7 @@ namespace DorviRen.Forms.PA
                 sbSQL.AppendLine(" '" + strDeptNm1 + "', '" + strEndYn + "', '" + strBankCd + "', '" + strKNo + "', '" + strStDate + "', '" + strEndDate + "', '" + strPmRemk + "', '" + strInRate + "', ");
                 sbSQL.AppendLine(" '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 sbSQL.AppendLine(") ");
-                DB.ExecuteQry(sbSQL.ToString(), out strError);
+                Manager.DB.ExecuteQry(sbSQL.ToString(), out strError);
                 if (strError != "") throw new Exception("입력중 오류- " + strError);
 
                 // Puts the new code into the search box so SearchData finds it by exact code match
@@ -435,7 +434,7 @@ namespace DorviRen.Forms.PA
             try
             {
                 // 수정권한이 있는지 체크
-                string strUpdYn = Func.F_UPDCHK(this.Name);
+                string strUpdYn = Manager.Func.F_UPDCHK(this.Name);
                 if (strUpdYn != "Y") throw new Exception("수정권한이 없습니다.");
 
                 if (txt_MeipCd.Text == "") throw new Exception("수정할 매입처가 없습니다 !!");
@@ -547,7 +546,7 @@ namespace DorviRen.Forms.PA
 
                 // All three statements go to DB.ExecuteQryList as one list. Any error text aborts
                 // with a message and skips the refresh.
-                DB.ExecuteQryList(sqlQueries, out strError);
+                Manager.DB.ExecuteQryList(sqlQueries, out strError);
                 if (strError != "") throw new Exception("수정중 오류22- " + strError);
 
                 SearchData();
@@ -579,7 +578,7 @@ namespace DorviRen.Forms.PA
             try
             {
                 // 삭제권한이 있는지 체크
-                string strDelYn = Func.F_DELCHK(this.Name);
+                string strDelYn = Manager.Func.F_DELCHK(this.Name);
                 if (strDelYn != "Y") throw new Exception("삭제권한이 없습니다.");
 
                 // Deletion relies on the name box being filled and uses MEIP_CD from the code box
@@ -597,7 +596,7 @@ namespace DorviRen.Forms.PA
                 sbSQL.Clear();
                 // A supplier referenced by any JPMEIP row for the same TAX_NO cannot be deleted.
                 sbSQL.AppendLine("SELECT COUNT(*) FROM JPMEIP WHERE TAX_NO = '" + taxNo + "' AND MEIP_CD = '" + strMeipCd + "' ");
-                int chkInt = DB.SelectQryInt(sbSQL.ToString(), out strError);
+                int chkInt = Manager.DB.SelectQryInt(sbSQL.ToString(), out strError);
                 if (strError != "") { MessageBox.Show("삭제데이터 확인 중 오류- " + strError); return; }
             
                 if(chkInt > 0)
@@ -636,7 +635,7 @@ namespace DorviRen.Forms.PA
                 sbSQL.AppendLine("  AND MEIP_CD = '" + strMeipCd + "' ");
                 sqlQueries.Add(sbSQL.ToString());
 
-                DB.ExecuteQryList(sqlQueries, out strError);
+                Manager.DB.ExecuteQryList(sqlQueries, out strError);
                 if (strError != "") throw new Exception("삭제중 오류22- " + strError);
 
                 SearchData();
@@ -726,7 +725,7 @@ namespace DorviRen.Forms.PA
             List<LueModel> bankInfo = new List<LueModel>();
             // The bank list is loaded once at form load; changes to the code table are not picked
             // up until the form reopens.
-            bankInfo = Func.FindGncodeList("bank_cd", out strErrorText, "", "", "N", "전체", true);
+            bankInfo = Manager.Func.FindGncodeList("bank_cd", out strErrorText, "", "", "N", "전체", true);
             lue_BankCd.Properties.DataSource = bankInfo;
             lue_BankCd.Properties.DisplayMember = "DISPLAY";
             lue_BankCd.Properties.ValueMember = "VALUE";

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Manager;
 
 namespace DorviRen.Forms.PA
 {
@@ -72,7 +71,7 @@ namespace DorviRen.Forms.PA
             List<Models.LueModel> list = new List<Models.LueModel>();
             // The first three columns come from the model's properties. Only the third is shown,
             // and ItemIndex 0 preselects the first entry until Load overwrites it with SetJgGb.
-            list = Func.FindGncodeList("jg_gb", out ErrMsg, "", "", "N", "전체", true);
+            list = Manager.Func.FindGncodeList("jg_gb", out ErrMsg, "", "", "N", "전체", true);
             lue_JgGb.Properties.DataSource = list;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -96,7 +95,7 @@ namespace DorviRen.Forms.PA
                 }
                 else if (txt_MeipNm.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
 
                     if (txt_MeipCd.Text != "")
                     {
@@ -116,12 +115,12 @@ namespace DorviRen.Forms.PA
         /// </summary>
         private void txt_MeipNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
+            Manager.Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
         }
 
         private void btn_MeipCd_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
+            lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
 
             if (txt_MeipCd.Text != "")
                 txt_IpgoNm.Focus();
@@ -140,7 +139,7 @@ namespace DorviRen.Forms.PA
                 }
                 else if (txt_IpgoNm.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, txt_IpgoNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, txt_IpgoNm.Text);
 
                     if (txt_IpgoCd.Text != "")
                     {
@@ -158,7 +157,7 @@ namespace DorviRen.Forms.PA
         //Button 검색 클릭
         private void btn_IpgoCd_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, "");
+            lbl_topMsg.Text = Manager.Func.SearchIpgocd(ref txt_IpgoNm, ref txt_IpgoCd, "");
 
             if (txt_IpgoCd.Text != "")
                 txt_PmRemk.Focus();
@@ -168,7 +167,7 @@ namespace DorviRen.Forms.PA
 
         private void txt_IpgoNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetIpgocd(ref txt_IpgoNm, ref txt_IpgoCd);
+            Manager.Func.ResetIpgocd(ref txt_IpgoNm, ref txt_IpgoCd);
         }
 
         private void btn_Copy_Click(object sender, EventArgs e)
@@ -187,10 +186,10 @@ namespace DorviRen.Forms.PA
             {
                 // All checks and the confirmation run before a slip number is drawn, so a refusal
                 // consumes no sequence value.
-                string trgChk = Func.TriggerChk("T_BKSUBL");
+                string trgChk = Manager.Func.TriggerChk("T_BKSUBL");
                 if (trgChk == "") throw new Exception("TRIGGER ERROR !!\r\nT_BKSUBL ");
 
-                string insChk = Func.F_INSCHK(this.Name, "", "");
+                string insChk = Manager.Func.F_INSCHK(this.Name, "", "");
                 if (insChk == "N") throw new Exception("입력권한이 없습니다.");
 
                 if (txt_MeipCd.Text == "")
@@ -207,7 +206,7 @@ namespace DorviRen.Forms.PA
                     throw new Exception("");
 
                 int addNum = 0;
-                string seqDiv = DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out ErrMsg, "");
+                string seqDiv = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out ErrMsg, "");
                 // With SUBLSEQ_DIV = "Y", numbers restart per date and tax number: if the highest
                 // SUBL_NO on the new date is 7, the copy becomes 8. Any other setting takes the
                 // next BKSUBL_NUM sequence value.
@@ -216,19 +215,19 @@ namespace DorviRen.Forms.PA
                     sb.Clear();
                     sb.AppendLine("SELECT MAX(SUBL_NO) SUBL_NO FROM BKSUBL ");
                     sb.AppendLine("WHERE SUBL_DATE = '" + tmpNewSublDate + "' AND  TAX_NO = '" + taxNo.Replace("'", "''") + "' ");
-                    addNum = DB.SelectQryInt(sb.ToString(), out ErrMsg, "");
+                    addNum = Manager.DB.SelectQryInt(sb.ToString(), out ErrMsg, "");
                     if (ErrMsg != "") throw new Exception("전표번호 부여중 오류- " + ErrMsg);
                     addNum++;
                 }
                 else
-                    addNum = DB.SelectQryInt("SELECT BKSUBL_NUM.NEXTVAL FROM DUAL ", out ErrMsg, "");
+                    addNum = Manager.DB.SelectQryInt("SELECT BKSUBL_NUM.NEXTVAL FROM DUAL ", out ErrMsg, "");
 
                 string tmpGb = lue_JgGb.EditValue.ToString();
 
                 // The warehouse kind picks the gncode field id through decode: 10, 00 and 20 each
                 // map to their own id. Any other kind matches no row, and the null location is
                 // then written as an empty string.
-                string tmpLocCd = DB.SelectQryString("select fld_name from gncode where fld_id = decode('" + tmpGb.Replace("'", "''") + "','10','jloc_cd','00','ploc_cd','20','rloc_cd') and fld_code is not null ", out ErrMsg, "");
+                string tmpLocCd = Manager.DB.SelectQryString("select fld_name from gncode where fld_id = decode('" + tmpGb.Replace("'", "''") + "','10','jloc_cd','00','ploc_cd','20','rloc_cd') and fld_code is not null ", out ErrMsg, "");
                 
                 sb.Clear();
                 sb.AppendLine("INSERT INTO BKSUBL ");
@@ -253,7 +252,7 @@ namespace DorviRen.Forms.PA
                 sb.AppendLine("  AND TAX_NO = '" + taxNo.Replace("'", "''") + "' ");
                 sb.AppendLine("  AND SUBL_NO = '" + tmpSublNo.Replace("'", "''") + "' ");
 
-                DB.ExecuteQry(sb.ToString(), out ErrMsg, "");
+                Manager.DB.ExecuteQry(sb.ToString(), out ErrMsg, "");
                 if (ErrMsg != "")
                 {
                     throw new Exception("복사 중 오류- " + ErrMsg);

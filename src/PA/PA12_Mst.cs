@@ -1,5 +1,4 @@
 using DevExpress.XtraBars.Helpers;
-using Models;
 using System;
 using System.Collections.Generic;
 using System.Data;

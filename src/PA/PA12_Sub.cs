@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using System.Text;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.PA
 {

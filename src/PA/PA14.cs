@@ -1,7 +1,6 @@
 using DevExpress.Data.Mask;
 using DevExpress.Printing.Native;
-using Manager;
-using Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -492,7 +491,7 @@ namespace DorviRen.Forms.PA
                 // dt.Rows[0] throws, and the catch below clears the edit panel.
                 if (gv_1.RowCount > 0)
                 {
-                    Func.SetDateEdit(dt.Rows[0]["JP_DATE"].ToString(), ref txt_JpDate);
+                    Manager.Func.SetDateEdit(dt.Rows[0]["JP_DATE"].ToString(), ref txt_JpDate);
                     txt_SublNo.Text = dt.Rows[0]["SUBL_NO"].ToString();
                     txt_MeipNm.Text = dt.Rows[0]["MEIP_NM"].ToString();
                     txt_MeipCd.Text = dt.Rows[0]["MEIP_CD"].ToString();
@@ -639,7 +638,7 @@ namespace DorviRen.Forms.PA
 
             // "N" is the only result that blocks the action. Any other value, including an empty
             // one, lets it continue.
-            string funcCheck1 = Func.F_INSCHK(this.Name, taxNo, "");
+            string funcCheck1 = Manager.Func.F_INSCHK(this.Name, taxNo, "");
             if (funcCheck1 == "N")
             {
 
@@ -647,7 +646,7 @@ namespace DorviRen.Forms.PA
                 return;
             }
             // An empty result from TriggerChk stops the save before anything is written.
-            string trgCheck = Func.TriggerChk("T_JPMEIP");
+            string trgCheck = Manager.Func.TriggerChk("T_JPMEIP");
             if (trgCheck == "")
             {
                 MessageBox.Show("프로시져 오류[T_JPMEIP]");
@@ -757,14 +756,14 @@ namespace DorviRen.Forms.PA
 
                 string taxNo = LoginInfo.Default.TaxNo;
 
-                string funcCheck1 = Func.F_UPDCHK(this.Name, taxNo, "");
+                string funcCheck1 = Manager.Func.F_UPDCHK(this.Name, taxNo, "");
                 if (funcCheck1 == "N")
                 {
 
                     MessageBox.Show("수정 권한이 없습니다.");
                     return;
                 }
-                string trgCheck = Func.TriggerChk("T_JPMEIP");
+                string trgCheck = Manager.Func.TriggerChk("T_JPMEIP");
                 if (trgCheck == "")
                 {
                     MessageBox.Show("프로시져 오류[T_JPMEIP]");
@@ -886,7 +885,7 @@ namespace DorviRen.Forms.PA
 
                 string taxNo = LoginInfo.Default.TaxNo;
 
-                string funcCheck1 = Func.F_DELCHK(this.Name, taxNo, "");
+                string funcCheck1 = Manager.Func.F_DELCHK(this.Name, taxNo, "");
                 if (funcCheck1 == "N")
                 {
 
@@ -895,7 +894,7 @@ namespace DorviRen.Forms.PA
                 }
                 // Only the trigger named here is checked before deleting. Insert and update check
                 // T_JPMEIP instead.
-                string trgCheck = Func.TriggerChk("T_JPDATE");
+                string trgCheck = Manager.Func.TriggerChk("T_JPDATE");
                 if (trgCheck == "")
                 {
                     MessageBox.Show("프로시져 오류[T_JPDATE]");
@@ -978,7 +977,7 @@ namespace DorviRen.Forms.PA
                 {
                     // SearchMeipcd fills the name and code boxes and returns text for the status
                     // label. Focus moves on to the account only when a code was found.
-                    lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
                     if (txt_MeipCd.Text != "") { lue_MeipAcct.Focus(); }
                     else
                     {
@@ -990,17 +989,15 @@ namespace DorviRen.Forms.PA
 
         private void txt_MeipNm_Leave(object sender, EventArgs e)
         {
-            // This runs on every focus loss from the name box. Because the designer also wires the
-            // search tab's name box to this handler, leaving that box resets the entry tab's
-            // fields.
-            Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
+            // This runs on every focus loss from the name box.
+            Manager.Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
         }
 
         private void btn_MeipCd_Click(object sender, EventArgs e)
         {
             // An empty search term is passed here, unlike the Enter-key path, which passes the
             // typed name.
-            lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
+            lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
             if (txt_MeipCd.Text != "") lue_MeipAcct.Focus(); else txt_MeipNm.Focus();
         }
 
@@ -1014,7 +1011,7 @@ namespace DorviRen.Forms.PA
                 }
                 else if (txt_MeipNm2.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm2, ref txt_MeipCd2, txt_MeipNm2.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm2, ref txt_MeipCd2, txt_MeipNm2.Text);
                     if (txt_MeipCd2.Text != "") { lue_MeipAcct2.Focus(); }
                     else
                     {
@@ -1026,12 +1023,12 @@ namespace DorviRen.Forms.PA
 
         private void txt_MeipNm2_Leave(object sender, EventArgs e)
         {
-            Func.ResetMeipcd(ref txt_MeipNm2, ref txt_MeipCd2);
+            Manager.Func.ResetMeipcd(ref txt_MeipNm2, ref txt_MeipCd2);
         }
 
         private void btn_MeipCd2_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm2, ref txt_MeipCd2, "");
+            lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm2, ref txt_MeipCd2, "");
             if (txt_MeipCd2.Text != "") lue_MeipAcct2.Focus(); else txt_MeipNm2.Focus();
         }
 
@@ -2176,7 +2173,7 @@ namespace DorviRen.Forms.PA
             this.txt_MeipNm2.StyleController = this.layoutControl5;
             this.txt_MeipNm2.TabIndex = 30;
             this.txt_MeipNm2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_MeipNm2_KeyDown);
-            this.txt_MeipNm2.Leave += new System.EventHandler(this.txt_MeipNm_Leave);
+            this.txt_MeipNm2.Leave += new System.EventHandler(this.txt_MeipNm2_Leave);
             // 
             // txt_MeipCd2
             // 

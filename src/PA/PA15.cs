@@ -14,8 +14,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Manager;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DorviRen.Reports.PA;
 using DorviRen.Services;
 
@@ -124,7 +123,7 @@ namespace DorviRen.Forms.PA
         //엑셀출력
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gv_1, "", null, null);
+            Manager.Func.ExportExcel(gv_1, "", null, null);
         }
 
         #region 거래처 팝업창 조회
@@ -138,12 +137,12 @@ namespace DorviRen.Forms.PA
         //거래처 검색
         private void SetCustclInfo(string keyword)
         {
-            CUSTCL out_Meipcd = Func.FindCustcl(keyword, out var message, "", "", "");
-            // A message containing "서점" clears the code, so the search runs for all suppliers.
-            if (message.Contains("서점")){lbl_topMsg.Text = message; txt_MeipCd.Text = "";}
-            if (out_Meipcd.METAX_NO != ""){
-                txt_MeipCd.Text = out_Meipcd.METAX_NO;
-                txt_MeipNm.Text = out_Meipcd.MECUST_NM;
+            MEIPCD out_Meipcd = Manager.Func.FindMeipcd(keyword, out var message);
+            // A message containing "매입처" clears the code, so the search runs for all suppliers.
+            if (message.Contains("매입처")){lbl_topMsg.Text = message; txt_MeipCd.Text = "";}
+            if (out_Meipcd.MEIP_CD != ""){
+                txt_MeipCd.Text = out_Meipcd.MEIP_CD;
+                txt_MeipNm.Text = out_Meipcd.MEIP_NM;
                 lbl_topMsg.Text = message;
             }
         }
@@ -151,7 +150,7 @@ namespace DorviRen.Forms.PA
         //거래처명 Leave
         private void txt_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MeipNm, ref txt_MeipCd);
+            Manager.Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
         }
         #endregion
 
@@ -182,7 +181,7 @@ namespace DorviRen.Forms.PA
                     // Returning here still runs the finally block and closes the wait form.
                     if (sb.Length == 0) { return; }
 
-                    DataTable dt = DB.SelectQryDataTable(sb.ToString(), out wMsg, "");
+                    DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out wMsg, "");
                     if (wMsg != "")
                     {
                         MessageBox.Show("* 조회중 오류 !!- " + wMsg);
@@ -446,7 +445,7 @@ namespace DorviRen.Forms.PA
                 DataTable tmpDt = new DataTable();
 
                 sb = GetSql_Trade(meip_cd);
-                tmpDt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+                tmpDt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg, "");
                 if (tmpDt.Rows.Count == 0 || msg != "") return;
                 // Rows are grouped per supplier so that each supplier gets its own report
                 // document.

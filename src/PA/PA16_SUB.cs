@@ -39,7 +39,7 @@ namespace DorviRen.Forms.PA
 
             if(setMeipCd != null)
             {
-                txt_SublDate.DateTime = Manager.Func.StringToDate(setSublDate, Manager.Func.DateMaskType.YYYYMMDD);
+                txt_SublDate.DateTime = Manager.Func.StringToDate(setSublDate, Func.DateMaskType.YYYYMMDD);
                 txt_MeipNm.Text = setMeipNm;
                 txt_MeipCd.Text = setMeipCd;
                 txt_SublNo.Text = setSublNo;

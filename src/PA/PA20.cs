@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DorviRen.Models;
+using static DorviRen.Models;
 using static DorviRen.LoginInfo;
 
 namespace DorviRen.Forms.PA

@@ -10,8 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
-using Models;
-using KEasyOMS.Manager;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.PA
 {
@@ -63,7 +62,7 @@ namespace DorviRen.Forms.PA
             List<LueModel> locs = new List<LueModel>();
             // The code list is bound before the Load values are assigned, so SetJgGb can select an
             // existing entry; columns 0 and 1 are hidden, leaving only column 2 shown.
-            locs = Func.FindGncodeList("jg_gb", out errText, "", "", "N", "전체", true);
+            locs = Manager.Func.FindGncodeList("jg_gb", out errText, "", "", "N", "전체", true);
             lue_JgGb.Properties.DataSource = locs;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -84,7 +83,7 @@ namespace DorviRen.Forms.PA
                 {
                     // SearchMeipcd fills both name and code; an empty code afterwards means no
                     // supplier was picked, so focus stays on the name.
-                    lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
                     if (txt_MeipCd.Text != "") { txt_PmRemk.Focus(); }
                     else { txt_MeipNm.Focus(); }
                 }
@@ -96,13 +95,13 @@ namespace DorviRen.Forms.PA
         {
             // Runs on every exit from the name box, letting ResetMeipcd keep name and code
             // consistent.
-            Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
+            Manager.Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
         }
 
         //..매입처 검색 Click
         private void btn_MeipCd_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
+            lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
             if (txt_MeipCd.Text != "") txt_PmRemk.Focus();
             else                       txt_MeipNm.Focus();
         }
@@ -133,11 +132,11 @@ namespace DorviRen.Forms.PA
             string errText = "";
             try
             {
-                string checkTri = Func.TriggerChk("T_BKRETN");
+                string checkTri = Manager.Func.TriggerChk("T_BKRETN");
                 if (checkTri == "") throw new Exception("TRIGGER ERROR !!\r\nT_BKRETN ");
 
                 //..입력 권한 확인
-                string INS_CHK = Func.F_INSCHK(this.Name, "", "");
+                string INS_CHK = Manager.Func.F_INSCHK(this.Name, "", "");
                 if (INS_CHK == "N") throw new Exception("입력권한이 없습니다.");
 
                 //..매입처 체크
@@ -153,7 +152,7 @@ namespace DorviRen.Forms.PA
                 
                 //..전표번호 부여
                 int iSubl = 0;
-                string sSubl = DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out errText, "");
+                string sSubl = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out errText, "");
                 // With per-person numbering the next number is the day's MAX(SUBL_NO) for this tax
                 // number plus one, e.g. a max of 7 gives 8; reading the max and inserting are
                 // separate statements, so two users copying to the same date at once can get the
@@ -163,7 +162,7 @@ namespace DorviRen.Forms.PA
                     qrySql.Clear();
                     qrySql.AppendLine("SELECT MAX(SUBL_NO) SUBL_NO FROM BKRETN ");
                     qrySql.AppendLine("WHERE SUBL_DATE = '" + NewSublDate + "' AND  TAX_NO = '" + taxno + "' ");
-                    iSubl = DB.SelectQryInt(qrySql.ToString(), out errText, "");
+                    iSubl = Manager.DB.SelectQryInt(qrySql.ToString(), out errText, "");
                     if (errText != "") throw new Exception("전표번호 부여중 오류- " + errText);
 
                     iSubl++;
@@ -172,7 +171,7 @@ namespace DorviRen.Forms.PA
                 {
                     // The shared sequence is read without checking errText, so a failed read goes
                     // on with whatever SelectQryInt returned.
-                    iSubl = DB.SelectQryInt("SELECT BKRETN_NUM.NEXTVAL FROM DUAL ", out errText, "");
+                    iSubl = Manager.DB.SelectQryInt("SELECT BKRETN_NUM.NEXTVAL FROM DUAL ", out errText, "");
                 }
 
                 //..복사 INSERT
@@ -180,7 +179,7 @@ namespace DorviRen.Forms.PA
                 // The warehouse code maps to a gncode field id through the decode: '10' reads
                 // jloc_cd, '00' ploc_cd, '20' rloc_cd; any other value gives no match, so loc_cd
                 // is whatever SelectQryString returns for an empty result.
-                string loc_cd = DB.SelectQryString("select fld_name from gncode where fld_id = decode('" + SqlText(jg_gb) + "','10','jloc_cd','00','ploc_cd','20','rloc_cd') and fld_code is not null ", out errText, "");
+                string loc_cd = Manager.DB.SelectQryString("select fld_name from gncode where fld_id = decode('" + SqlText(jg_gb) + "','10','jloc_cd','00','ploc_cd','20','rloc_cd') and fld_code is not null ", out errText, "");
                 qrySql.Clear();
                 qrySql.AppendLine("INSERT INTO BKRETN ");
                 qrySql.AppendLine("( ");
@@ -204,7 +203,7 @@ namespace DorviRen.Forms.PA
                 qrySql.AppendLine("WHERE SUBL_DATE = '" + NencdDate + "' ");
                 qrySql.AppendLine("  AND TAX_NO = '" + taxno + "' ");
                 qrySql.AppendLine("  AND SUBL_NO = '" + SqlText(SublNo) + "' ");
-                DB.ExecuteQry(qrySql.ToString(), out errText, "");
+                Manager.DB.ExecuteQry(qrySql.ToString(), out errText, "");
                 if (errText != "") throw new Exception("복사 중 오류- " + errText);
 
                 MessageBox.Show("복사 완료 !!");

@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using Models;
 
 namespace DorviRen.Forms.PA
 {

@@ -8,14 +8,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DorviRen.Forms;
-using ZenviRa.Util;
-using ExportHelper;
 using DevExpress.XtraPrinting;
-using DorviRen.Forms.PA.ViewModel;
-using DorviRen.Forms.PA.Services;
 using System.Net.Http;
 using DevExpress.Utils;
-using DorviRen.Models;
 
 
 namespace DorviRen.Forms.PA

@@ -1,7 +1,6 @@
 using DevExpress.XtraSplashScreen;
 using DorviRen.Forms.Comm;
-using DorviRen.Manager;
-using DorviRen.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -48,7 +47,7 @@ namespace DorviRen.Forms.PA
             List<LueModel> prList = new List<LueModel>();
 
             // 창고구분
-            prList = Func.FindGncodeList("jg_gb", out returnValue, "", "", "Y", "전체", true);   
+            prList = Manager.Func.FindGncodeList("jg_gb", out returnValue, "", "", "Y", "전체", true);   
             lue_JgGb.Properties.DataSource = prList;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -153,11 +152,11 @@ namespace DorviRen.Forms.PA
         {
             // Tab indexes follow the order the tab pages are added. The slip tab exports only the
             // slip list, not the line grid below it.
-            if (xtraTabControl1.SelectedTabPageIndex == 0) Func.ExportExcel(gv_11);
-            else if(xtraTabControl1.SelectedTabPageIndex == 1) Func.ExportExcel(gv_2);
-            else if (xtraTabControl1.SelectedTabPageIndex == 2) Func.ExportExcel(gv_3);
-            else if (xtraTabControl1.SelectedTabPageIndex == 3) Func.ExportExcel(gv_4);
-            else Func.ExportExcel(gv_5);
+            if (xtraTabControl1.SelectedTabPageIndex == 0) Manager.Func.ExportExcel(gv_11);
+            else if(xtraTabControl1.SelectedTabPageIndex == 1) Manager.Func.ExportExcel(gv_2);
+            else if (xtraTabControl1.SelectedTabPageIndex == 2) Manager.Func.ExportExcel(gv_3);
+            else if (xtraTabControl1.SelectedTabPageIndex == 3) Manager.Func.ExportExcel(gv_4);
+            else Manager.Func.ExportExcel(gv_5);
         }
 
 
@@ -238,7 +237,7 @@ namespace DorviRen.Forms.PA
                     sb.AppendLine("GROUP BY SUBL_NO, SUBL_DATE");                    
                     sb.AppendLine("ORDER BY SUBL_DATE, SUBL_NO ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         System.Windows.Forms.MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -334,7 +333,7 @@ namespace DorviRen.Forms.PA
                 sb.AppendLine(" ORDER BY SUBL_SEQ ");
 
                 DataTable dt = new DataTable();
-                dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                 if (msg != "")
                 {
                     MessageBox.Show("조회 중 오류- " + msg);
@@ -402,7 +401,7 @@ namespace DorviRen.Forms.PA
                     if (jgGb != "") sb.AppendLine(" AND A.JG_GB = '" + SqlStr(jgGb) + "' ");
                     sb.AppendLine(" GROUP BY A.BK_CD, A.JG_GB ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         System.Windows.Forms.MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -476,7 +475,7 @@ namespace DorviRen.Forms.PA
                     // A.TAX_NO. Rows are split by date, supplier, book and warehouse.
                     sb.AppendLine(" GROUP BY A.SUBL_DATE,A.TAX_NO, A.MEIP_CD, A.BK_CD, A.JG_GB ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         System.Windows.Forms.MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -549,7 +548,7 @@ namespace DorviRen.Forms.PA
                     // MAX, so when the rate differs within a group, only the largest one is shown.
                     sb.AppendLine(" GROUP BY A.MEIP_CD, A.BK_CD, A.JG_GB ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         System.Windows.Forms.MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -618,7 +617,7 @@ namespace DorviRen.Forms.PA
                     // by slip and line sequence.
                     sb.AppendLine("ORDER BY A.SUBL_NO, SUBL_SEQ ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         System.Windows.Forms.MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -686,7 +685,7 @@ namespace DorviRen.Forms.PA
         // 도서코드/명 Clear
         private void txt_BkNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetBookcd(ref txt_BkNm, ref txt_BkCd);
+            Manager.Func.ResetBookcd(ref txt_BkNm, ref txt_BkCd);
         }
 
 
@@ -705,7 +704,7 @@ namespace DorviRen.Forms.PA
             string bkCd = txt;
             string msg = "";
 
-            BOOKCD ds = Func.FindBookcd(bkCd, out msg);
+            BOOKCD ds = Manager.Func.FindBookcd(bkCd, out msg);
 
             // Lookup messages that contain "도서" go to the status label. Any other non-empty
             // message is shown as a dialog.
@@ -749,7 +748,7 @@ namespace DorviRen.Forms.PA
                 }
                 else if (txt_MeipNm.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, txt_MeipNm.Text);
 
                     // A search runs only when the lookup produced a supplier code. Otherwise focus
                     // moves on without a search.
@@ -769,7 +768,7 @@ namespace DorviRen.Forms.PA
         {
             // An empty search text is passed, so the lookup runs without a name filter. The result
             // message goes to the status label.
-            lbl_topMsg.Text = Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
+            lbl_topMsg.Text = Manager.Func.SearchMeipcd(ref txt_MeipNm, ref txt_MeipCd, "");
 
             if (txt_MeipCd.Text != "")
                 btn_Search.PerformClick();
@@ -779,7 +778,7 @@ namespace DorviRen.Forms.PA
 
         private void txt_MeipNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
+            Manager.Func.ResetMeipcd(ref txt_MeipNm, ref txt_MeipCd);
         }
     }
 

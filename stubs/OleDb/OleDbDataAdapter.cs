@@ -3,7 +3,8 @@
 // OleDbConnection opened with NPOI, and gives back what ACE gives: with HDR=YES the first row of the range as
 // column names (blank ones F1, F2...), with HDR=NO columns F1..Fn; column types guessed from the first 8 data
 // rows (numbers Double, dates DateTime, TRUE/FALSE Boolean, else String; a mixed column is String with IMEX=1,
-// else the majority type with the other values NULL); a sheet's range is its used range.
+// else the majority type with the other values NULL); a sheet's range is its used range (the rows and columns
+// holding values); an explicit range ends at the sheet's last row with data.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -214,24 +215,18 @@ namespace System.Data.OleDb
             return (string)v;
         }
 
-        // a value in its column's type; what does not convert is NULL, as the provider gives it
+        // a value in its column's type: numbers and dates (both numbers in Excel) convert into each other;
+        // a value of another type is NULL, as the provider gives the minority type
         static object As(object v, Kind k, Kind col)
         {
-            double d; DateTime t;
             switch (col)
             {
                 case Kind.Num:
-                    if (k == Kind.Num) return v;
-                    if (k == Kind.Date) return ((DateTime)v).ToOADate();
-                    if (k == Kind.Bool) return (bool)v ? -1.0 : 0.0;
-                    return double.TryParse((string)v, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out d) ? (object)d : DBNull.Value;
+                    return k == Kind.Num ? v : k == Kind.Date ? (object)((DateTime)v).ToOADate() : DBNull.Value;
                 case Kind.Date:
-                    if (k == Kind.Date) return v;
-                    if (k == Kind.Num) return DateTime.FromOADate((double)v);
-                    return k == Kind.Text && DateTime.TryParse((string)v, out t) ? (object)t : DBNull.Value;
+                    return k == Kind.Date ? v : k == Kind.Num ? (object)DateTime.FromOADate((double)v) : DBNull.Value;
                 case Kind.Bool:
-                    if (k == Kind.Bool) return v;
-                    return k == Kind.Num ? (object)((double)v != 0) : DBNull.Value;
+                    return k == Kind.Bool ? v : DBNull.Value;
                 default:
                     return Text(v);
             }

@@ -25,6 +25,8 @@ namespace Oracle.ManagedDataAccess.Client {
             s = Regex.Replace(s, @"^\s*DELETE\s+(?!FROM\b)", "DELETE FROM ", I);
             s = Regex.Replace(s, @"^\s*DELETE\s+FROM\s+(\w+)\s+(?!WHERE\b)(\w+)(?=\s+WHERE\b|\s*$)", "DELETE $2 FROM $1 $2", I);
             s = Regex.Replace(s, @"\bLEFT\b(?!\s*(?:\(|JOIN\b|OUTER\b))", "\"LEFT\"", I);   // a column name here, reserved in MariaDB
+            s = Regex.Replace(s, @"(\(\s*SELECT\s+(?:SUM|MAX|MIN|AVG)\s*\(\s*\w*\s*\(\s*COUNT\s*\(\s*\*\s*\)[^()]*\)\s*\))(\s+FROM\b[^()]*?\bGROUP\s+BY\b[^()]*?)\)", "$1 OVER ()$2 LIMIT 1)", I);   // nested aggregate in a scalar subquery (P816)
+            s = DuplicateAliases(s);
             s = SetTuple(s);
             s = Rollup(s);
             s = ConnectBy(s);
@@ -33,6 +35,7 @@ namespace Oracle.ManagedDataAccess.Client {
             s = Trunc(s, lits);
             s = DateArithmetic(s);
             s = ToChar(s, lits);
+            s = WindowAliases(s);
             Match m = Merge.Match(s);
             if (!m.Success) return new[] { Unmask(s, lits) };
             string t = m.Groups["t"].Value, on = m.Groups["on"].Value;
@@ -151,6 +154,7 @@ namespace Oracle.ManagedDataAccess.Client {
         /// GROUPING(a) becomes (a IS NULL). MariaDB takes no ORDER BY beside ROLLUP: the SELECT is wrapped and
         /// sorted outside, with NULLs (the subtotals) last as Oracle sorts them.</summary>
         static string Rollup(string s) {
+            s = RollupKeys(s);
             foreach (Match m in Regex.Matches(s, @"\bGROUPING\s*\(", I).Cast<Match>().Reverse()) {
                 int close = Close(s, m.Index + m.Length - 1);
                 s = Splice(s, m.Index, close + 1, "(" + s.Substring(m.Index + m.Length, close - m.Index - m.Length) + " IS NULL)");
@@ -160,14 +164,97 @@ namespace Oracle.ManagedDataAccess.Client {
                 s = Splice(s, m.Index, close + 1, "GROUP BY " + s.Substring(open + 1, close - open - 1) + " WITH ROLLUP");
                 int a = ScopeStart(s, m.Index), z = ScopeEnd(s, m.Index), order = Find(s, m.Index, z, @"ORDER\s+BY\b");
                 if (order < 0) continue;
-                int select = Find(s, a, m.Index, @"SELECT\b");
-                var keys = Split(s, order + Regex.Match(s.Substring(order), @"^ORDER\s+BY", I).Length, z).Select(k => {
+                int select = Find(s, a, m.Index, @"SELECT\b"), from = Find(s, select, m.Index, @"FROM\b");
+                // a sort key that is no output column (a GROUP BY key left out of the SELECT list) is carried out as ROLLUP_Kn
+                var cols = Split(s, select + 6, from).Select(c => Regex.Match(c.Trim(), @"\w+$").Value.ToUpperInvariant()).ToList();
+                string extra = "";
+                var keys = Split(s, order + Regex.Match(s.Substring(order), @"^ORDER\s+BY", I).Length, z).Select((k, n) => {
                     Match d = Regex.Match(k.Trim(), @"^(?:\w+\.)?(.*?)(\s+(?:ASC|DESC))?$", I | RegexOptions.Singleline);
                     bool desc = d.Groups[2].Value.Trim().Equals("DESC", StringComparison.OrdinalIgnoreCase);
-                    return d.Groups[1].Value + (desc ? " IS NOT NULL, " : " IS NULL, ") + d.Groups[1].Value + d.Groups[2].Value;
-                });
-                s = s.Substring(0, select) + "SELECT * FROM (" + s.Substring(select, order - select) + ") ROLLUP_ ORDER BY "
+                    string key = d.Groups[1].Value;
+                    if (!cols.Contains(key.ToUpperInvariant())) { extra += ", " + k.Trim().Substring(0, k.Trim().Length - d.Groups[2].Length) + " ROLLUP_K" + n; key = "ROLLUP_K" + n; }
+                    return key + (desc ? " IS NOT NULL, " : " IS NULL, ") + key + d.Groups[2].Value;
+                }).ToList();
+                s = s.Substring(0, select) + "SELECT * FROM (" + s.Substring(select, from - select) + extra + " " + s.Substring(from, order - from) + ") ROLLUP_ ORDER BY "
                     + string.Join(", ", keys) + " " + s.Substring(z);
+            }
+            return s;
+        }
+
+        /// <summary>A ROLLUP with a key that is an expression (SUBSTR(d, 1, 6)): on subtotal rows MariaDB evaluates such
+        /// a key again from the NULLed columns wherever it stands inside another expression (GROUPING, NVL), and
+        /// GROUPING(k) as (k IS NULL) takes a key that is NULL in the data (an outer join's missing side) for a
+        /// subtotal. So each key k is grouped as a column RKn_ = CONCAT(1, k) of the FROM source (one table or
+        /// subquery), never NULL in the data; GROUPING(k) becomes (RKn_ IS NULL), and k in the SELECT list
+        /// CASE WHEN RKn_ IS NULL THEN NULL ELSE MAX(k) END (a column outside GROUP BY comes out of a ROLLUP from
+        /// whatever row was read last).</summary>
+        static string RollupKeys(string s) {
+            foreach (Match m in Regex.Matches(s, @"\bGROUP\s+BY\s+ROLLUP\s*\(", I).Cast<Match>().Reverse()) {
+                int open = m.Index + m.Length - 1, close = Close(s, open), a = ScopeStart(s, m.Index);
+                var keys = Args(s, open).Select(k => k.Trim()).ToList();
+                int select = FindAll(s, a, m.Index, @"SELECT\b").DefaultIfEmpty(-1).Last();
+                int from = select < 0 ? -1 : Find(s, select, m.Index, @"FROM\b");
+                if (keys.All(k => Regex.IsMatch(k, @"^[\w.]+$")) || from < 0) continue;
+                int srcEnd = Find(s, from, m.Index, @"WHERE\b");
+                if (srcEnd < 0) srcEnd = m.Index;
+                string src = s.Substring(from + 4, srcEnd - from - 4).Trim(), item, alias;
+                if (FindAll(src, 0, src.Length, @",|JOIN\b").Count > 0) continue;
+                if (src.StartsWith("(")) { int c = Close(src, 0); item = src.Substring(0, c + 1); alias = src.Substring(c + 1).Trim(); }
+                else { string[] w = src.Split((char[])null, 2, StringSplitOptions.RemoveEmptyEntries); item = w[0]; alias = w.Length > 1 ? w[1].Trim() : ""; }
+                if (alias == "") alias = src.StartsWith("(") ? "RQ_" : item;
+                var pats = keys.Select(k => Regex.IsMatch(k, @"^[\w.]+$") ? @"(?<![\w.])" + Regex.Escape(k) + @"\b(?!\s*\()"
+                                                                       : Regex.Escape(k).Replace(@"\ ", @"\s*")).ToList();
+                string groups = string.Join(", ", keys.Select((k, i) => "RK" + i + "_"));
+                s = Splice(s, m.Index, close + 1, "GROUP BY ROLLUP(" + groups + ")");
+                string cols = string.Join(", ", keys.Select((k, i) => "CONCAT(1, " + k + ") RK" + i + "_"));
+                s = Splice(s, from + 4, srcEnd, " (SELECT " + alias + ".*, " + cols + " FROM " + item + " " + alias + ") " + alias + " ");
+                var order = Enumerable.Range(0, keys.Count).OrderBy(i => pats[i].StartsWith("(?<!") ? 1 : 0).ToList();
+                var items = Split(s, select + 6, from).Select(t => {
+                    string trimmed = t.Trim();
+                    int whole = keys.IndexOf(trimmed);
+                    if (whole >= 0) return " CASE WHEN RK" + whole + "_ IS NULL THEN NULL ELSE MAX(" + trimmed + ") END " + Regex.Replace(trimmed, @"^\w+\.", "") + " ";
+                    for (int i = 0; i < keys.Count; i++)
+                        t = Regex.Replace(t, @"\bGROUPING\s*\(\s*" + pats[i] + @"\s*\)", "(RK" + i + "_ IS NULL)", I);
+                    foreach (int i in order) t = Regex.Replace(t, pats[i], "\u0002" + i + "\u0002", I);
+                    return Regex.Replace(t, "\u0002(\\d+)\u0002", x => { int i = int.Parse(x.Groups[1].Value);
+                        return "CASE WHEN RK" + i + "_ IS NULL THEN NULL ELSE MAX(" + keys[i] + ") END"; });
+                });
+                s = Splice(s, select + 6, from, string.Join(",", items));
+            }
+            return s;
+        }
+
+        /// <summary>MariaDB reads a name in a window's PARTITION BY / ORDER BY as the SELECT list's alias of that name and
+        /// refuses it when that alias holds a window function (DECODE(G, 5, LAG(X) OVER (ORDER BY X), X) X), where Oracle
+        /// reads the source's column: such names in the windows are qualified with the FROM source's alias (W_ is given
+        /// to a derived table that has none).</summary>
+        static string WindowAliases(string s) {
+            foreach (Match m in Regex.Matches(s, @"\bSELECT\b", I).Cast<Match>().Reverse()) {
+                int z = ScopeEnd(s, m.Index), from = Find(s, m.Index + 6, z, @"FROM\b");
+                if (from < 0) continue;
+                var names = Split(s, m.Index + 6, from).Where(t => Regex.IsMatch(t, @"\bOVER\s*\(", I))
+                    .Select(t => Regex.Match(t, @"[\s)]([A-Za-z_]\w*)\s*$").Groups[1].Value).Where(x => x != "").ToList();
+                if (names.Count == 0) continue;
+                int srcEnd = Find(s, from + 4, z, @"WHERE\b|GROUP\s+BY\b|ORDER\s+BY\b|CONNECT\b|UNION\b");
+                string src = s.Substring(from + 4, (srcEnd < 0 ? z : srcEnd) - from - 4).Trim(), alias;
+                if (FindAll(src, 0, src.Length, @",|JOIN\b").Count > 0) continue;
+                int at = -1;
+                if (src.StartsWith("(")) {
+                    alias = Regex.Match(src.Substring(Close(src, 0) + 1), @"^\s*(?:AS\s+)?(\w+)", I).Groups[1].Value;
+                    if (alias == "") { alias = "W_"; at = Close(s, s.IndexOf('(', from)) + 1; }
+                } else {
+                    string[] w = src.Split((char[])null, 3, StringSplitOptions.RemoveEmptyEntries);
+                    alias = w.Length > 1 ? w[1] : w[0];
+                }
+                string list = s.Substring(m.Index + 6, from - m.Index - 6);
+                foreach (Match o in Regex.Matches(list, @"\bOVER\s*\(", I).Cast<Match>().Reverse()) {
+                    int open = o.Index + o.Length - 1, close = Close(list, open);
+                    string spec = list.Substring(open, close - open);
+                    foreach (string x in names) spec = Regex.Replace(spec, @"(?<![\w.])" + x + @"\b(?!\s*\()", alias + "." + x, I);
+                    list = Splice(list, open, close, spec);
+                }
+                if (at >= 0) s = Splice(s, at, at, " W_ ");
+                s = Splice(s, m.Index + 6, from, list);
             }
             return s;
         }
@@ -251,6 +338,28 @@ namespace Oracle.ManagedDataAccess.Client {
             }
             string filter = rest.Count > 0 ? " WHERE " + string.Join(" AND ", rest) + " " : " ";
             return s.Substring(0, from + 4) + " " + sb + filter + s.Substring(tail);
+        }
+
+        /// <summary>An alias an inline view's select list gives twice (Oracle allows it while nothing reads it, MariaDB
+        /// does not): the later ones are renamed NAME_2, NAME_3, ..</summary>
+        static string DuplicateAliases(string s) {
+            foreach (Match m in Regex.Matches(s, @"\(\s*SELECT\b", I).Cast<Match>().Reverse()) {
+                int start = m.Index + m.Length, from = Find(s, start, Close(s, m.Index), @"FROM\b");
+                if (from < 0) continue;
+                var seen = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+                bool changed = false;
+                var items = Split(s, start, from).Select(it => {
+                    Match a = Regex.Match(it, @"^(?<e>.*?[\w)\u0001])(?<al>\s+(?:AS\s+)?(?<n>[A-Za-z_]\w*))?\s*$", I | RegexOptions.Singleline);
+                    string name = a.Groups["n"].Success ? a.Groups["n"].Value : null;
+                    if (name == null || Regex.IsMatch(name, @"^(END|NULL)$", I)) return it;
+                    seen[name] = seen.TryGetValue(name, out int k) ? k + 1 : 1;
+                    if (seen[name] == 1) return it;
+                    changed = true;
+                    return " " + a.Groups["e"].Value.Trim() + " " + name + "_" + seen[name] + " ";
+                }).ToList();
+                if (changed) s = Splice(s, start, from, string.Join(",", items));
+            }
+            return s;
         }
 
         /// <summary>LISTAGG(x, sep) WITHIN GROUP (ORDER BY ..) becomes GROUP_CONCAT(x ORDER BY .. SEPARATOR sep).</summary>

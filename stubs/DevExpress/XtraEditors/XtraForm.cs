@@ -47,9 +47,6 @@ namespace DevExpress.XtraEditors
 
     public static partial class XtraMessageBox
     {
-        /// <summary>When set, answers every message box instead of showing it (for unattended runs).</summary>
-        public static Func<XtraMessageBoxArgs, DialogResult> Responder { get; set; }
-
         public static DialogResult Show(string text) => Show(null, text, "", MessageBoxButtons.OK, MessageBoxIcon.None);
         public static DialogResult Show(string text, string caption) => Show(null, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => Show(null, text, caption, buttons, MessageBoxIcon.None);
@@ -59,14 +56,12 @@ namespace DevExpress.XtraEditors
 
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            if (Responder != null) return Responder(new XtraMessageBoxArgs(owner, text, caption, ToResults(buttons), null, 0));
             return owner != null ? MessageBox.Show(owner, text ?? "", caption ?? "", buttons, icon) : MessageBox.Show(text ?? "", caption ?? "", buttons, icon);
         }
 
         /// <summary>Args with an HTML template: the template is not rendered; its OK/Cancel (or Yes/No) buttons are offered.</summary>
         public static DialogResult Show(XtraMessageBoxArgs args)
         {
-            if (Responder != null) return Responder(args);
             var buttons = FromResults(args.Buttons, TemplateButtons(args));
             return Show(args.Owner, args.Text, args.Caption, buttons, MessageBoxIcon.None);
         }

@@ -12,14 +12,17 @@ namespace DevExpress.XtraReports.UI
 {
     public class ReportPrintTool : IDisposable
     {
-        PrinterSettings printerSettings;
+        ToolPrinterSettings printerSettings;
 
         public ReportPrintTool(XtraReport report) { Report = report; }
         /// <summary>The flag is accepted as the code passes it; with no printer it changes nothing.</summary>
         public ReportPrintTool(XtraReport report, bool flag) : this(report) { }
 
         public XtraReport Report { get; }
-        public PrinterSettings PrinterSettings => printerSettings ?? (printerSettings = new PrinterSettings());
+        /// <summary>The chosen printer's name only: System.Drawing's PrinterSettings asks the system's printing service
+        /// for a named printer's settings, which fails for a printer it does not know.</summary>
+        public ToolPrinterSettings PrinterSettings => printerSettings ?? (printerSettings = new ToolPrinterSettings());
+        public class ToolPrinterSettings { public string PrinterName { get; set; } }
 
         /// <summary>The whole document as text, a header line before each page.</summary>
         internal string DocumentText()

@@ -77,7 +77,8 @@ namespace DorviRen.Reports.P8
             var header = new ReportHeaderBand { HeightF = 75f };
             header.Controls.Add(Label(bill.Columns.Contains("TITLE") ? "[TITLE]" : "FormatString('{0:yyyy년 MM월} 청구서', [MG_YYMM])", 0, 0, width, 25));
             header.Controls.Add(Label("[CUST_NM]", 0, 30, width / 2, 20));
-            header.Controls.Add(Label("'청구일 : ' + [REQ_DATE]", width / 2, 30, width / 2, 20));
+            header.Controls.Add(Label(bill.Columns.Contains("REQ_DATE") && bill.Columns["REQ_DATE"].DataType == typeof(DateTime)
+                ? "FormatString('청구일 : {0:yyyy.MM.dd}', [REQ_DATE])" : "'청구일 : ' + [REQ_DATE]", width / 2, 30, width / 2, 20));
             Bands.Add(header);
 
             // the daily table: a header row, one row a day, a sum row
@@ -115,7 +116,7 @@ namespace DorviRen.Reports.P8
             {
                 string amount = Column(bill, charges[i, 3]);
                 if (amount == null) continue;
-                footer.Controls.Add(new XRLabel { Text = charges[i, 0], LocationF = new System.Drawing.PointF(0, y), WidthF = 200 });
+                footer.Controls.Add(new XRLabel { Text = charges[i, 0], LocationF = new System.Drawing.PointF(0, y), SizeF = new System.Drawing.SizeF(200, 18) });
                 for (int k = 1; k <= 3; k++)
                 {
                     string field = k == 3 ? amount : Column(bill, charges[i, k]);
@@ -132,11 +133,11 @@ namespace DorviRen.Reports.P8
                 {
                     object v = ds.Tables[t].Rows[0][c];
                     if (v == DBNull.Value) continue;
-                    footer.Controls.Add(new XRLabel { Text = captions.TryGetValue(c.ColumnName, out string cap) ? cap : c.ColumnName, LocationF = new System.Drawing.PointF(0, y), WidthF = 200 });
+                    footer.Controls.Add(new XRLabel { Text = captions.TryGetValue(c.ColumnName, out string cap) ? cap : c.ColumnName, LocationF = new System.Drawing.PointF(0, y), SizeF = new System.Drawing.SizeF(200, 18) });
                     footer.Controls.Add(new XRLabel
                     {
                         Text = v is decimal || v is double || v is int || v is long ? string.Format("{0:N0}", v) : v.ToString(),
-                        LocationF = new System.Drawing.PointF(230, y), WidthF = width - 230
+                        LocationF = new System.Drawing.PointF(230, y), SizeF = new System.Drawing.SizeF(width - 230, 18)
                     });
                     y += 20;
                 }

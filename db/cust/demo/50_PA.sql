@@ -1,0 +1,22 @@
+-- Demo rows for the PA screens (July 2025): a second supplier and a closed one, the books' suppliers, a receipt
+-- slip from supplier 2 and a return slip to supplier 1 (the triggers put both into the supplier ledger JPMEIP),
+-- a payment and an adjustment to supplier 1.
+INSERT INTO MEIPCD (TAX_NO, MEIP_CD, MEIP_NM, OWNER, TAX_NO1, TEL_NO, FAX_NO, IN_RATE, END_YN, ST_DATE, INS_EMP, INS_DATE) VALUES
+  ('1001', '2', '대한제책', '대표6', '141-81-00006', '031-000-0006', '031-000-1006', 55, 'N', '20250101', 'P1001', '20250101000000'),
+  ('1001', '3', '폐업인쇄', '대표7', '141-81-00007', '031-000-0007', NULL, 50, 'Y', '20250101', 'P1001', '20250101000000');
+
+UPDATE BOOKCD SET MEIP_CD = '1' WHERE TAX_NO = '1001' AND BK_CD IN ('B0001', 'B0003') AND MEIP_CD IS NULL;
+UPDATE BOOKCD SET MEIP_CD = '2' WHERE TAX_NO = '1001' AND BK_CD = 'B0002' AND MEIP_CD IS NULL;
+
+INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA, IN_RATE, B_AMT,
+                    MEIP_CD, IPGO_CD, JCUST_NM, EMP_NO, PM_REMK, INS_EMP, INS_DATE) VALUES
+  ('1001', '20250715', 701, 1, '11', 'B0002', '00', NULL, 100, 18000, 55, 990000, '2', '01', '파주제본소', '1001', '7월 재판', 'P1001', '20250715090000'),
+  ('1001', '20250715', 701, 2, '11', 'B0003', '00', NULL, 50, 12000, 50, 300000, '2', '01', '파주제본소', '1001', '7월 재판', 'P1001', '20250715090000');
+
+INSERT INTO BKRETN (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA, IN_RATE, B_AMT, MEIP_CD,
+                    PM_REMK, INS_EMP, INS_DATE) VALUES
+  ('1001', '20250720', 701, 1, 'B0001', '00', NULL, 10, 15000, 50, 75000, '1', '파본 반출', 'P1001', '20250720090000');
+
+INSERT INTO JPMEIP (TAX_NO, JP_DATE, SUBL_NO, MEIP_CD, MEIP_ACCT, JP_QTY, JP_AMT, JP_DESC, INS_EMP, INS_DATE) VALUES
+  ('1001', '20250725', 1, '1', '5101', 0, 3000000, '7월 지불', 'P1001', '20250725090000'),
+  ('1001', '20250728', 2, '1', '5201', 0, 5000, '단수 조정', 'P1001', '20250728090000');
