@@ -116,31 +116,21 @@ CREATE OR REPLACE VIEW V_BKSBJG_PUB AS
 
 DELIMITER //
 
--- Net change of a warehouse's stock by the movements of V_BKSBJG_PUB from P_FROM (yyyyMMdd) on,
--- in the ledgers' terms (P413's in/out per warehouse).
-CREATE OR REPLACE FUNCTION F_JGMOVE_AFTER(P_FROM VARCHAR2, P_JG_GB VARCHAR2, P_BK_CD VARCHAR2, P_TAX_NO VARCHAR2) RETURN NUMBER
-AS
-  V_QTY NUMBER;
-BEGIN
-  SELECT SUM(J_MEIP + J_MOVE31 + J_MOVE32 - J_CHUL - J_SUBL71 + J_SUBL72 + JSETIN_QTY - JSETOUT_QTY
-           + B_BAN - B_MOVE31 - B_MOVE32 - B_SUBL71 + B_SUBL72 - BACK_QTY + BSETIN_QTY - BSETOUT_QTY
-           + Z_MEIP + Z_BAN - Z_CHUL - Z_SUBL71 + Z_SUBL72)
-    INTO V_QTY FROM V_BKSBJG_PUB
-   WHERE TAX_NO = P_TAX_NO AND BK_CD = P_BK_CD AND NVL(P_JG_GB, JG_GB) = JG_GB AND SUBL_DATE >= P_FROM;
-  RETURN NVL(V_QTY, 0);
-END;
-//
-
--- Stock of a book in a warehouse at the end of P_DATE (P411 as-of-date, P413 carried-in stock):
--- the current stock (BKSBJG) less the movements after that day; all warehouses when none is named.
+-- Stock of a book in a warehouse at the end of P_DATE (P411 as-of-date, P413 carried-in stock): the current
+-- stock (BKSBJG) less the movements of V_BKSBJG_PUB after that day, in the ledgers' terms (P413's in/out per
+-- warehouse); all warehouses when none is named.
 CREATE OR REPLACE FUNCTION F_JGCHKPUB(P_DATE VARCHAR2, P_JG_GB VARCHAR2, P_BK_CD VARCHAR2, P_TAX_NO VARCHAR2) RETURN NUMBER
 AS
   V_QTY NUMBER;
-  V_NEXT VARCHAR2(8);
+  V_AFTER NUMBER;
 BEGIN
   SELECT SUM(JG_QTY) INTO V_QTY FROM BKSBJG WHERE TAX_NO = P_TAX_NO AND BK_CD = P_BK_CD AND NVL(P_JG_GB, JG_GB) = JG_GB;
-  V_NEXT := DATE_FORMAT(STR_TO_DATE(P_DATE, '%Y%m%d') + INTERVAL 1 DAY, '%Y%m%d');
-  RETURN NVL(V_QTY, 0) - F_JGMOVE_AFTER(V_NEXT, P_JG_GB, P_BK_CD, P_TAX_NO);
+  SELECT SUM(J_MEIP + J_MOVE31 + J_MOVE32 - J_CHUL - J_SUBL71 + J_SUBL72 + JSETIN_QTY - JSETOUT_QTY
+           + B_BAN - B_MOVE31 - B_MOVE32 - B_SUBL71 + B_SUBL72 - BACK_QTY + BSETIN_QTY - BSETOUT_QTY
+           + Z_MEIP + Z_BAN - Z_CHUL - Z_SUBL71 + Z_SUBL72)
+    INTO V_AFTER FROM V_BKSBJG_PUB
+   WHERE TAX_NO = P_TAX_NO AND BK_CD = P_BK_CD AND NVL(P_JG_GB, JG_GB) = JG_GB AND SUBL_DATE > P_DATE;
+  RETURN NVL(V_QTY, 0) - NVL(V_AFTER, 0);
 END;
 //
 

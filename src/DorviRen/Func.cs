@@ -215,8 +215,8 @@ namespace DorviRen
         public object IniRead(string section, string key, string filePath, string type = "String")
         {
             object result = null;
-            StringBuilder temp = new StringBuilder();
             int bufferSize = 32;
+            StringBuilder temp = new StringBuilder(bufferSize);
 
             if (type == "Int")
             {

@@ -436,12 +436,6 @@ namespace DorviRen.Forms.P0
 
         #endregion
 
-        #region SQL 문자열 처리
-        private static string SqlText(string value)
-        {
-            return (value ?? "").Replace("'", "''");
-        }
-        #endregion
 
         #region 파괴자
         /// <summary>

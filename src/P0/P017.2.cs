@@ -11,10 +11,6 @@ namespace DorviRen.Forms.P0
 {
     public partial class P017 : DevExpress.XtraEditors.XtraForm
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Writes one batch of rate rows with a single MERGE per item, so each book-and-bookstore

@@ -49,7 +49,7 @@ namespace DorviRen.Forms.P1
 
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl( ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl( ref txt_MecustNm, ref txt_MetaxNo);
         }
         #endregion
         #region 메서드
@@ -117,7 +117,7 @@ namespace DorviRen.Forms.P1
             string errMsg = "";
 
             #region 매출구분
-            dataList = Func.FindGncodeList("me_gb", out errMsg, "", "", "N", "전체", true);
+            dataList = Manager.Func.FindGncodeList("me_gb", out errMsg, "", "", "N", "전체", true);
 
             lue_MeGb.Properties.DataSource = dataList;
             lue_MeGb.Properties.DisplayMember = "DISPLAY";
@@ -130,7 +130,7 @@ namespace DorviRen.Forms.P1
             #endregion
 
             #region 창고
-            itemList = Func.FindGncodeList("jg_gb", out errMsg, "", " and nvl(fld_code,'20') != '20' ", "N", "전체", true);
+            itemList = Manager.Func.FindGncodeList("jg_gb", out errMsg, "", " and nvl(fld_code,'20') != '20' ", "N", "전체", true);
 
             lue_JgGb.Properties.DataSource = itemList;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
@@ -172,11 +172,11 @@ namespace DorviRen.Forms.P1
             {
                 #region TRIGGER CHECK
                 // TRIGGER CHECK
-                string trigger_name = Func.TriggerChk("T_BJUMUN");
+                string trigger_name = Manager.Func.TriggerChk("T_BJUMUN");
                 if (trigger_name == "") throw new Exception("TRIGGER ERROR !\r\nT_BJUMUN ");
                 #endregion
 
-                string _msg = Func.F_INSCHK(this.Name, "", "");
+                string _msg = Manager.Func.F_INSCHK(this.Name, "", "");
                 if (_msg != "Y") throw new Exception("입력권한이 없습니다.");
 
                 string jgGb = lue_JgGb.EditValue.ToString();
@@ -210,7 +210,7 @@ namespace DorviRen.Forms.P1
 
                 // 출고가능수량 체크
                 string errmsg = "";
-                string jgshareYn = DB.SelectQryString($"SELECT JGSHARE_YN FROM CUSTCD WHERE TAX_NO = '{taxNo}'  ", out errmsg);
+                string jgshareYn = Manager.DB.SelectQryString($"SELECT JGSHARE_YN FROM CUSTCD WHERE TAX_NO = '{taxNo}'  ", out errmsg);
                 string q_result = "";
                 for (int i = 0; i < gv_P111.DataRowCount; i++)
                 {
@@ -265,7 +265,7 @@ namespace DorviRen.Forms.P1
                         sb.AppendLine($"FROM BOOKCD A WHERE TAX_NO = '{taxNo}' AND BK_CD = '{bk_cd}' ");
                         sb.AppendLine($") A ");
                         DataTable jgDt2 = new DataTable();
-						jgDt2 = DB.SelectQryDataTable(sb.ToString(), out errmsg);
+						jgDt2 = Manager.DB.SelectQryDataTable(sb.ToString(), out errmsg);
                         if (errmsg != "")
 							throw new Exception($"재고 체크 중 오류 - {errmsg}");
                         if (jgDt2.Rows.Count != 1)
@@ -348,7 +348,7 @@ namespace DorviRen.Forms.P1
                         sb.Clear();
                         sb.AppendLine($"SELECT BESONG_GB,BESONG_CD,AREA_GB FROM CUSTME WHERE  METAX_NO = '{metaxNo}'  ");
 
-                        DataRow dr = DB.SelectQryDtDataRow(sb.ToString(), out errmsg);
+                        DataRow dr = Manager.DB.SelectQryDtDataRow(sb.ToString(), out errmsg);
                         string besong_Gb = dr["BESONG_GB"].ToString();
                         string besong_Cd = dr["BESONG_CD"].ToString();
                         string area_gb = dr["AREA_GB"].ToString();
@@ -359,16 +359,16 @@ namespace DorviRen.Forms.P1
 
                         int sublNo = 0;
 
-                        string AreaNO = DB.SelectQryString($"SELECT SUBLSEQ_DIV FROM MYINFO ", out errmsg);
+                        string AreaNO = Manager.DB.SelectQryString($"SELECT SUBLSEQ_DIV FROM MYINFO ", out errmsg);
                         if (AreaNO == "Y")
                         {
                             sb.Clear();
                             sb.AppendLine($"SELECT MAX(SUBL_NO) FROM CHULMT WHERE SUBL_DATE = '{sublDate}' AND TAX_NO = '{taxNo}' and subl_no < 5000 ");
-                            sublNo = DB.SelectQryInt(sb.ToString(), out errmsg);
+                            sublNo = Manager.DB.SelectQryInt(sb.ToString(), out errmsg);
                             sublNo++;
                         }
                         else
-                            sublNo = DB.SelectQryInt("SELECT CHULMT_NUM.NEXTVAL FROM DUAL ", out errmsg);
+                            sublNo = Manager.DB.SelectQryInt("SELECT CHULMT_NUM.NEXTVAL FROM DUAL ", out errmsg);
 
                         #endregion
 
@@ -450,7 +450,7 @@ namespace DorviRen.Forms.P1
                                 sb.AppendLine(") ");
                                 MasterDataQuery.Add(sb.ToString());
 
-                                DB.ExecuteQryList(MasterDataQuery, out errmsg);
+                                Manager.DB.ExecuteQryList(MasterDataQuery, out errmsg);
                                 if (errmsg != "")
                                 {
                                     throw new Exception("입력 중 오류 - " + errmsg);
@@ -459,7 +459,7 @@ namespace DorviRen.Forms.P1
                             }
                             else
                             {
-                                int jgqty10 = DB.SelectQryInt($"SELECT NVL(BK_QTY10,0)-NVL(MEDG_QTY,0) FROM BOOKCD WHERE BK_CD = '{bk_cd}' AND TAX_NO = '{taxNo }' ", out errmsg);
+                                int jgqty10 = Manager.DB.SelectQryInt($"SELECT NVL(BK_QTY10,0)-NVL(MEDG_QTY,0) FROM BOOKCD WHERE BK_CD = '{bk_cd}' AND TAX_NO = '{taxNo }' ", out errmsg);
 
                                 if (jgqty10 - OD_QTY < 0)
                                 {
@@ -477,7 +477,7 @@ namespace DorviRen.Forms.P1
                                         sb.AppendLine($"WHERE ROWNUM = 1 ");
 
                                         DataTable jgshareDt = new DataTable();
-                                        jgshareDt = DB.SelectQryDataTable(sb.ToString(), out errmsg);
+                                        jgshareDt = Manager.DB.SelectQryDataTable(sb.ToString(), out errmsg);
                                         if (errmsg != "")
                                             throw new Exception($"재고체크 확인 중 오류 - {errmsg}");
 
@@ -535,11 +535,11 @@ namespace DorviRen.Forms.P1
                                     param.Add(new Models.ProcedureParam() { name = "Xbk_cd_to", oracleDbType = Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, size = 100, parameterDirection = ParameterDirection.Input, val = jgsubl.TO_BK_CD });
                                     param.Add(new Models.ProcedureParam() { name = "Xju_qty", oracleDbType = Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, size = 100, parameterDirection = ParameterDirection.Input, val = jgsubl.JU_QTY });
                                     param.Add(new Models.ProcedureParam() { name = "P_RETURN", oracleDbType = Oracle.ManagedDataAccess.Client.OracleDbType.Varchar2, size = 500, parameterDirection = ParameterDirection.InputOutput, val = "" });
-                                    DB.ExecuteQryList(MasterDataQuery, procName, param, out errmsg, "", jgsubl.RtnValueIdx, true);
+                                    Manager.DB.ExecuteQryList(MasterDataQuery, procName, param, out errmsg, "", jgsubl.RtnValueIdx, true);
                                 }
                                 else
                                 {
-                                    DB.ExecuteQryList(MasterDataQuery, out errmsg);
+                                    Manager.DB.ExecuteQryList(MasterDataQuery, out errmsg);
                                 }
                                 if (errmsg != "")
                                 {
@@ -627,7 +627,7 @@ namespace DorviRen.Forms.P1
                     sb.AppendLine($"SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA, BK_QTY10, BK_QTY20, MEDG_QTY,  ");
                     sb.AppendLine($"  NVL(BK_QTY10,0) - NVL(MEDG_QTY,0) JG_QTY ");
                     sb.AppendLine($"  FROM BOOKCD A WHERE TAX_NO = '{taxNo}' AND  BAR_CD = '{bar_cd.Replace("'", "''")}' AND NVL(USE_YN,'N') !='Y' ");
-                    dt = DB.SelectQryDataTable(sb.ToString(), out errMsg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out errMsg);
                 }
                 if (dt.Rows.Count == 1)
                 {
@@ -677,7 +677,7 @@ namespace DorviRen.Forms.P1
             sb.Clear();
             sb.AppendLine($"SELECT F_MERATE('{taxNo}','{bk_cd}', '{metaxNo}', '{me_gb}') FROM DUAL ");
             int BK_RATE;
-            int.TryParse(DB.SelectQryString(sb.ToString(), out gb), out BK_RATE);
+            int.TryParse(Manager.DB.SelectQryString(sb.ToString(), out gb), out BK_RATE);
             #endregion
 
             if (BK_RATE != 0)
@@ -880,7 +880,7 @@ namespace DorviRen.Forms.P1
             Models.CUSTCL resultCustme;
             string msg;
 
-            resultCustme = Func.FindCustcl(keyword, out msg);
+            resultCustme = Manager.Func.FindCustcl(keyword, out msg);
 
             if (msg.Contains("서점"))
             {
@@ -1289,7 +1289,7 @@ namespace DorviRen.Forms.P1
                     string bar_cd = gv_P111.GetFocusedRowCellValue(colBAR_CD).ToString();
 
                     // 바코드 통해 bk_cd 값 추출
-                    var rslt = Func.FindBookcd(bar_cd, out errMsg, true);
+                    var rslt = Manager.Func.FindBookcd(bar_cd, out errMsg, true);
                     if (rslt.BK_CD != "")
                     {
                         bk_cd = rslt.BK_CD;
@@ -1307,7 +1307,7 @@ namespace DorviRen.Forms.P1
                         sb.Clear();
                         sb.AppendLine($"SELECT F_MERATE('{taxNo}','{bk_cd}', '{metaxNo}', '{me_gb}') FROM DUAL ");
                         int BK_RATE;
-                        int.TryParse(DB.SelectQryString(sb.ToString(), out errMsg), out BK_RATE);
+                        int.TryParse(Manager.DB.SelectQryString(sb.ToString(), out errMsg), out BK_RATE);
                         #endregion
 
                         if (BK_RATE != 0)
@@ -1323,7 +1323,7 @@ namespace DorviRen.Forms.P1
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gv_P111, this.Name);
+            Manager.Func.ExportExcel(gv_P111, this.Name);
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

@@ -27,7 +27,7 @@ namespace DorviRen.Forms.P1
             try
             {
                 // 삭제권한조회
-                string eqDelCd = Func.F_DELCHK(this.Name, "", "");
+                string eqDelCd = Manager.Func.F_DELCHK(this.Name, "", "");
                 if (eqDelCd != "Y")
                 {
                     throw new Exception("삭제권한이 없습니다.");
@@ -113,7 +113,7 @@ namespace DorviRen.Forms.P1
             try
             {
                 // 삭제권한조회
-                string eqDelCd = Func.F_DELCHK(this.Name, taxNo, empNo);
+                string eqDelCd = Manager.Func.F_DELCHK(this.Name, taxNo, empNo);
                 if (eqDelCd != "Y")
                 {
                     MessageBox.Show("삭제 권한이 없습니다.");
@@ -194,7 +194,7 @@ namespace DorviRen.Forms.P1
             try
             {
                 // 삭제권한조회
-                string eqDelCd = Func.F_DELCHK(this.Name, taxNo, empNo);
+                string eqDelCd = Manager.Func.F_DELCHK(this.Name, taxNo, empNo);
                 if (eqDelCd != "Y")
                 {
                     MessageBox.Show("삭제 권한이 없습니다.");
@@ -327,7 +327,7 @@ namespace DorviRen.Forms.P1
             string msg;
             // The book is looked up from the line's barcode, not from the code shown in the
             // clicked cell.
-            BOOKCD bk_cd = Func.FindBookcd(bar_cd, out msg, false, "");
+            BOOKCD bk_cd = Manager.Func.FindBookcd(bar_cd, out msg, false, "");
             string bk_cd1 = bk_cd.BK_CD;
             string item_nm1 = bk_cd.BK_NM;
             int price1 = bk_cd.OUT_DANGA;
@@ -890,7 +890,7 @@ namespace DorviRen.Forms.P1
             string salesNo = LoginInfo.Default.SalesNo;
 
             //입력권한조회
-            string eqinsCd = Func.F_INSCHK(this.Name, taxNo, salesNo);
+            string eqinsCd = Manager.Func.F_INSCHK(this.Name, taxNo, salesNo);
             // Rights are checked before validation, so a user without insert rights never sees
             // validation messages.
             if (eqinsCd != "Y")
@@ -950,7 +950,7 @@ namespace DorviRen.Forms.P1
             string salesNo = LoginInfo.Default.SalesNo;
 
             //수정권한조회
-            string updinsCd = Func.F_UPDCHK(this.Name, taxNo, salesNo);
+            string updinsCd = Manager.Func.F_UPDCHK(this.Name, taxNo, salesNo);
             if (updinsCd != "Y")
             {
                 MessageBox.Show("수정 권한이 없습니다.");
@@ -1006,7 +1006,7 @@ namespace DorviRen.Forms.P1
             StringBuilder sb = new StringBuilder();
 
             //삭제권한조회
-            string eqDelCd = Func.F_DELCHK(this.Name, taxNo, salesNo);
+            string eqDelCd = Manager.Func.F_DELCHK(this.Name, taxNo, salesNo);
             if (eqDelCd != "Y")
             {
                 MessageBox.Show("삭제 권한이 없습니다.");
@@ -1050,7 +1050,7 @@ namespace DorviRen.Forms.P1
                 {
                     // Enter with a name fills the store code from the name search and then runs
                     // the search. With an empty name, the search runs with the code box as it is.
-                    lbl_topMsg.Text = Func.SearchCustcl(ref txt_MecustNm1, ref txt_MetaxNo1, txt_MecustNm1.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txt_MecustNm1, ref txt_MetaxNo1, txt_MecustNm1.Text);
                 }
                 
                 btn_Search.PerformClick();
@@ -1059,12 +1059,12 @@ namespace DorviRen.Forms.P1
 
         private void txt_MecustNm1_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm1, ref txt_MetaxNo1);
+            Manager.Func.ResetCustcl(ref txt_MecustNm1, ref txt_MetaxNo1);
         }
 
         private void btn_Custme1_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchCustcl(ref txt_MecustNm1, ref txt_MetaxNo1, "");
+            lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txt_MecustNm1, ref txt_MetaxNo1, "");
             txt_MecustNm1.Focus();
         }
 

@@ -675,6 +675,7 @@ namespace DorviRen.Forms.P1
             this.BTN_X2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
             this.BTN_X2.Name = "BTN_X2";
+            this.BTN_X2.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.BTN_X2_ButtonClick);
             this.BTN_X2.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // gc_1
@@ -840,6 +841,7 @@ namespace DorviRen.Forms.P1
             this.btn_X1.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)});
             this.btn_X1.Name = "btn_X1";
+            this.btn_X1.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btn_X1_ButtonClick);
             this.btn_X1.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             // 
             // ERROR_YN

@@ -15,163 +15,14 @@ namespace DorviRen.Forms.P1
 {
     public partial class P112 : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraLayout.LayoutControlGroup Root;
-        private DevExpress.XtraEditors.SimpleButton btn_Search;
-        private DevExpress.XtraEditors.SimpleButton btn_Excel;
-        private DevExpress.XtraEditors.SimpleButton btn_Clear;
-        private DevExpress.XtraEditors.LabelControl lbl_topMsg;
-        private DevExpress.XtraEditors.SimpleButton btn_Delete;
-        private DevExpress.XtraLayout.LayoutControlGroup Root1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem7;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
-        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
-        private DevExpress.XtraEditors.GroupControl groupControl3;
-        private DevExpress.XtraLayout.LayoutControl layoutControl7;
-        private DevExpress.XtraEditors.GroupControl groupControl4;
-        private DevExpress.XtraLayout.LayoutControl layoutControl8;
-        private DevExpress.XtraEditors.LookUpEdit lue_JgGb;
-        private DevExpress.XtraEditors.SimpleButton btn_Ord;
-        private DevExpress.XtraEditors.ProgressBarControl progressBarControl1;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup7;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
-        private DevExpress.XtraEditors.ProgressBarControl progressBarControl11;
-        private DevExpress.XtraEditors.DateEdit txt_SublDate1;
-        private DevExpress.XtraEditors.DateEdit txt_SublDate2;
-        private DevExpress.XtraEditors.SimpleButton btnCustme;
-        private DevExpress.XtraEditors.TextEdit txt_MecustNm;
-        private DevExpress.XtraEditors.TextEdit txt_MetaxNo;
-        private DevExpress.XtraEditors.RadioGroup rdo_Send;
-        private DevExpress.XtraEditors.TextEdit txt_EdiPath;
-        private DevExpress.XtraEditors.SimpleButton btn_filePath;
-        private DevExpress.XtraEditors.SimpleButton btn_Trans;
-        private DevExpress.XtraEditors.SimpleButton btn_Rematch;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup6;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem51;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
-        private DevExpress.XtraGrid.GridControl gc_1;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_1;
-        private DevExpress.XtraGrid.Columns.GridColumn SEQ;
-        private DevExpress.XtraGrid.Columns.GridColumn OUTBOUND_DATE;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit11;
-        private DevExpress.XtraGrid.Columns.GridColumn OUT_NO;
-        private DevExpress.XtraGrid.Columns.GridColumn METAX_NO;
-        private DevExpress.XtraGrid.Columns.GridColumn DELIVERY_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn ME_GBNM;
-        private DevExpress.XtraGrid.Columns.GridColumn DELIVERY_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn MOVE_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn ERROR_TEXT2;
-        private DevExpress.XtraGrid.Columns.GridColumn PM_REMK;
-        private DevExpress.XtraGrid.Columns.GridColumn BTN_DEL;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btn_X1;
-        private DevExpress.XtraGrid.Columns.GridColumn ERROR_YN;
-        private DevExpress.XtraGrid.Columns.GridColumn ME_GB;
-        private DevExpress.XtraLayout.LayoutControlGroup Root3;
-        private DevExpress.XtraGrid.GridControl gc_2;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_2;
-        private DevExpress.XtraGrid.Columns.GridColumn LINE_NO;
-        private DevExpress.XtraGrid.Columns.GridColumn BAR_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn BK_CD;
-        private DevExpress.XtraGrid.Columns.GridColumn ITEM_NM;
-        private DevExpress.XtraGrid.Columns.GridColumn PRICE;
-        private DevExpress.XtraGrid.Columns.GridColumn DISCOUNT;
-        private DevExpress.XtraGrid.Columns.GridColumn ORDER_QTY;
-        private DevExpress.XtraGrid.Columns.GridColumn MOVE_YN2;
-        private DevExpress.XtraGrid.Columns.GridColumn ERROR_TEXT;
-        private DevExpress.XtraGrid.Columns.GridColumn REMARK;
-        private DevExpress.XtraGrid.Columns.GridColumn BTN_DEL2;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit BTN_X2;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraLayout.LayoutControl layoutControl2;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraLayout.SplitterItem splitterItem1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraEditors.SimpleButton btn_Save;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraLayout.LayoutControl layoutControl3;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraEditors.GroupControl groupControl11;
-        private DevExpress.XtraLayout.LayoutControl layoutControl6;
-        private DevExpress.XtraEditors.SeparatorControl separatorControl11;
-        private DevExpress.XtraEditors.TextEdit txt_CustNo2;
-        private DevExpress.XtraEditors.SimpleButton btn_Custme2;
-        private DevExpress.XtraEditors.TextEdit txt_MecustNm2;
-        private DevExpress.XtraEditors.TextEdit txt_MetaxNo2;
-        private DevExpress.XtraEditors.TextEdit txt_UpdNm2;
-        private DevExpress.XtraEditors.TextEdit txt_UpdEmp2;
-        private DevExpress.XtraEditors.TextEdit txt_UpdDate2;
-        private DevExpress.XtraEditors.TextEdit txt_OldCustNo2;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem141;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem151;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem161;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem80;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem81;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem83;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem191;
-        private DevExpress.XtraLayout.LayoutControlItem item_WorkGb;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem11;
-        private DevExpress.XtraGrid.GridControl gc_3;
-        private DevExpress.XtraGrid.Views.Grid.GridView gv_3;
-        private DevExpress.XtraGrid.Columns.GridColumn SEQ1;
-        private DevExpress.XtraGrid.Columns.GridColumn CUST_NO;
-        private DevExpress.XtraGrid.Columns.GridColumn METAX_NO1;
-        private DevExpress.XtraGrid.Columns.GridColumn MECUST_NM;
-        private DevExpress.XtraEditors.SimpleButton btn_Custme1;
-        private DevExpress.XtraEditors.TextEdit txt_MetaxNo1;
-        private DevExpress.XtraEditors.TextEdit txt_MecustNm1;
-        private DevExpress.XtraEditors.TextEdit txt_CustNo1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.SplitterItem splitterItem2;
-        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator2;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraEditors.SimpleButton btn_Orderpia;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
-
-        private string taxNo = LoginInfo.LoginInfo.Default.TaxNo;
-        private string empNo = LoginInfo.LoginInfo.Default.SalesNo;
+        private string taxNo = LoginInfo.Default.TaxNo;
+        private string empNo = LoginInfo.Default.SalesNo;
         private string msg = "";
         private string enterVn = "N";
-        private System.ComponentModel.IContainer components = null;
 
         public P112()
         {
             InitializeComponent();
-        }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
         }
 
         private void P112_Load(object sender, EventArgs e)
@@ -228,7 +79,7 @@ namespace DorviRen.Forms.P1
             {
                 if (txt_MecustNm.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, txt_MecustNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, txt_MecustNm.Text);
                 }
                 btn_Search.PerformClick();
             }
@@ -236,12 +87,12 @@ namespace DorviRen.Forms.P1
 
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btnCustme_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, "");
+            lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, "");
             if (txt_MetaxNo.Text != "") rdo_Send.Focus();
             else txt_MecustNm.Focus();
         }
@@ -249,14 +100,14 @@ namespace DorviRen.Forms.P1
         private void btn_Orderpia_Click(object sender, EventArgs e)
         {
             StringBuilder sb = new StringBuilder();
-            string taxNo = LoginInfo.LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             string msg = "";
 
             sb.Clear();
             sb.AppendLine("SELECT OPIA_ID, OPIA_PASSWD FROM PMSCONFIG ");
             sb.AppendLine("WHERE TAX_NO = '" + SqlText(taxNo) + "' ");
 
-            DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+            DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg, "");
             if (msg != "")
             {
                 MessageBox.Show("* 환경설정 (오더피아 정보) 조회 중 오류- " + msg);
@@ -286,11 +137,11 @@ namespace DorviRen.Forms.P1
         {
             if (xtraTabControl1.SelectedTabPageIndex != 1)
             {
-                Func.ExportExcel(gv_1, this.Name, null, null);
+                Manager.Func.ExportExcel(gv_1, this.Name, null, null);
             }
             else if (xtraTabControl1.SelectedTabPageIndex == 1)
             {
-                Func.ExportExcel(gv_3, this.Name, null, null);
+                Manager.Func.ExportExcel(gv_3, this.Name, null, null);
             }
         }
 
@@ -303,7 +154,7 @@ namespace DorviRen.Forms.P1
 
             StringBuilder sb = new StringBuilder();
 
-            lueList = Func.FindGncodeList("jg_gb", out msg, "", "AND FLD_NAME = '정품' ", "N", "전체", true);
+            lueList = Manager.Func.FindGncodeList("jg_gb", out msg, "", "AND FLD_NAME = '정품' ", "N", "전체", true);
             lue_JgGb.Properties.DataSource = lueList;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -394,7 +245,7 @@ namespace DorviRen.Forms.P1
                     
                     sb.AppendLine("ORDER BY OUT_NO ");
 
-                    DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+                    DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg, "");
 
                     if (msg != "")
                     {
@@ -462,7 +313,7 @@ namespace DorviRen.Forms.P1
                 sb.AppendLine("OUT_NO = '" + SqlText(outNo) + "' ");
                 sb.AppendLine("ORDER BY LINE_NO ");
 
-                DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg, "");
+                DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg, "");
                 if (msg != "")
                 {
                     MessageBox.Show("* 조회중 오류 !!- " + msg);

@@ -707,11 +707,6 @@ namespace DorviRen.Forms.P1
             InsData();
         }
 
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         #endregion
     }
 }

@@ -59,7 +59,7 @@ namespace DorviRen.Forms.P1
             List<LueModel> besongGb = new List<LueModel>();
             List<LueModel> meGb = new List<LueModel>();
             string msg = "";
-            jgGb = Func.FindGncodeList("jg_gb", out msg, "", "  and nvl(fld_code,'20') != '20' ", "N", "전체");
+            jgGb = Manager.Func.FindGncodeList("jg_gb", out msg, "", "  and nvl(fld_code,'20') != '20' ", "N", "전체");
             lue_JgGb.Properties.DataSource = jgGb;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -69,7 +69,7 @@ namespace DorviRen.Forms.P1
             lue_JgGb.Properties.Columns[2].Caption = "창고구분";
             lue_JgGb.ItemIndex = 0;
 
-            besongGb = Func.FindGncodeList("besong_gb", out msg, "", "", "Y", "선택안함");
+            besongGb = Manager.Func.FindGncodeList("besong_gb", out msg, "", "", "Y", "선택안함");
             lue_BesongGb.Properties.DataSource = besongGb;
             lue_BesongGb.Properties.DisplayMember = "DISPLAY";
             lue_BesongGb.Properties.ValueMember = "VALUE";
@@ -79,7 +79,7 @@ namespace DorviRen.Forms.P1
             lue_BesongGb.Properties.Columns[2].Caption = "배송구분";
             lue_BesongGb.ItemIndex = 0;
 
-            meGb = Func.FindGncodeList("me_gb", out msg, "", "", "Y", "선택안함");
+            meGb = Manager.Func.FindGncodeList("me_gb", out msg, "", "", "Y", "선택안함");
             lue_MeGb.Properties.DataSource = meGb;
             lue_MeGb.Properties.DisplayMember = "DISPLAY";
             lue_MeGb.Properties.ValueMember = "VALUE";
@@ -111,7 +111,7 @@ namespace DorviRen.Forms.P1
         #region 엑셀
         private void btn_Excel_Click(object sender, EventArgs e)
         {
-            Func.ExportExcel(gvP117, this.Name, null, null);
+            Manager.Func.ExportExcel(gvP117, this.Name, null, null);
         }
         #endregion
 
@@ -228,7 +228,7 @@ namespace DorviRen.Forms.P1
                     #region 거래처도서코드로 검색
                     sb.Clear();
                     sb.AppendLine("SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA, UNIT_GB FROM BOOKCD WHERE TAX_NO = '" + taxNo + "' AND BK_CD = '" + custBkCd.Replace("'", "''") + "' AND NVL(USE_YN,'N') !='Y' ");
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     #endregion
                 }
                 if (dt.Rows.Count == 1)
@@ -240,7 +240,7 @@ namespace DorviRen.Forms.P1
                     #region 거래처도서코드 없거나 미매칭 - 바코드로 검색
                     sb.Clear();
                     sb.AppendLine("SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA, UNIT_GB FROM BOOKCD WHERE TAX_NO = '" + taxNo + "' AND  BAR_CD = '" + barCd.Replace("'", "''") + "' AND NVL(USE_YN,'N') !='Y' ");
-                    dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                     if (dt.Rows.Count == 1)
                     {
                         SetBookcdData(i, dt);
@@ -279,7 +279,7 @@ namespace DorviRen.Forms.P1
             string meGb = lue_MeGb.EditValue.ToString();
             sb.Clear();
             sb.AppendLine("SELECT F_MERATE('" + taxNo + "','" + bookCd.Replace("'", "''") + "', '" + metaxNo.Replace("'", "''") + "', '" + meGb.Replace("'", "''") + "') FROM DUAL ");
-            int outRate = int.TryParse(DB.SelectQryString(sb.ToString(), out msg), out int result) ? result : 0;
+            int outRate = int.TryParse(Manager.DB.SelectQryString(sb.ToString(), out msg), out int result) ? result : 0;
             if (outRate != 0)
             {
                 gvP117.SetRowCellValue(rowHandle, colOUT_RATE, outRate);
@@ -448,8 +448,8 @@ namespace DorviRen.Forms.P1
             }
             sb.Clear();
             //파일명, 주문일자 동일자료 중 주문전송되기전 자료가 있으면 삭제하기로 함.
-            int cnt = DB.SelectQryInt("SELECT COUNT(*) FROM EXCEL_BJUMUN WHERE ORDER_DATE = '" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND FILE_NAME = '" + fileNm + "' ", out msg);
-            string subl_noYn = DB.SelectQryString("SELECT 'Y' FROM EXCEL_BJUMUN WHERE ORDER_DATE = '" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND FILE_NAME = '" + fileNm + "' AND SUBL_NO IS NOT NULL AND ROWNUM=1",out msg);
+            int cnt = Manager.DB.SelectQryInt("SELECT COUNT(*) FROM EXCEL_BJUMUN WHERE ORDER_DATE = '" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND FILE_NAME = '" + fileNm + "' ", out msg);
+            string subl_noYn = Manager.DB.SelectQryString("SELECT 'Y' FROM EXCEL_BJUMUN WHERE ORDER_DATE = '" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND FILE_NAME = '" + fileNm + "' AND SUBL_NO IS NOT NULL AND ROWNUM=1",out msg);
             if (subl_noYn == "Y")
             {
                 MessageBox.Show("* 같은 파일명으로 입력된 자료가 이미 주문전송 되었습니다. ");
@@ -460,7 +460,7 @@ namespace DorviRen.Forms.P1
                 DialogResult result = MessageBox.Show("* 같은 파일명으로 입력된 자료가 있습니다. 삭제 후 다시 입력 하시겠습니까?? ", "확인", MessageBoxButtons.YesNo);
                 if (result != DialogResult.Yes)
                     return;
-                DB.ExecuteQry("DELETE EXCEL_BJUMUN WHERE ORDER_DATE = '" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND FILE_NAME = '" + fileNm + "' ", out msg);
+                Manager.DB.ExecuteQry("DELETE EXCEL_BJUMUN WHERE ORDER_DATE = '" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND FILE_NAME = '" + fileNm + "' ", out msg);
                 if (msg != "")
                 {
                     throw new Exception("삭제 중 오류 - " + msg);
@@ -619,7 +619,7 @@ namespace DorviRen.Forms.P1
                         sb.AppendLine(") ");
                         queryList.Add(sb.ToString());
                     }
-                    DB.ExecuteQryList(queryList, out msg);
+                    Manager.DB.ExecuteQryList(queryList, out msg);
                     if (msg != "")
                     {
                         throw new Exception("입력 중 오류 - " + msg);
@@ -652,10 +652,10 @@ namespace DorviRen.Forms.P1
                     MessageBox.Show("엑셀파일 데이터 변환을 하세요!!");
                     return;
                 }
-                string trigger = Func.TriggerChk("T_BJUMUN");
+                string trigger = Manager.Func.TriggerChk("T_BJUMUN");
                 if (trigger == "")
                     throw new Exception("TRIGGER ERROR !\r\nT_BJUMUN ");
-                string allowYn = Func.F_INSCHK(this.Name, "", "");
+                string allowYn = Manager.Func.F_INSCHK(this.Name, "", "");
                 if (allowYn != "Y")
                     throw new Exception("입력권한이 없습니다.");
                 string taxNo = LoginInfo.Default.TaxNo;
@@ -707,7 +707,7 @@ namespace DorviRen.Forms.P1
                     sb.AppendLine("     AND NOT EXISTS (SELECT 1 FROM BOOKCD WHERE BK_CD = A.BK_CD AND TAX_NO = A.TAX_NO) ");
                     sb.AppendLine("     GROUP BY A.BK_CD ");
                     sb.AppendLine("  ) ");
-                    var bookNm1 = DB.SelectQryString(sb.ToString(), out msg);
+                    var bookNm1 = Manager.DB.SelectQryString(sb.ToString(), out msg);
                     if (bookNm1 != "")
                         bookNm1 = "* 도서코드 미매칭\r" + bookNm1;
                     #endregion
@@ -725,7 +725,7 @@ namespace DorviRen.Forms.P1
                     sb.AppendLine("  WHERE NU_QTY > GA_QTY AND NVL(UNIT_GB,'1') = '1' ");
                     sb.AppendLine("  GROUP BY BK_CD,BK_NM ");
                     sb.AppendLine(" )");
-                    var bookNm2 = DB.SelectQryString(sb.ToString(), out msg);
+                    var bookNm2 = Manager.DB.SelectQryString(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         MessageBox.Show("조회 중 오류- " + msg);
@@ -751,7 +751,7 @@ namespace DorviRen.Forms.P1
                     sb.AppendLine("  GROUP BY B.BK_CD, B.BK_NM ");
                     sb.AppendLine("  )  ");
                     sb.AppendLine("  WHERE NU_QTY > GA_QTY ");
-                    var bookNm3 = DB.SelectQryString(sb.ToString(), out msg);
+                    var bookNm3 = Manager.DB.SelectQryString(sb.ToString(), out msg);
                     if (msg != "")
                     {
                         MessageBox.Show("조회 중 오류- " + msg);
@@ -805,7 +805,7 @@ namespace DorviRen.Forms.P1
                         parameters.Add(new ProcedureParam { name = "PEMP_NO", oracleDbType = OracleDbType.NVarchar2, size = 10, val = empNo, parameterDirection = ParameterDirection.Input });
                         parameters.Add(new ProcedureParam { name = "P_RETURN", oracleDbType = OracleDbType.NVarchar2, size = 1000, val = "", parameterDirection = ParameterDirection.Output });
 
-                        object val = DB.P_PROCEDURE("P_EXCEL_JUMUN", parameters, out msg, 5);
+                        object val = Manager.DB.P_PROCEDURE("P_EXCEL_JUMUN", parameters, out msg, 5);
                         if (msg != "")
                             throw new Exception("주문처리 중 오류 - " + msg);
                         if (val.ToString() != "0")
@@ -910,7 +910,7 @@ namespace DorviRen.Forms.P1
         }
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btnCustme_Click(object sender, EventArgs e)
@@ -922,7 +922,7 @@ namespace DorviRen.Forms.P1
         {
             Models.CUSTCL custcl;
             string msg;
-            custcl = Func.FindCustcl(keyword, out msg);
+            custcl = Manager.Func.FindCustcl(keyword, out msg);
             if (msg.Contains("서점"))
             {
                 lbl_topMsg.Text = msg;

@@ -15,8 +15,6 @@ namespace DorviRen.Forms.P1
 {
     public partial class P121 : XtraForm
     {
-        private bool deleteAskYn;
-
         private void gv_P121_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             if (e.RowHandle < 0) return;
@@ -357,11 +355,6 @@ namespace DorviRen.Forms.P1
 
             return editAblYn;
 
-        }
-
-        private static string SqlText(string value)
-        {
-            return (value ?? "").Replace("'", "''");
         }
 
 

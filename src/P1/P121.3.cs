@@ -173,7 +173,7 @@ namespace DorviRen.Forms.P1
                         sb.AppendLine("( ");
                         // ORDER_NO is set to the slip number, and the screen shows the same value
                         // in txt_orderNo after a new save.
-                        sb.AppendLine("     '" + sublDate + "', '" + locTaxNo + "', '" + sublNo.ToString() + "', '" + ynStatus + "', '" + sublNo.ToString() + "', '" + this.areaGb + "', ");
+                        sb.AppendLine("     '" + sublDate + "', '" + locTaxNo + "', '" + sublNo.ToString() + "', '" + ynStatus + "', '" + sublNo.ToString() + "', '" + areaGb + "', ");
                         sb.AppendLine("     '" + SqlText(sublGb) + "','" + SqlText(exGb) + "', '" + SqlText(zipNo) + "','" + zipDiv + "', ");
                         // JPTAX_NO comes from a scalar subquery. With no CUSTCL row it is NULL,
                         // and with more than one row Oracle rejects the whole insert.
@@ -500,14 +500,6 @@ namespace DorviRen.Forms.P1
             return resultQry;
         }
 
-        // SQL 문자열 리터럴 안의 작은따옴표 처리
-        private static string SqlText(string value)
-        {
-            // null becomes an empty literal, and each quote is doubled so the value stays inside
-            // one SQL string.
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void gv_P121_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
         {
             // "X" marks a validation failure that needs no message, so the grid drops it silently.
@@ -670,7 +662,7 @@ namespace DorviRen.Forms.P1
                 txt_orderNo.EditValue = ordNo;
                 // The date is set before LoadJumunDetail because that method reads the slip date
                 // from this control.
-                txt_SublDate.DateTime = Func.StringToDate(sublDate, Func.DateMaskType.YYYYMMDD);
+                txt_SublDate.DateTime = Manager.Func.StringToDate(sublDate, Func.DateMaskType.YYYYMMDD);
 
                 // 조회하기
                 LoadJumunDetail();
@@ -834,7 +826,7 @@ namespace DorviRen.Forms.P1
 
                 dt = Manager.DB.SelectQryDataTable(sb.ToString(), out tmp);
 
-                txt_SublDate.DateTime = Func.StringToDate(sublDate, Func.DateMaskType.YYYYMMDD);
+                txt_SublDate.DateTime = Manager.Func.StringToDate(sublDate, Func.DateMaskType.YYYYMMDD);
                 lue_SublGb.EditValue = dt.Rows[0]["SUBL_GB"];       //전표구분
                 txt_sublNo.EditValue = sublNo;						//전표번호
                 txt_orderNo.EditValue = dt.Rows[0]["ORDER_NO"];     //주문번호

@@ -32,7 +32,5 @@ namespace DorviRen.Forms.P1
             DELETE,
             DELETE_ALL
         }
-
-        private static string areaGb = "";
     }
 }

@@ -305,7 +305,7 @@ namespace DorviRen.Forms.P1
             string errMsg = "";
 
             //주문구분
-            subl_gb_List = Manager.Func.FindGncodeList("subl_gb", out errMsg, "", "AND FLD_CODE LIKE '5%' ", "N", F_EmptyItemName: "전체", true);
+            subl_gb_List = Manager.Func.FindGncodeList("subl_gb", out errMsg, "", "AND FLD_CODE LIKE '5%' ", "N", optionTitleName: "전체", true);
             this.lue_SublGb.Properties.DataSource = subl_gb_List;
             this.lue_SublGb.Properties.DisplayMember = "DISPLAY";
             this.lue_SublGb.Properties.ValueMember = "VALUE";
@@ -319,7 +319,7 @@ namespace DorviRen.Forms.P1
             this.lue_SublGb.ItemIndex = 0;
 
             //매출구분
-            me_gb_List = Manager.Func.FindGncodeList("me_gb", out errMsg, "", "", "N", F_EmptyItemName: "전체", true);
+            me_gb_List = Manager.Func.FindGncodeList("me_gb", out errMsg, "", "", "N", optionTitleName: "전체", true);
             this.lue_MeGb.Properties.DataSource = me_gb_List;
             this.lue_MeGb.Properties.DisplayMember = "DISPLAY";
             this.lue_MeGb.Properties.ValueMember = "VALUE";
@@ -330,7 +330,7 @@ namespace DorviRen.Forms.P1
             this.lue_MeGb.ItemIndex = 0;
 
             //배송업체
-            besong_gb_List = Manager.Func.FindGncodeList("besong_gb", out errMsg, "", "", "Y", F_EmptyItemName: "선택안함", true);
+            besong_gb_List = Manager.Func.FindGncodeList("besong_gb", out errMsg, "", "", "Y", optionTitleName: "선택안함", true);
             this.lue_BesongGb.Properties.DataSource = besong_gb_List;
             this.lue_BesongGb.Properties.DisplayMember = "DISPLAY";
             this.lue_BesongGb.Properties.ValueMember = "VALUE";
@@ -341,7 +341,7 @@ namespace DorviRen.Forms.P1
             this.lue_BesongGb.ItemIndex = 0;
 
             //배송구분
-            besong_cd_List = Manager.Func.FindGncodeList("besong_cd", out errMsg, "", "", "Y", F_EmptyItemName: "선택안함", true);
+            besong_cd_List = Manager.Func.FindGncodeList("besong_cd", out errMsg, "", "", "Y", optionTitleName: "선택안함", true);
             this.lue_BesongCd.Properties.DataSource = besong_cd_List;
             this.lue_BesongCd.Properties.DisplayMember = "DISPLAY";
             this.lue_BesongCd.Properties.ValueMember = "VALUE";

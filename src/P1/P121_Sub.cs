@@ -79,7 +79,7 @@ namespace DorviRen.Forms.P1
 
         private void txt_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref this.txt_MecustNm, ref this.txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref this.txt_MecustNm, ref this.txt_MetaxNo);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace DorviRen.Forms.P1
             List<LueModel> DataList = new List<LueModel>();
 
             //배송구분
-            DataList = Func.FindGncodeList("besong_gb", out errMsg, "", "", "Y", "전체", true);
+            DataList = Manager.Func.FindGncodeList("besong_gb", out errMsg, "", "", "Y", "전체", true);
 
             lue_BesongGb.Properties.DataSource = DataList;
             lue_BesongGb.Properties.DisplayMember = "DISPLAY";
@@ -117,7 +117,7 @@ namespace DorviRen.Forms.P1
             lue_BesongGb.ItemIndex = 0;
 
             //수불구분
-            DataList = Func.FindGncodeList("subl_gb", out errMsg, "", "AND (FLD_CODE LIKE '5%' OR FLD_CODE IS NULL) ", "Y", "전체", true);
+            DataList = Manager.Func.FindGncodeList("subl_gb", out errMsg, "", "AND (FLD_CODE LIKE '5%' OR FLD_CODE IS NULL) ", "Y", "전체", true);
 
             lue_SublGb.Properties.DataSource = DataList;
             lue_SublGb.Properties.DisplayMember = "DISPLAY";
@@ -130,8 +130,8 @@ namespace DorviRen.Forms.P1
 
 
 
-            DataList = Func.FindGncodeList("subl_gb", out errMsg, "", "", "Y", "전체", true);
-            DataList = Func.FindGncodeList("subl_gb", out errMsg, "", "", "N", "전체", true);
+            DataList = Manager.Func.FindGncodeList("subl_gb", out errMsg, "", "", "Y", "전체", true);
+            DataList = Manager.Func.FindGncodeList("subl_gb", out errMsg, "", "", "N", "전체", true);
             rplue_sublGb.DataSource = DataList;
             rplue_sublGb.DisplayMember = "DISPLAY";
             rplue_sublGb.ValueMember = "VALUE";
@@ -143,7 +143,7 @@ namespace DorviRen.Forms.P1
 
 
             //매출구분
-            DataList = Func.FindGncodeList("me_gb", out errMsg, "", "", "N", "전체", true);
+            DataList = Manager.Func.FindGncodeList("me_gb", out errMsg, "", "", "N", "전체", true);
 
             rplue_meGb.DataSource = DataList;
             rplue_meGb.DisplayMember = "DISPLAY";
@@ -155,7 +155,7 @@ namespace DorviRen.Forms.P1
             rplue_meGb.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
 
             //배송구분
-            DataList = Func.FindGncodeList("besong_gb", out errMsg, "", "", "N", "전체", true);
+            DataList = Manager.Func.FindGncodeList("besong_gb", out errMsg, "", "", "N", "전체", true);
 
             rplue_besongGb.DataSource = DataList;
             rplue_besongGb.DisplayMember = "DISPLAY";
@@ -167,7 +167,7 @@ namespace DorviRen.Forms.P1
             rplue_besongGb.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
 
             //상태
-            DataList = Func.FindGncodeList("chk_gb", out errMsg, "", "", "N", "", false);
+            DataList = Manager.Func.FindGncodeList("chk_gb", out errMsg, "", "", "N", "", false);
             // The query never returns these two states. CHK_GB comes back as "" for unsent orders
             // and "9" for deleted ones, so these entries give both values a label in the status
             // column.
@@ -293,7 +293,7 @@ namespace DorviRen.Forms.P1
             #region 조회 결과
             DataTable dtResult = new DataTable();
             string msg;
-            dtResult = DB.SelectQryDataTable(comSql.ToString(), out msg, "");
+            dtResult = Manager.DB.SelectQryDataTable(comSql.ToString(), out msg, "");
             for (int i = 0; i < dtResult.Rows.Count; i++)
             {
                 // This turns DBNull into "", so later ToString checks can compare with "" for the
@@ -368,7 +368,7 @@ namespace DorviRen.Forms.P1
             {
                 if (txt_MecustNm.Text != "")
                 {
-                    Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, txt_MecustNm.Text);
+                    Manager.Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, txt_MecustNm.Text);
                     if (txt_MetaxNo.Text != "")
                     {
                         SearchData();
@@ -384,7 +384,7 @@ namespace DorviRen.Forms.P1
 
         private void btn_Custme_Click(object sender, EventArgs e)
         {
-            Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, "");
+            Manager.Func.SearchCustcl(ref txt_MecustNm, ref txt_MetaxNo, "");
         }
 
         private void gv_P121Sub_KeyDown(object sender, KeyEventArgs e)
@@ -526,7 +526,7 @@ namespace DorviRen.Forms.P1
 
             GridControl previousGrid = previousActiveControl as GridControl;
             BaseView View = (BaseView)previousGrid.Views[0];
-            Func.ExportExcel(View, "", null, null);
+            Manager.Func.ExportExcel(View, "", null, null);
         }
 
         private void rpbtnSend_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -578,7 +578,7 @@ namespace DorviRen.Forms.P1
                 // F_VALID_ODATE returns the shipping date allowed for this date and delivery type.
                 // If it differs from the order date, the order is moved to that date.
                 comSql.AppendLine("SELECT F_VALID_ODATE('" + sublDate + "','" + besongGb + "') FROM DUAL ");
-                string chulDate = DB.SelectQryString(comSql.ToString(), out msg, "");
+                string chulDate = Manager.DB.SelectQryString(comSql.ToString(), out msg, "");
                 if (msg != "")
                 {
                     // This exception is not caught in this handler.
@@ -599,7 +599,7 @@ namespace DorviRen.Forms.P1
                     // The call needs network access and blocks until it answers.
                     string outIP = SqlText(new WebClient().DownloadString("http://ipinfo.io/ip"));
                     // SUBLSEQ_DIV "Y" numbers orders per day. Otherwise a shared sequence is used.
-                    string sublseqDiv = DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out msg, "");
+                    string sublseqDiv = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out msg, "");
 
                     if (sublseqDiv == "Y")
                     {
@@ -689,7 +689,7 @@ namespace DorviRen.Forms.P1
                     #endregion
 
                     // All four statements go to ExecuteQryList together, in list order.
-                    DB.ExecuteQryList(QryList, out msg, "");
+                    Manager.DB.ExecuteQryList(QryList, out msg, "");
 
                     if (msg != "")
                     {
@@ -799,7 +799,7 @@ namespace DorviRen.Forms.P1
                             comSql.AppendLine("   and chk_gb is null");
                             listComSql.Add(comSql.ToString());
                         }
-                        DB.ExecuteQryList(listComSql, out msg, "");
+                        Manager.DB.ExecuteQryList(listComSql, out msg, "");
                         if (msg != "") throw new Exception("전송 처리 중 오류 - " + msg);
 
                         // Exceptions inside the deferred block are reported here. They never reach
@@ -977,7 +977,7 @@ namespace DorviRen.Forms.P1
                 int subgGb = 0;
                 // Numbering follows the same SUBLSEQ_DIV rule as the single send. Errors go to
                 // titMsg, which is checked below.
-                string sublseqDiv = DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out titMsg, "");
+                string sublseqDiv = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out titMsg, "");
 
                 if (sublseqDiv == "Y")
                 {
@@ -1058,7 +1058,7 @@ namespace DorviRen.Forms.P1
                 QryList.Add(comSql.ToString());
                 #endregion
 
-                DB.ExecuteQryList(QryList, out msg, "");
+                Manager.DB.ExecuteQryList(QryList, out msg, "");
 
                 if (msg != "")
                 {
@@ -1112,7 +1112,7 @@ namespace DorviRen.Forms.P1
                     string curSublNo = gv_P121Sub.GetRowCellValue(selRows[i], colORDER_NO).ToString();
                     string curTaxNo = gv_P121Sub.GetRowCellValue(selRows[i], colTAX_NO).ToString();
                     // JGSHARE_YN 'Y' makes the stored procedure run together with the deletes.
-                    string isJgShare = DB.SelectQryString("SELECT JGSHARE_YN FROM CUSTCD WHERE TAX_NO = '" + SqlText(curTaxNo) + "'  ", out msg, "");
+                    string isJgShare = Manager.DB.SelectQryString("SELECT JGSHARE_YN FROM CUSTCD WHERE TAX_NO = '" + SqlText(curTaxNo) + "'  ", out msg, "");
 
                     proc = null;
                     if (isJgShare == "Y")
@@ -1163,11 +1163,11 @@ namespace DorviRen.Forms.P1
                         });
                         // QryList is never cleared, so each pass runs again the deletes for every
                         // earlier row plus the current one.
-                        DB.ExecuteQryList(QryList, procName, procParams, out msg, "", proc.RtnValueIdx, true);
+                        Manager.DB.ExecuteQryList(QryList, procName, procParams, out msg, "", proc.RtnValueIdx, true);
                     }
                     else
                     {
-                        DB.ExecuteQryList(QryList, out msg, "");
+                        Manager.DB.ExecuteQryList(QryList, out msg, "");
                     }
                     
                     // The first failure stops the loop. Rows processed before it stay deleted.
@@ -1216,7 +1216,7 @@ namespace DorviRen.Forms.P1
 
             DataTable dt;
             string msg;
-            dt = DB.SelectQryDataTable(comSql.ToString(), out msg, "");
+            dt = Manager.DB.SelectQryDataTable(comSql.ToString(), out msg, "");
 
             if (msg != "")
             {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DorviRen.EasyUtility.XtraFormMaker;
 using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
@@ -13,12 +12,9 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Data.Mask;
-using DorviRen.Forms.P3;
 using DevExpress.Utils.Drawing;
-using DorviRen.EasyUtility;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using DorviRen.EasyUtility.AutoMapper;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Drawing.Imaging;
 
@@ -297,7 +293,7 @@ namespace DorviRen.Forms.P1
 
 
             //매출구분
-            List<LueModel> dMeGb = Func.FindGncodeList("me_gb", out err, "", "", "N", "전체", true);
+            List<LueModel> dMeGb = Manager.Func.FindGncodeList("me_gb", out err, "", "", "N", "전체", true);
             if (err != "") throw new Exception(err);
 
             rplueMstMeGb.DataSource = dMeGb;
@@ -309,7 +305,7 @@ namespace DorviRen.Forms.P1
             rplueMstMeGb.Columns[2].Caption = "매출구분";
 
             //배송구분
-            List<LueModel> dBesongGb = Func.FindGncodeList("besong_gb", out err, "", "", "N", "전체", true);
+            List<LueModel> dBesongGb = Manager.Func.FindGncodeList("besong_gb", out err, "", "", "N", "전체", true);
             if (err != "") throw new Exception(err);
 
             rplueMstBesongGb.DataSource = dBesongGb;
@@ -320,7 +316,7 @@ namespace DorviRen.Forms.P1
             rplueMstBesongGb.Columns[1].Visible = false;
             rplueMstBesongGb.Columns[2].Caption = "배송구분";
 
-            List<LueModel> dBesongCd = Func.FindGncodeList("besong_cd", out err, "", "", "N", "전체", true);
+            List<LueModel> dBesongCd = Manager.Func.FindGncodeList("besong_cd", out err, "", "", "N", "전체", true);
             if (err != "") throw new Exception(err);
 
             rplueMstBesongCd.DataSource = dBesongCd;
@@ -458,11 +454,11 @@ namespace DorviRen.Forms.P1
 
                 if (wNm != "")
                 {
-                    drList = Func.FindBookcdListSql(keyword, out err, addParm, true);
+                    drList = Manager.Func.FindBookcdListSql(keyword, out err, addParm, true);
                 }
                 else
                 {
-                    drList = Func.FindBookcdList(keyword, out err, "BK_CD,BAR_CD,SUBJECT", true);
+                    drList = Manager.Func.FindBookcdList(keyword, out err, "BK_CD,BAR_CD,SUBJECT", true);
                 }
 
                 if (drList.Count == 0) return;

@@ -13,7 +13,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraReports;
 using DorviRen.Forms;
 using DorviRen.Forms.P1;
-using DorviRen.Forms.P5;
 using static DorviRen.Models;
 
 namespace DorviRen.Forms.P1

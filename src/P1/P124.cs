@@ -57,7 +57,7 @@ namespace DorviRen.Forms.P1
             string rtnMsg = "";
 
             List<Models.LueModel> list1 = new List<Models.LueModel>();
-            list1 = Func.FindGncodeList("besong_gb", out rtnMsg, "", "", "Y", "선택");
+            list1 = Manager.Func.FindGncodeList("besong_gb", out rtnMsg, "", "", "Y", "선택");
             lue_besongGb.Properties.DataSource = list1;
             lue_besongGb.Properties.DisplayMember = "DISPLAY";
             lue_besongGb.Properties.ValueMember = "VALUE";
@@ -79,7 +79,7 @@ namespace DorviRen.Forms.P1
             lueBesongGb.ItemIndex = 0;
 
             List<Models.LueModel> list2 = new List<Models.LueModel>();
-            list2 = Func.FindGncodeList("besong_cd", out rtnMsg, "", "", "Y", "선택");
+            list2 = Manager.Func.FindGncodeList("besong_cd", out rtnMsg, "", "", "Y", "선택");
             lue_besongCd.Properties.DataSource = list2;
             lue_besongCd.Properties.DisplayMember = "DISPLAY";
             lue_besongCd.Properties.ValueMember = "VALUE";
@@ -91,7 +91,7 @@ namespace DorviRen.Forms.P1
             lue_besongCd.ItemIndex = 0;
 
             List<Models.LueModel> list3 = new List<Models.LueModel>();
-            list3 = Func.FindGncodeList("area_gb", out rtnMsg, "", "", "Y", "선택");
+            list3 = Manager.Func.FindGncodeList("area_gb", out rtnMsg, "", "", "Y", "선택");
             lue_areaGb.Properties.DataSource = list3;
             lue_areaGb.Properties.DisplayMember = "DISPLAY";
             lue_areaGb.Properties.ValueMember = "VALUE";
@@ -196,9 +196,9 @@ namespace DorviRen.Forms.P1
         private void btn_Excel_Click(object sender, EventArgs e)
         {
             if (xtraTabControl1.SelectedTabPageIndex == 0)
-            Func.ExportExcel(gv_1);
+            Manager.Func.ExportExcel(gv_1);
             else
-            Func.ExportExcel(gv_2);
+            Manager.Func.ExportExcel(gv_2);
         }
 
         private void btn_Clear_Click(object sender, EventArgs e)
@@ -277,7 +277,7 @@ namespace DorviRen.Forms.P1
                     sb.AppendLine("    AND A.TAX_NO = '" + taxNo + "' ");
                     sb.AppendLine(" ORDER BY SUBL_NO DESC ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out rtnMsg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out rtnMsg);
 
                     // 이벤트 중단 걸림
                     if (gb == "I")
@@ -358,7 +358,7 @@ namespace DorviRen.Forms.P1
                 StringBuilder sb = new StringBuilder();
                 DataTable dt = new DataTable();
 
-                string rtnChk = Func.F_INSCHK(this.Name);
+                string rtnChk = Manager.Func.F_INSCHK(this.Name);
                 if (rtnChk == "N") throw new Exception("입력권한이 없습니다.");
 
                 if (sDate == "")
@@ -392,7 +392,7 @@ namespace DorviRen.Forms.P1
                     return;
                 }
 
-                sNum = DB.SelectQryInt(" SELECT NVL(MAX(SUBL_NO),0) + 1 FROM BEBON WHERE SUBL_DATE = '" + sDate + "' AND TAX_NO = '" + taxNo + "' ", out rtnMsg);
+                sNum = Manager.DB.SelectQryInt(" SELECT NVL(MAX(SUBL_NO),0) + 1 FROM BEBON WHERE SUBL_DATE = '" + sDate + "' AND TAX_NO = '" + taxNo + "' ", out rtnMsg);
 
                 sb.Clear();
                 sb.AppendLine("INSERT INTO BEBON ");
@@ -410,7 +410,7 @@ namespace DorviRen.Forms.P1
                 sb.AppendLine("            '" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), '" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS') ");
                 sb.AppendLine("           ) ");
 
-                DB.ExecuteQry(sb.ToString(), out rtnMsg);
+                Manager.DB.ExecuteQry(sb.ToString(), out rtnMsg);
 
                 if (rtnMsg != "")
                 {
@@ -463,7 +463,7 @@ namespace DorviRen.Forms.P1
                 StringBuilder sb = new StringBuilder();
                 DataTable dt = new DataTable();
 
-                string rtnChk = Func.F_UPDCHK(this.Name);
+                string rtnChk = Manager.Func.F_UPDCHK(this.Name);
                 if (rtnChk == "N") throw new Exception("수정권한이 없습니다.");
 
                 if (sDate == "")
@@ -515,7 +515,7 @@ namespace DorviRen.Forms.P1
                 sb.AppendLine("   AND TAX_NO  = '" + taxNo + "' ");
                 sb.AppendLine("   AND SUBL_NO = " + sNum.ToString() + " ");
 
-                DB.ExecuteQry(sb.ToString(), out rtnMsg);
+                Manager.DB.ExecuteQry(sb.ToString(), out rtnMsg);
 
                 if (rtnMsg != "")
                 {
@@ -561,7 +561,7 @@ namespace DorviRen.Forms.P1
                     txt_sublDate.Focus();
                     return;
                 }
-                string rtnChk = Func.F_DELCHK(this.Name);
+                string rtnChk = Manager.Func.F_DELCHK(this.Name);
                 if (rtnChk == "N") throw new Exception("삭제권한이 없습니다.");
 
                 sb.Clear();
@@ -572,7 +572,7 @@ namespace DorviRen.Forms.P1
                 sb.AppendLine("    AND SUBL_NO = " + sNum + " ");
                 sb.AppendLine("    AND ROWNUM = 1 ");
 
-                string rtnStr = DB.SelectQryString(sb.ToString(), out rtnMsg);
+                string rtnStr = Manager.DB.SelectQryString(sb.ToString(), out rtnMsg);
 
                 if (rtnStr == "")
                 {
@@ -586,7 +586,7 @@ namespace DorviRen.Forms.P1
                 sb.AppendLine("    AND TAX_NO = '" + taxNo + "' ");
                 sb.AppendLine("    AND SUBL_NO = " + sNum + " ");
 
-                DB.ExecuteQry(sb.ToString(), out rtnMsg);
+                Manager.DB.ExecuteQry(sb.ToString(), out rtnMsg);
 
                 if (rtnMsg != "")
                 {
@@ -638,7 +638,7 @@ namespace DorviRen.Forms.P1
                     sb.AppendLine("    AND TAX_NO = '" + taxNo + "' ");
                     sb.AppendLine("    AND SUBL_NO = " + sNum + " ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out rtnMsg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out rtnMsg);
 
                     if (rtnMsg != "")
                     {
@@ -734,7 +734,7 @@ namespace DorviRen.Forms.P1
 
                     sb.AppendLine(" ORDER BY SUBL_DATE, TAX_NO, SUBL_NO ");
 
-                    dt = DB.SelectQryDataTable(sb.ToString(), out rtnMsg);
+                    dt = Manager.DB.SelectQryDataTable(sb.ToString(), out rtnMsg);
 
                     gc_2.DataSource = dt;
 
@@ -802,7 +802,7 @@ namespace DorviRen.Forms.P1
 
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
 
         private void btn_Custme_Click(object sender, EventArgs e)
@@ -815,7 +815,7 @@ namespace DorviRen.Forms.P1
             Models.CUSTCL custInfo = new Models.CUSTCL();
             string resultTxt;
 
-            custInfo = Func.FindCustcl(keyword, out resultTxt, "", "", "");
+            custInfo = Manager.Func.FindCustcl(keyword, out resultTxt, "", "", "");
 
             if (resultTxt.Contains("서점"))
             {
@@ -859,7 +859,7 @@ namespace DorviRen.Forms.P1
             {
                 if (txtMecustNm.Text != "")
                 {
-                    lbl_topMsg.Text = Func.SearchCustcl(ref txtMecustNm, ref txtMetaxNo, txtMecustNm.Text);
+                    lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txtMecustNm, ref txtMetaxNo, txtMecustNm.Text);
                 }
 
                 btn_Search.PerformClick();
@@ -868,12 +868,12 @@ namespace DorviRen.Forms.P1
 
         private void txtMecustNm_Leave(object sender, EventArgs e)
         {
-            Func.ResetCustcl(ref txtMecustNm, ref txtMetaxNo);
+            Manager.Func.ResetCustcl(ref txtMecustNm, ref txtMetaxNo);
         }
 
         private void btn_Custme1_Click(object sender, EventArgs e)
         {
-            lbl_topMsg.Text = Func.SearchCustcl(ref txtMecustNm, ref txtMetaxNo, "");
+            lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txtMecustNm, ref txtMetaxNo, "");
 
             if (txtMetaxNo.Text != "")
                 btn_Search.PerformClick();
