@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DorviRen.Forms.P3;
 
 namespace DorviRen.Forms.P0
 {

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using KEasyOMS.Class;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.Eventing.Reader;

@@ -7,7 +7,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.Export;
 using DevExpress.Utils;
@@ -313,18 +313,6 @@ namespace DorviRen.Forms.P0
             }
         }
 
-        /// <summary>
-        /// 사용 중인 모든 리소스를 정리합니다.
-        /// </summary>
-        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
     }
 }

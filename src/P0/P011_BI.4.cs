@@ -9,15 +9,7 @@ using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DorviRen.BsnsClasses;
-using DorviRen.DataClasses;
-using DorviRen.DataClasses.Design;
-using DorviRen.Utils.Message;
-using DorviRen.Utils.Process;
-using DorviRen.Utils;
 using System.Drawing;
-using DorviRen.Forms.KC;
-using DorviRen.Forms.KY;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 

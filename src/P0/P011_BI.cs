@@ -212,7 +212,6 @@ namespace DorviRen.Forms.P0
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
         private DevExpress.XtraGrid.Columns.GridColumn SR_NM;
         private DevExpress.XtraGrid.Columns.GridColumn MAKE_QTY2;
-        private System.ComponentModel.IContainer components = null;
 
         public P011_BI()
         {

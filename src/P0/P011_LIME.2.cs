@@ -23,7 +23,6 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using System.CodeDom;
 using System.ComponentModel;
-using CyradexService;
 using System.Collections.Generic;
 
 namespace DorviRen.Forms.P0

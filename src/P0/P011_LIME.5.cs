@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using KEasyOMS.Model;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
@@ -12,8 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.DXErrorProvider;
-using static DorviRen.Model.D8Grid;
-using ML.EASY.EasyModel;
 
 namespace DorviRen.Forms.P0
 {

@@ -23,18 +23,12 @@ namespace DorviRen.Forms.P0 {
     using DevExpress.XtraReports.UI;
 
     using DevExpress.XtraEditors.Repository;
-    using DorviRen.Controls;
-    using DorviRen.Library;
-    using DorviRen.Controls.Reports;
     using System.Runtime.Remoting.Messaging;
     using Microsoft.CSharp;
     using System.Runtime.Remoting.Lifetime;
     using System.Net.Mail;
     using DevExpress.Charts.Native;
-    using DorviRen.Feature;
     using System.Runtime.Remoting;
-    using DorviRen.Controls.Utilities;
-    using static DorviRen.Forms.Comm.P2101;
     using DevExpress.XtraTreeList.Helpers;
     
 

@@ -4,9 +4,8 @@ using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using Oracle.ManagedDataAccess.Client;
-using KEasyOMS.Query.P0;
 
 namespace DorviRen.Forms.P0
 {

@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DorviRen.Forms.Comm;
-using DorviRen.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P0
 {

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Models;
+using static DorviRen.Models;
 using Oracle.ManagedDataAccess.Client;
 using System;
 using System.Collections.Generic;

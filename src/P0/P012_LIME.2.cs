@@ -2,8 +2,7 @@ using System;
 using System.Text;
 using System.Data;
 using System.Collections.Generic;
-using KEasyOMS.Models;
-using KEasyOMS.UserControl.Function;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P0
 {

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P0
 {

@@ -1,5 +1,4 @@
 #region << Using >>
-using AnyDac;
 using DevExpress.XtraEditors;
 #endregion
 

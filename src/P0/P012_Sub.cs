@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Models;
+using static DorviRen.Models;
 using DorviRen.Forms.Comm;
 using System.Text;
 using DevExpress.XtraEditors;

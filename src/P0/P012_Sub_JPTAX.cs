@@ -1,8 +1,6 @@
 namespace DorviRen.Forms.P0
 {
     using global::DorviRen;
-    using global::DorviRen.Forms.Defines.DynamicDialog;
-    using global::DorviRen.Forms.P0.Printing;
     using System;
     using System.Data;
     using System.Text;

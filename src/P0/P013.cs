@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DorviRen.Forms.Comm;
-using DorviRen.Models;
+using static DorviRen.Models;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,4 @@
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using Oracle.ManagedDataAccess.Client;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Text;
 using System.Windows.Forms;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P0
 { 

@@ -9,7 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
 using DevExpress.Utils;
 using DevExpress.Data;
-using Models;
+using static DorviRen.Models;
 using DevExpress.Utils.Html;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraEditors.Controls;

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors.Repository;
-using DorviRen.Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Text;

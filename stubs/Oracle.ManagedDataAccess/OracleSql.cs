@@ -29,6 +29,7 @@ namespace Oracle.ManagedDataAccess.Client {
             s = DuplicateAliases(s);
             s = SetTuple(s);
             s = Rollup(s);
+            s = WindowNulls(s);
             s = ConnectBy(s);
             s = OuterJoins(s);
             s = ListAgg(s, lits);
@@ -255,6 +256,28 @@ namespace Oracle.ManagedDataAccess.Client {
                 }
                 if (at >= 0) s = Splice(s, at, at, " W_ ");
                 s = Splice(s, m.Index + 6, from, list);
+            }
+            return s;
+        }
+
+        /// <summary>Inside OVER (..) Oracle sorts NULLs last going up and first going down, MariaDB the other way; each
+        /// PARTITION BY / ORDER BY key k gets (k IS NULL) before it, so that the window's rows, and a result that
+        /// comes out in the window's order, are ordered as Oracle orders them.</summary>
+        static string WindowNulls(string s) {
+            foreach (Match m in Regex.Matches(s, @"\bOVER\s*\(", I).Cast<Match>().Reverse()) {
+                int open = m.Index + m.Length - 1, close = Close(s, open);
+                string w = s.Substring(open + 1, close - open - 1);
+                foreach (Match c in Regex.Matches(w, @"\b(PARTITION|ORDER)\s+BY\b", I).Cast<Match>().Reverse()) {
+                    int end = Find(w, c.Index + c.Length, w.Length, @"ORDER\s+BY\b|ROWS\b|RANGE\b");
+                    if (end < 0) end = w.Length;
+                    var keys = Split(w, c.Index + c.Length, end).Select(k => {
+                        Match d = Regex.Match(k.Trim(), @"^(.*?)(\s+(?:ASC|DESC))?$", I | RegexOptions.Singleline);
+                        bool desc = d.Groups[2].Value.Trim().Equals("DESC", StringComparison.OrdinalIgnoreCase);
+                        return d.Groups[1].Value + " IS NULL" + (desc ? " DESC, " : ", ") + k.Trim();
+                    });
+                    w = w.Substring(0, c.Index + c.Length) + " " + string.Join(", ", keys) + " " + w.Substring(end);
+                }
+                s = Splice(s, open + 1, close, w);
             }
             return s;
         }
