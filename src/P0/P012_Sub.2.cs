@@ -187,8 +187,7 @@ namespace DorviRen.Forms.P0
             Microsoft.Office.Interop.Excel.Workbook xlWorkBook = null;
             Microsoft.Office.Interop.Excel.Worksheet xlWorkSheet = null;
 
-            excelApp = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(
-                System.Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            excelApp = new Microsoft.Office.Interop.Excel.Application();
 
             if (excelApp == null)
             {

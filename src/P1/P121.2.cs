@@ -274,7 +274,7 @@ namespace DorviRen.Forms.P1
                         });
 
 
-                        Manager.DB.ExecuteQryList(strList, procName, procPrms, out resultBasic, "", jgsubl.RtnValueIdx);
+                        Manager.DB.ExecuteQryList(strList, procName, procPrms, out resultBasic, "", jgsubl.RtnValueIdx, true);
 
                     }
                     else
@@ -935,7 +935,7 @@ namespace DorviRen.Forms.P1
                                 });
 
 
-                                Manager.DB.ExecuteQryList(strList, procName, procPrms, out resultBasic, "", jgsubl.RtnValueIdx);
+                                Manager.DB.ExecuteQryList(strList, procName, procPrms, out resultBasic, "", jgsubl.RtnValueIdx, true);
 
                             }
                             else

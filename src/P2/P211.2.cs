@@ -8,16 +8,13 @@ using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Drawing;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Models;
-using KEasyOMS.Report.P2;
-using Manager;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Manager.Security;
 using DevExpress.ClipboardSource.SpreadsheetML;
 
 namespace DorviRen.Forms.P2
@@ -173,7 +170,7 @@ namespace DorviRen.Forms.P2
             // This must run after METAX_NO has been put into txt_MetaxNo, because the outstanding
             // balance is taken as of today for the customer in that box.
             sb.AppendLine("SELECT f_iwmisu_pub(to_char(sysdate,'yyyymmdd'),'"+ SqlText(LoginInfo.Default.TaxNo) + "', '" + SqlText(txt_MetaxNo.Text) + "') iwmisu_amt FROM dual ");
-            int misu = DB.SelectQryInt(sb.ToString(), out errMsg);
+            int misu = Manager.DB.SelectQryInt(sb.ToString(), out errMsg);
 
             txt_misuAmt.EditValue = misu;
 
@@ -201,7 +198,7 @@ namespace DorviRen.Forms.P2
 
             DataTable dtBKMECH = new DataTable();
 
-            dtBKMECH = DB.SelectQryDataTable(sb.ToString(), out errMsg);
+            dtBKMECH = Manager.DB.SelectQryDataTable(sb.ToString(), out errMsg);
 
             gc_P211.DataSource = dtBKMECH;
 
@@ -280,7 +277,7 @@ namespace DorviRen.Forms.P2
 
                 sb.Clear();
                 sb.AppendLine("SELECT f_iwmisu_pub(to_char(sysdate,'yyyymmdd'),'" + SqlText(LoginInfo.Default.TaxNo) + "', '" + SqlText(txt_MetaxNo.Text) + "') iwmisu_amt FROM dual ");
-                int misu = DB.SelectQryInt(sb.ToString(), out errMsg);
+                int misu = Manager.DB.SelectQryInt(sb.ToString(), out errMsg);
 
                 txt_misuAmt.EditValue = misu;
 

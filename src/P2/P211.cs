@@ -1143,12 +1143,6 @@ namespace DorviRen.Forms.P2
             return retStr;
         }
 
-        private static string SqlText(string value)
-        {
-            // Null becomes empty, and single quotes are doubled for use inside an SQL literal.
-            return (value ?? "").Replace("'", "''");
-        }
-
         private void gv_P211_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
         {
             if (e.ErrorText == "X")

@@ -6,8 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Windows;
-using Models;
-using Manager;
+using static DorviRen.Models;
 
 namespace DorviRen.Forms.P2
 {
@@ -75,7 +74,7 @@ namespace DorviRen.Forms.P2
             string ErrMsg = "";
 
             //# 매출구분
-            CustModel = Func.FindGncodeList("me_gb", out ErrMsg, "", "", "N", "전체", true);
+            CustModel = Manager.Func.FindGncodeList("me_gb", out ErrMsg, "", "", "N", "전체", true);
             lue_MeGb.Properties.DataSource = CustModel;
             lue_MeGb.Properties.DisplayMember = "DISPLAY";
             lue_MeGb.Properties.ValueMember = "VALUE";
@@ -88,7 +87,7 @@ namespace DorviRen.Forms.P2
             lue_MeGb.ItemIndex = 0;
 
             //# 배송구분
-            BesongGbModel = Func.FindGncodeList("besong_gb", out ErrMsg, "", "", "Y", "선택안함", true);
+            BesongGbModel = Manager.Func.FindGncodeList("besong_gb", out ErrMsg, "", "", "Y", "선택안함", true);
             lue_BesongGb.Properties.DataSource = BesongGbModel;
             lue_BesongGb.Properties.DisplayMember = "DISPLAY";
             lue_BesongGb.Properties.ValueMember = "VALUE";
@@ -101,7 +100,7 @@ namespace DorviRen.Forms.P2
             lue_BesongGb.ItemIndex = 0;
 
             //# 배송업체
-            BesongCdModel = Func.FindGncodeList("besong_cd", out ErrMsg, "", "", "Y", "선택안함", true);
+            BesongCdModel = Manager.Func.FindGncodeList("besong_cd", out ErrMsg, "", "", "Y", "선택안함", true);
             lue_BesongCd.Properties.DataSource = BesongCdModel;
             lue_BesongCd.Properties.DisplayMember = "DISPLAY";
             lue_BesongCd.Properties.ValueMember = "VALUE";
@@ -144,7 +143,7 @@ namespace DorviRen.Forms.P2
         private void SetCustmeInfo(string keyword)
         {
    
-            CUSTCL custmes =  Func.FindCustcl(keyword, out string ErrMsg, "", "", "");
+            CUSTCL custmes =  Manager.Func.FindCustcl(keyword, out string ErrMsg, "", "", "");
      
             // A lookup error mentioning 서점 clears any tax number still shown from an earlier pick.
             if (ErrMsg.Contains("서점"))

@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DorviRen.Forms.Comm;
-using Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -14,10 +14,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Linq.Expressions;
 using DevExpress.XtraEditors.Controls;
-using KEasyOMS.Models;
+using static DorviRen.Models;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
-using KEasyOMS.Manager;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DorviRen.Forms.P2
@@ -179,7 +178,7 @@ namespace DorviRen.Forms.P2
         private void SearchData()
         {
 
-            string strTaxNo = (Models.LoginInfo.Default.TaxNo ?? "").Replace("'", "''");
+            string strTaxNo = (LoginInfo.Default.TaxNo ?? "").Replace("'", "''");
             string strDateFd = txt_sublDate1.DateTime.ToString("yyyyMMdd");
             string strDateTo = txt_sublDate2.DateTime.ToString("yyyyMMdd");
             string strMetaxNo = txt_MetaxNo.Text;

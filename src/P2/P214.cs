@@ -1,14 +1,12 @@
 namespace DorviRen.Forms.P2 {
 
-    using Helpers;
-    using Manager;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using Models;
+    using static DorviRen.Models;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -254,7 +252,7 @@ namespace DorviRen.Forms.P2 {
             sbSql.AppendLine("SELECT PUB_CD VALUE, PUB_NM NAME, PUB_CD||'-'||PUB_NM DISPLAY FROM CUSTCH ");
             sbSql.AppendLine("WHERE TAX_NO = '" + proSql + "' ");
 
-            lueList = DB.SelectQryObjList<LueModel>(sbSql.ToString(), out remsg);
+            lueList = Manager.DB.SelectQryObjList<LueModel>(sbSql.ToString(), out remsg);
 
             lueList.Insert(0, new LueModel {
                 VALUE = "",
@@ -271,7 +269,7 @@ namespace DorviRen.Forms.P2 {
             lue_PubCd.EditValue = "";
 
             lueList = new List<LueModel>();
-            lueList = Func.FindGncodeList("me_gb", out remsg);
+            lueList = Manager.Func.FindGncodeList("me_gb", out remsg);
             lue_MeGb.Properties.DataSource = lueList;
             lue_MeGb.Properties.DisplayMember = "DISPLAY";
             lue_MeGb.Properties.ValueMember = "VALUE";
@@ -282,7 +280,7 @@ namespace DorviRen.Forms.P2 {
             lue_MeGb.EditValue = "";
 
             lueList = new List<LueModel>();
-            lueList = Func.FindGncodeList("me_gb", out remsg, "", "", "N");
+            lueList = Manager.Func.FindGncodeList("me_gb", out remsg, "", "", "N");
             lueMeGb.DataSource = lueList;
             lueMeGb.DisplayMember = "DISPLAY";
             lueMeGb.ValueMember = "VALUE";
@@ -293,7 +291,7 @@ namespace DorviRen.Forms.P2 {
             lueMeGb.SearchMode = DevExpress.XtraEditors.Controls.SearchMode.AutoComplete;
 
             lueList = new List<LueModel>();
-            lueList = Func.FindGncodeList("subl_gb", out remsg, "", "  and fld_code like '5%' ");
+            lueList = Manager.Func.FindGncodeList("subl_gb", out remsg, "", "  and fld_code like '5%' ");
             lueList.Insert(0, new LueModel {
                 VALUE = "",
                 NAME = "전체",
@@ -309,7 +307,7 @@ namespace DorviRen.Forms.P2 {
             lue_SublGb.EditValue = "";
 
             lueList = new List<LueModel>();
-            lueList = Func.FindGncodeList("besong_gb", out remsg);
+            lueList = Manager.Func.FindGncodeList("besong_gb", out remsg);
             lue_BesongGb.Properties.DataSource = lueList;
             lue_BesongGb.Properties.DisplayMember = "DISPLAY";
             lue_BesongGb.Properties.ValueMember = "VALUE";
@@ -321,7 +319,7 @@ namespace DorviRen.Forms.P2 {
 
             // 창고구분
             lueList = new List<LueModel>();
-            lueList = Func.FindGncodeList("jg_gb", out remsg, "", "  and nvl(fld_code,'20') != '20' ", "N");
+            lueList = Manager.Func.FindGncodeList("jg_gb", out remsg, "", "  and nvl(fld_code,'20') != '20' ", "N");
             lue_JgGb.Properties.DataSource = lueList;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
@@ -496,7 +494,7 @@ namespace DorviRen.Forms.P2 {
             DataTable dt;
             string remsg;
 
-            dt = DB.SelectQryDataTable(sbSql.ToString(), out remsg);
+            dt = Manager.DB.SelectQryDataTable(sbSql.ToString(), out remsg);
 
             if(remsg != "") {
                 MessageBox.Show("전표 조회중 오류- " + remsg);
@@ -564,7 +562,7 @@ namespace DorviRen.Forms.P2 {
             DataTable dt;
             string remsg;
 
-            dt = DB.SelectQryDataTable(sbSql.ToString(), out remsg);
+            dt = Manager.DB.SelectQryDataTable(sbSql.ToString(), out remsg);
 
             if(remsg != "") {
                 MessageBox.Show("전표 조회중 오류- " + remsg);

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using KEasyOMS.Manager;
 
 namespace DorviRen.Forms.P2
 {

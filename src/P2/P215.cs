@@ -15,8 +15,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DorviRen.Forms.Comm;
-using KEasyOMS.Manager;
-using Models;
+using static DorviRen.Models;
 using DevExpress.XtraTab.ViewInfo;
 using System.Data;
 
@@ -113,7 +112,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
             string msg1;
             List<Models.LueModel> lueList1 = new List<Models.LueModel>();
             // "전체" is passed as the caption of an extra all item.
-            lueList1 = Func.FindGncodeList("me_gb", out msg1, "", "", "Y", "전체");
+            lueList1 = Manager.Func.FindGncodeList("me_gb", out msg1, "", "", "Y", "전체");
 
             // select taxNo 
             string taxNo = LoginInfo.Default.TaxNo;
@@ -210,7 +209,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
             CUSTCL custclInfo;
             string msg;
 
-            custclInfo = Func.FindCustcl(keyword, out msg);
+            custclInfo = Manager.Func.FindCustcl(keyword, out msg);
 
             // A message mentioning 서점 clears the tax number so a stale bookstore is not used as a
             // filter.
@@ -234,7 +233,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
         private void txt_MecustNm_Leave(object sender, EventArgs e)
         {
             // Leaving the name box lets Func reconcile the name and tax number fields.
-            Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
+            Manager.Func.ResetCustcl(ref txt_MecustNm, ref txt_MetaxNo);
         }
         #endregion
 
@@ -242,8 +241,8 @@ namespace DorviRen.Forms.P2    //도매출고조회
         private void btn_Excel_Click(object sender, EventArgs e)
         {
             // gv stays null until a grid is entered. Until then, Excel exports gv_2.
-            if (gv == "gv_1") Func.ExportExcel(gv_1, "");
-            else Func.ExportExcel(gv_2, "");
+            if (gv == "gv_1") Manager.Func.ExportExcel(gv_1, "");
+            else Manager.Func.ExportExcel(gv_2, "");
         }
         #endregion
 
@@ -302,7 +301,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
                         // SearchData runs this on the UI thread through BeginInvoke. Its "return"
                         // statements leave the whole delegate, so an empty SQL or a query error
                         // skips the row-count message below.
-                        DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                        DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                         if (msg != "")
                         {
                             MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -457,7 +456,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
                 sb.AppendLine(" AND A.METAX_NO = '" + SqlText(gv_1.GetFocusedRowCellValue(METAX_NO).ToString()) + "' ");
                 sb.AppendLine("  and subl_no = '" + SqlText(gv_1.GetFocusedRowCellValue(SUBL_NO).ToString()) + "'  ");
 
-                DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                 if (msg != "")
                 {
                     MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -495,7 +494,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
                 sb.AppendLine(" AND REQDIV = 1");
 
 
-                DataTable dt = DB.SelectQryDataTable(sb.ToString(), out msg);
+                DataTable dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg);
                 if (msg != "")
                 {
                     MessageBox.Show("* 조회중 오류 !!- " + msg);
@@ -580,7 +579,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
             string invoiceGb, msg;
             // The courier comes from the invoice_gb code in GNCODE. Only LO and CJ have a tracking
             // page.
-            invoiceGb = DB.SelectQryString("SELECT FLD_CODE FROM GNCODE WHERE FLD_ID='invoice_gb' AND FLD_CODE IS NOT NULL ", out msg);
+            invoiceGb = Manager.DB.SelectQryString("SELECT FLD_CODE FROM GNCODE WHERE FLD_ID='invoice_gb' AND FLD_CODE IS NOT NULL ", out msg);
             if (msg != "")
             {
                 MessageBox.Show(msg);
@@ -626,7 +625,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
             invoice = invoice.Replace("-", "");
 
             string invoiceGb, msg;
-            invoiceGb = DB.SelectQryString("SELECT FLD_CODE FROM GNCODE WHERE FLD_ID='invoice_gb' AND FLD_CODE IS NOT NULL ", out msg);
+            invoiceGb = Manager.DB.SelectQryString("SELECT FLD_CODE FROM GNCODE WHERE FLD_ID='invoice_gb' AND FLD_CODE IS NOT NULL ", out msg);
             if (msg != "")
             {
                 MessageBox.Show(msg);

@@ -3,8 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DorviRen.Forms.Common;
-using Models;
+using static DorviRen.Models;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -279,7 +278,7 @@ namespace DorviRen.Forms.P2
 
             //lue_MeGb  매출구분
             List<LueModel> lw_me_gb = new List<LueModel>();
-            lw_me_gb = Manager.Func.FindGncodeList("me_gb", out errMsg, choice: "Y", all: "전체");
+            lw_me_gb = Manager.Func.FindGncodeList("me_gb", out errMsg, optionTitle: "Y", optionTitleName: "전체");
             lue_MeGb.Properties.DataSource = lw_me_gb;
             lue_MeGb.Properties.DisplayMember = "DISPLAY";    //화면 LookUpEdit에 보여지는 컬럼
             lue_MeGb.Properties.ValueMember = "VALUE";      //실제 DB에 들어가는 값
@@ -291,7 +290,7 @@ namespace DorviRen.Forms.P2
 
             //lueMeGb   매출구분
             List<LueModel> lueMeGb = new List<LueModel>();
-            lueMeGb = Manager.Func.FindGncodeList("me_gb", out errMsg, choice: "N", all: "전체");
+            lueMeGb = Manager.Func.FindGncodeList("me_gb", out errMsg, optionTitle: "N", optionTitleName: "전체");
             // The local list has the same name as the field, so this. is needed to reach the
             // grid's repository lookup.
             this.lueMeGb.DataSource = lueMeGb;
@@ -307,7 +306,7 @@ namespace DorviRen.Forms.P2
             List<LueModel> lue_SublGb = new List<LueModel>();
             // The list is limited to slip codes starting with 5, and a "전체" row with an empty
             // VALUE is inserted first.
-            lue_SublGb = Manager.Func.FindGncodeList("subl_gb", out errMsg, choice: "Y", whereFCd: "  and fld_code like '5%' ", all: "전체");
+            lue_SublGb = Manager.Func.FindGncodeList("subl_gb", out errMsg, optionTitle: "Y", optionSqlAdd: "  and fld_code like '5%' ", optionTitleName: "전체");
             lue_SublGb.Insert(0, new LueModel { VALUE = "", NAME = "전체", DISPLAY = "전체" });
             this.lue_SublGb.Properties.DataSource = lue_SublGb;
             this.lue_SublGb.Properties.DisplayMember = "DISPLAY";    //화면 LookUpEdit에 보여지는 컬럼
@@ -320,7 +319,7 @@ namespace DorviRen.Forms.P2
 
             //lue_BesongGb 배송구분    
             List<LueModel> lue_BesongGb = new List<LueModel>();
-            lue_BesongGb = Manager.Func.FindGncodeList("besong_gb", out errMsg, choice: "Y", all: "전체");
+            lue_BesongGb = Manager.Func.FindGncodeList("besong_gb", out errMsg, optionTitle: "Y", optionTitleName: "전체");
             this.lue_BesongGb.Properties.DataSource = lue_BesongGb;
             this.lue_BesongGb.Properties.DisplayMember = "DISPLAY";    //화면 LookUpEdit에 보여지는 컬럼
             this.lue_BesongGb.Properties.ValueMember = "VALUE";      //실제 DB에 들어가는 값
@@ -334,7 +333,7 @@ namespace DorviRen.Forms.P2
             List<LueModel> lue_JgGb = new List<LueModel>();
             // NVL turns a NULL code into '20', so both code '20' and NULL codes are left out of
             // the warehouse list.
-            lue_JgGb = Manager.Func.FindGncodeList("jg_gb", out errMsg, whereFCd: "  and nvl(fld_code,'20') != '20' ", choice: "N", all: "전체");
+            lue_JgGb = Manager.Func.FindGncodeList("jg_gb", out errMsg, optionSqlAdd: "  and nvl(fld_code,'20') != '20' ", optionTitle: "N", optionTitleName: "전체");
             this.lue_JgGb.Properties.DataSource = lue_JgGb;
             this.lue_JgGb.Properties.DisplayMember = "DISPLAY";    //화면 LookUpEdit에 보여지는 컬럼
             this.lue_JgGb.Properties.ValueMember = "VALUE";      //실제 DB에 들어가는 값

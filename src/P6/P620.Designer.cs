@@ -1112,7 +1112,7 @@ namespace DorviRen.Forms.P6
             this.rb_MagamGb2.Properties.GlyphAlignment = DevExpress.Utils.HorzAlignment.Default;
             this.rb_MagamGb2.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "미수금 마감"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "재고 마감")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("Y", "재고 마감")});
             this.rb_MagamGb2.Size = new System.Drawing.Size(231, 26);
             this.rb_MagamGb2.StyleController = this.layoutControl5;
             this.rb_MagamGb2.TabIndex = 5;

@@ -25,6 +25,11 @@ namespace DorviRen.Tests
                 var tiles = TestEnv.Field<TileBarGroup>(home, "tbgMenu").Items.Cast<TileBarItem>().Select(i => i.Name).ToList();
                 Assert.Equal(new[] { "ZZ", "P0", "P1", "P2", "P3", "P4", "P6", "P7", "P8", "P9", "PA" }, tiles);
 
+                TestEnv.Call(home, "topMenu_ItemClick", TestEnv.Field<TileBarGroup>(home, "tbgMenu").Items.Cast<TileBarItem>().First(i => i.Name == "P4"), null);
+                var programs = TestEnv.Field<Control>(home, "pnlLefeSubMenu").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Where(b => b.Tag is MENU).Select(b => b.Name).ToList();
+                Assert.Contains("P411", programs);
+                Assert.All(programs, p => Assert.StartsWith("P4", p));
+
                 var fav = TestEnv.Field<BarButtonItem>(home, "btnFavAdd");
                 fav.Tag = new MENU { MENU_ID = "P0", PGM_ID = "P0TEST", PGM_TITLE = "test", PGM_DESC = "test" };
                 var bm = TestEnv.Field<BarManager>(home, "barManager");
@@ -35,5 +40,34 @@ namespace DorviRen.Tests
                 Assert.Equal(0, FavCount("P0TEST"));
             }
         }
-    }
+    
+        static Control OpenNotice()
+        {
+            using (var home = new Home())
+            {
+                TestEnv.Answering(DialogResult.OK, () => TestEnv.Call(home, "Home_Load", home, EventArgs.Empty));
+                home.Show();
+                var notice = home.Controls.Find("htmlPopup_0", false).FirstOrDefault();
+                notice?.Refresh();
+                if (notice != null) home.Controls.Remove(notice);
+                return notice;
+            }
+        }
+
+        [Fact]
+        public void NoticeMarkedNotTodayStaysAwayUntilTheMarkIsOld()
+        {
+            TestEnv.Login();
+            Profile.AppConfig.RemoveAppConfig("1");
+            var notice = OpenNotice();
+            Assert.NotNull(notice);
+            notice.Controls.OfType<DevExpress.XtraEditors.CheckEdit>().Single().Checked = true;
+            Assert.StartsWith(DateTime.Today.ToString("yyyyMMdd") + "|", Profile.AppConfig.GetAppConfig("1"));
+            Assert.Null(OpenNotice());
+
+            Profile.AppConfig.SetAppConfig("1", DateTime.Today.AddDays(-1).ToString("yyyyMMdd") + "|209912312359|True");
+            Assert.NotNull(OpenNotice());
+            Profile.AppConfig.RemoveAppConfig("1");
+        }
+}
 }

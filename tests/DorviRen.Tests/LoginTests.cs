@@ -55,3 +55,29 @@ namespace DorviRen.Tests
         }
     }
 }
+
+namespace DorviRen.Tests
+{
+    public class CustInfoTests
+    {
+        static CustInfoTests() { TestEnv.Init(); }
+
+        [Fact]
+        public void WrongCustomerCodeIsRefusedAndTheSeededOneAccepted()
+        {
+            using (var frm = new CustInfo())
+            {
+                var code = TestEnv.Field<TextEdit>(frm, "txt_custCd");
+                code.Text = "NOSUCH";
+                var texts = TestEnv.Answering(DialogResult.OK, () => TestEnv.Click(frm, "btn_Save_Click"));
+                Assert.Equal(new[] { "접속정보 조회 결과 매칭 오류 - 잘못된 코드입니다." }, texts);
+                Assert.Equal("", Services.ConfigService.Get().Inis.CUST_CD);
+
+                code.Text = TestEnv.CustCd;
+                Assert.Empty(TestEnv.Answering(DialogResult.OK, () => TestEnv.Click(frm, "btn_Save_Click")));
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.Equal(TestEnv.CustCd, Services.ConfigService.Get().Inis.CUST_CD);
+            }
+        }
+    }
+}

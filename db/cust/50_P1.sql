@@ -1,0 +1,115 @@
+-- P1 (order intake and order entry): the procedures the order screens call. The order triggers (T_BJUMUN ...) are
+-- in 50_P3.sql.
+--   Shared stock (CUSTCD.JGSHARE_YN = 'Y'): when a publisher's own available stock of a book is short, P111, P112,
+--   P114, P115, P121 and P123 move the missing copies from the publisher that has most of the same barcode. The move
+--   is a pair of JGSUBL adjustment lines ('72', logistics warehouse '10') keyed by the order line (BAN_NO = slip no,
+--   BAN_SEQ = line no): minus on the giving publisher, plus on the receiving one, so T_JGSUBL moves the stock.
+--   The callers read P_RETURN = 'SUCCESS' before their own statements run.
+--   P_EXCEL_JUMUN turns the EXCEL_BJUMUN rows P117 staged into order slips (CHULMT + BJUMUN).
+
+-- Order classes the order screens list (P121 lue_SublGb: codes 5x) and name ('52' new title, P121 statement).
+INSERT INTO GNCODE (FLD_ID, FLD_CODE, FLD_NAME, SORTING)
+SELECT N.FLD_ID, N.FLD_CODE, N.FLD_NAME, N.SORTING FROM (
+            SELECT 'subl_gb' FLD_ID, '51' FLD_CODE, '일반주문' FLD_NAME, '51' SORTING FROM DUAL
+  UNION ALL SELECT 'subl_gb', '52', '신간주문', '52' FROM DUAL
+) N WHERE NOT EXISTS (SELECT 1 FROM GNCODE G WHERE G.FLD_ID = N.FLD_ID AND G.FLD_CODE = N.FLD_CODE);
+
+DELIMITER //
+
+-- Moves XJU_QTY copies of the order line (XSUBL_NO, XSUBL_SEQ) from (XTAX_NO_FROM, XBK_CD_FROM) to
+-- (XTAX_NO_TO, XBK_CD_TO); a line already moved takes the copies on top.
+CREATE OR REPLACE PROCEDURE P_JUMUNJG_INSERT(XSUBL_DATE VARCHAR2, XTAX_NO_FROM VARCHAR2, XTAX_NO_TO VARCHAR2,
+                                             XSUBL_NO NUMBER, XSUBL_SEQ NUMBER, XBK_CD_FROM VARCHAR2,
+                                             XBK_CD_TO VARCHAR2, XJU_QTY VARCHAR2, P_RETURN IN OUT VARCHAR2)
+AS
+  V_CNT NUMBER;
+BEGIN
+  SELECT COUNT(*) INTO V_CNT FROM JGSUBL WHERE BAN_NO = XSUBL_NO AND BAN_SEQ = XSUBL_SEQ;
+  IF V_CNT > 0 THEN
+    UPDATE JGSUBL SET B_QTY = B_QTY + DECODE(TAX_NO, XTAX_NO_TO, 1, -1) * TO_NUMBER(XJU_QTY),
+                      UPD_DATE = TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS')
+     WHERE BAN_NO = XSUBL_NO AND BAN_SEQ = XSUBL_SEQ;
+  ELSE
+    INSERT INTO JGSUBL (SUBL_DATE, TAX_NO, SUBL_NO, SUBL_SEQ, SUBL_GB, JG_GB, BK_CD, LOC_CD, B_QTY, BAN_NO, BAN_SEQ,
+                        PM_REMK, INS_DATE, UPD_DATE)
+    SELECT XSUBL_DATE, TAX_NO, XSUBL_NO, XSUBL_SEQ, '72', '10', BK_CD, LOC_CD,
+           DECODE(TAX_NO, XTAX_NO_TO, 1, -1) * TO_NUMBER(XJU_QTY), XSUBL_NO, XSUBL_SEQ,
+           '재고공유 주문 ' || XTAX_NO_FROM || ' -> ' || XTAX_NO_TO,
+           TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS')
+      FROM BOOKCD
+     WHERE (TAX_NO = XTAX_NO_FROM AND BK_CD = XBK_CD_FROM) OR (TAX_NO = XTAX_NO_TO AND BK_CD = XBK_CD_TO);
+  END IF;
+  P_RETURN := 'SUCCESS';
+END;
+//
+
+-- Sets the moved copies of the order line to XJU_QTY.
+CREATE OR REPLACE PROCEDURE P_JUMUNJG_UPDATE(XSUBL_NO NUMBER, XSUBL_SEQ NUMBER, XJU_QTY VARCHAR2,
+                                             P_RETURN IN OUT VARCHAR2)
+AS
+BEGIN
+  UPDATE JGSUBL SET B_QTY = SIGN(B_QTY) * TO_NUMBER(XJU_QTY), UPD_DATE = TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS')
+   WHERE BAN_NO = XSUBL_NO AND BAN_SEQ = XSUBL_SEQ;
+  P_RETURN := 'SUCCESS';
+END;
+//
+
+-- Gives the moved copies of an order line back (XSUBL_SEQ = -1: of every line of the slip).
+CREATE OR REPLACE PROCEDURE P_JUMUNJG_DELETE(XSUBL_NO NUMBER, XSUBL_SEQ NUMBER, P_RETURN IN OUT VARCHAR2)
+AS
+BEGIN
+  DELETE FROM JGSUBL WHERE BAN_NO = XSUBL_NO AND (XSUBL_SEQ = -1 OR BAN_SEQ = XSUBL_SEQ);
+  P_RETURN := 'SUCCESS';
+END;
+//
+
+-- P117: one order slip (CHULMT, logistics warehouse '10', parcel delivery '21') per order key, recipient, address
+-- and phone of the file's unsent EXCEL_BJUMUN rows for store PMETAX_NO, one BJUMUN line per row; the rows get
+-- their slip number. Numbering as the screens do it: MYINFO.SUBLSEQ_DIV = 'Y' -> the day's MAX(SUBL_NO) + 1,
+-- else CHULMT_NUM. P_RETURN is '0' when done.
+CREATE OR REPLACE PROCEDURE P_EXCEL_JUMUN(PDATE VARCHAR2, PTAX_NO VARCHAR2, PMETAX_NO VARCHAR2, PFILE_NAME VARCHAR2,
+                                          PEMP_NO VARCHAR2, P_RETURN OUT VARCHAR2)
+AS
+  V_DIV VARCHAR2(10);
+  V_NO NUMBER;
+  V_SEQ NUMBER;
+BEGIN
+  SELECT MAX(SUBLSEQ_DIV) INTO V_DIV FROM MYINFO;
+  FOR G IN (SELECT TRANS_NAME, MECUST_NM2, ADDR1, TEL_NO, MAX(PM_REMK) PM_REMK, MAX(PM_REMK2) PM_REMK2
+              FROM EXCEL_BJUMUN
+             WHERE ORDER_DATE = PDATE AND TAX_NO = PTAX_NO AND FILE_NAME = PFILE_NAME AND SUBL_NO IS NULL
+             GROUP BY TRANS_NAME, MECUST_NM2, ADDR1, TEL_NO) LOOP
+    IF V_DIV = 'Y' THEN
+      SELECT NVL(MAX(SUBL_NO), 0) + 1 INTO V_NO FROM CHULMT WHERE SUBL_DATE = PDATE AND TAX_NO = PTAX_NO AND SUBL_NO < 5000;
+    ELSE
+      SELECT CHULMT_NUM.NEXTVAL INTO V_NO FROM DUAL;
+    END IF;
+    INSERT INTO CHULMT (SUBL_DATE, TAX_NO, SUBL_NO, ORDER_NO, INS_GB, SUBL_GB, ME_GB, AREA_GB, BESONG_GB, BESONG_CD,
+                        METAX_NO, JPTAX_NO, JG_GB, MECUST_NM2, ADDR1, TEL_NO, PM_REMK, PM_REMK2,
+                        INS_EMP, INS_DATE, UPD_EMP, UPD_DATE, UPD_IP)
+    SELECT PDATE, PTAX_NO, V_NO, V_NO, '23', '51', '01', MAX(M.AREA_GB), '21', MAX(M.BESONG_CD),
+           PMETAX_NO, MAX(C.JPTAX_NO), '10', G.MECUST_NM2, G.ADDR1, G.TEL_NO, G.PM_REMK, G.PM_REMK2,
+           PEMP_NO, TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), PEMP_NO, TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), 'P'
+      FROM CUSTME M LEFT JOIN CUSTCL C ON C.TAX_NO = PTAX_NO AND C.METAX_NO = M.METAX_NO
+     WHERE M.METAX_NO = PMETAX_NO;
+    V_SEQ := 0;
+    FOR R IN (SELECT ORDER_SEQ, BK_CD, OD_QTY, OUT_DANGA, OUT_RATE, OD_AMT, PM_REMK2 FROM EXCEL_BJUMUN
+               WHERE ORDER_DATE = PDATE AND TAX_NO = PTAX_NO AND FILE_NAME = PFILE_NAME AND SUBL_NO IS NULL
+                 AND NVL(TRANS_NAME, '-') = NVL(G.TRANS_NAME, '-') AND NVL(MECUST_NM2, '-') = NVL(G.MECUST_NM2, '-')
+                 AND NVL(ADDR1, '-') = NVL(G.ADDR1, '-') AND NVL(TEL_NO, '-') = NVL(G.TEL_NO, '-')
+               ORDER BY ORDER_SEQ) LOOP
+      V_SEQ := V_SEQ + 1;
+      INSERT INTO BJUMUN (SUBL_DATE, TAX_NO, SUBL_NO, SUBL_SEQ, ORDER_NO, ORDER_SEQ, METAX_NO, JG_GB, BK_CD, OUT_RATE,
+                          OD_QTY, OD_AMT, JU_QTY, JU_AMT, OUT_DANGA, INS_EMP, INS_DATE, UPD_EMP, UPD_DATE, UPD_IP)
+      VALUES (PDATE, PTAX_NO, V_NO, V_SEQ, V_NO, V_SEQ, PMETAX_NO, '10', R.BK_CD, R.OUT_RATE,
+              R.OD_QTY, R.OD_AMT, R.OD_QTY, R.OD_AMT, R.OUT_DANGA,
+              PEMP_NO, TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), PEMP_NO, TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), 'P');
+      UPDATE EXCEL_BJUMUN SET SUBL_NO = V_NO
+       WHERE ORDER_DATE = PDATE AND TAX_NO = PTAX_NO AND FILE_NAME = PFILE_NAME AND ORDER_SEQ = R.ORDER_SEQ;
+    END LOOP;
+  END LOOP;
+  P_RETURN := '0';
+END;
+//
+
+DELIMITER ;
