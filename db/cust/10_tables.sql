@@ -1157,6 +1157,7 @@ CREATE TABLE CHULMT (
   INS_EMP            VARCHAR2(50),
   INS_GB             VARCHAR2(50),
   INS_IP             VARCHAR2(50),
+  INVOICE            VARCHAR2(50),
   JG_GB              VARCHAR2(50),
   JISI_NO            VARCHAR2(50),
   JI_AMT             NUMBER,

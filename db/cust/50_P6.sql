@@ -9,8 +9,8 @@ INSERT INTO GNCODE (FLD_ID, FLD_CODE, FLD_NAME, SORTING, PM_REMK) VALUES
   ('jp_acct', '2103', '전자어음', '13', NULL), ('jp_acct', '2104', '통장입금', '14', NULL),
   ('bank_cd', NULL, '은행', NULL, NULL), ('bank_cd', '01', '국민은행', '1', NULL), ('bank_cd', '02', '신한은행', '2', NULL),
   ('bank_cd', '03', '우리은행', '3', NULL),
-  ('jibul_div', NULL, '지불방법', NULL, NULL), ('jibul_div', '1', '현금', '1', NULL), ('jibul_div', '2', '통장', '2', NULL),
-  ('jibul_div', '3', '카드', '3', NULL);
+  ('jibul_div', NULL, '지불방법', NULL, NULL), ('jibul_div', '01', '현금', '1', NULL), ('jibul_div', '02', '통장', '2', NULL),
+  ('jibul_div', '03', '카드', '3', NULL);
 
 DELIMITER //
 

@@ -9,8 +9,8 @@ INSERT INTO GNCODE (FLD_ID, FLD_CODE, FLD_NAME, SORTING, PM_REMK) VALUES
 
 -- Movements per day and book for the royalty statements (P714): receipts from BKSUBL (IPGO_QTY for
 -- SUBL_GB '11' new/reprint, IPGO_QTY2 for the other kinds), sales from BKMECH (ME_QTY, gifts ME_GB '05'
--- as ME_QTY05, the kind read from the CHULMT slip), store returns from BANPDT (BAN_QTY), stock taken
--- off by adjustment JGSUBL '72' (JO_QTY). No table here holds disposals: DUE_QTY is 0.
+-- as ME_QTY05, the kind read from the CHULMT slip), store returns from BANPDT (BAN_QTY), disposals JGSUBL
+-- '71' (DUE_QTY) and copies taken off by adjustment JGSUBL '72' (JO_QTY, the signed quantity turned round).
 CREATE OR REPLACE VIEW V_SUBL_PUB AS
   SELECT TAX_NO, BK_CD, SUBL_DATE, DECODE(SUBL_GB, '11', B_QTY, 0) AS IPGO_QTY, DECODE(SUBL_GB, '11', 0, B_QTY) AS IPGO_QTY2,
          0 AS ME_QTY, 0 AS ME_QTY05, 0 AS BAN_QTY, 0 AS DUE_QTY, 0 AS JO_QTY FROM BKSUBL
@@ -20,7 +20,8 @@ CREATE OR REPLACE VIEW V_SUBL_PUB AS
   UNION ALL
   SELECT TAX_NO, BK_CD, SUBL_DATE, 0, 0, 0, 0, B_QTY, 0, 0 FROM BANPDT
   UNION ALL
-  SELECT TAX_NO, BK_CD, SUBL_DATE, 0, 0, 0, 0, 0, 0, B_QTY FROM JGSUBL WHERE SUBL_GB = '72';
+  SELECT TAX_NO, BK_CD, SUBL_DATE, 0, 0, 0, 0, 0, DECODE(SUBL_GB, '71', B_QTY, 0), DECODE(SUBL_GB, '72', -B_QTY, 0)
+    FROM JGSUBL WHERE SUBL_GB IN ('71', '72');
 
 DELIMITER //
 
@@ -82,7 +83,7 @@ BEGIN
       V_AMT := V_AMT + NVL(V_DANGA, 0) * DECODE(V_PAY_GB, '2', 1, V_BAND) * NVL(R.R_RATE, 0) * 0.01;
     END IF;
   END LOOP;
-  RETURN TRUNC(V_AMT * V_SHARE * 0.01);
+  RETURN TRUNC(V_AMT * V_SHARE * 0.01, 0);
 END;
 //
 
@@ -105,7 +106,8 @@ BEGIN
   FOR C IN (SELECT A.CON_NO, A.BK_CD, A.IN_GB, B.OUT_DANGA, W.W_CD
               FROM CONTRACT A JOIN BOOKCD B ON B.TAX_NO = A.TAX_NO AND B.BK_CD = A.BK_CD
                               JOIN WRTCON W ON W.TAX_NO = A.TAX_NO AND W.CON_NO = A.CON_NO
-             WHERE A.TAX_NO = PTAX_NO AND (PBK_CD IS NULL OR A.BK_CD = PBK_CD) AND (PW_CD IS NULL OR W.W_CD = PW_CD)) LOOP
+             WHERE A.TAX_NO = PTAX_NO AND (NVL(LENGTH(PBK_CD), 0) = 0 OR A.BK_CD = PBK_CD)
+               AND (NVL(LENGTH(PW_CD), 0) = 0 OR W.W_CD = PW_CD)) LOOP
     V_PRE := F_INSE_QTY(PTAX_NO, C.BK_CD, C.IN_GB, C.W_CD, V_INSE_DATE, PSUBL_DATE1 || '00');
     V_CUR := F_INSE_QTY(PTAX_NO, C.BK_CD, C.IN_GB, C.W_CD, GREATEST(V_INSE_DATE, PSUBL_DATE1 || '01'), PSUBL_DATE2 || '31');
     V_DONE := 0;

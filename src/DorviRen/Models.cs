@@ -1932,7 +1932,7 @@ namespace DorviRen
         }
         /// <summary>
         /// Values read from the application ini. All are strings; CUST_CD and UPDATER_VERSION are
-        /// null until loaded, the update/FTP server addresses default to the program's own.
+        /// null until loaded, the update/FTP server and public-address (P121_Sub) URLs default to the program's own.
         /// </summary>
         public class AppIniItems
         {
@@ -1941,6 +1941,7 @@ namespace DorviRen
             public string UPDATER_URL { get; set; } = "https://updates.example/download/EasyUpdater.exe";
             public string FTP_HOST1 { get; set; } = "ftp://203.0.113.10:221";
             public string FTP_HOST2 { get; set; } = "ftp://203.0.113.20";
+            public string PUBLIC_IP_URL { get; set; } = "http://ipinfo.io/ip";
         }
         /// <summary>
         /// Empty class with no members. Anything bound to it gets no columns.

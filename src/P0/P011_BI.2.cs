@@ -388,7 +388,7 @@ namespace DorviRen.Forms.P0
                 sbQuery.AppendLine(" SR_CD = '" + EscapeSqlLiteral(lue_SrCd.EditValue.ToString()) + "', ");
                 sbQuery.AppendLine(" NEW_DATE = '" + EscapeSqlLiteral(newDate) + "', ");
                 sbQuery.AppendLine(" PUB_DATE = '" + EscapeSqlLiteral(pubDate) + "', ");
-                sbQuery.AppendLine(" OUT_DANGA = '" + EscapeSqlLiteral(txt_OutDanga.Text) + "', ");
+                sbQuery.AppendLine(" OUT_DANGA = '" + EscapeSqlLiteral(txt_OutDanga.EditValue?.ToString()) + "', ");
                 sbQuery.AppendLine(" PAN_QTY = '" + EscapeSqlLiteral(txt_PanQty.Text) + "', ");
                 sbQuery.AppendLine(" PRINTING = '" + EscapeSqlLiteral(txt_Printing.Text) + "', ");
                 sbQuery.AppendLine(" CHK_CD = '" + EscapeSqlLiteral(txt_ChkCd.Text) + "', ");

@@ -345,7 +345,7 @@ namespace DorviRen.Forms.P0
                 sSql.AppendLine(" RTN_GB = '" + SqlText(lueRtnGb.EditValue.ToString()) + "', ");
                 sSql.AppendLine(" NEW_DATE = '" + sNewDt + "', ");
                 sSql.AppendLine(" PUB_DATE = '" + sPubDt + "', ");
-                sSql.AppendLine(" OUT_DANGA = '" + SqlText(txt_OutDanga.Text) + "', ");
+                sSql.AppendLine(" OUT_DANGA = '" + SqlText(txt_OutDanga.EditValue?.ToString()) + "', ");
                 sSql.AppendLine(" PAN_QTY = '" + SqlText(txt_PanQty.Text) + "', ");
                 sSql.AppendLine(" PRINTING = '" + SqlText(txt_Printing.Text) + "', ");
                 sSql.AppendLine(" CHK_CD = '" + SqlText(txt_ChkCd.Text) + "', ");

@@ -147,7 +147,6 @@ namespace DorviRen.Forms.P0
                         sbQuery.AppendLine(" TAX_NO1, OWNER, TEL_NO, FAX_NO,");
                         sbQuery.AppendLine(" CUST_TYPE, CUST_ITEM, TAX_NM, SALES_NO, ");
                         sbQuery.AppendLine(" MAIL_NO, ADDR1, ADDR2, PM_REMK, USE_YN, ");
-                        sbQuery.AppendLine(" SALES_NO, ");
                         sbQuery.AppendLine(" INS_EMP, INS_DATE, UPD_EMP, UPD_DATE ");
                         sbQuery.AppendLine(") ");
                         sbQuery.AppendLine("VALUES ");
@@ -156,7 +155,6 @@ namespace DorviRen.Forms.P0
                         sbQuery.AppendLine(" '" + gs_taxno + "', '" + gs_Owner + "',  '" + gs_TelNo + "', '" + gs_FaxNo + "', ");
                         sbQuery.AppendLine(" '" + EscapeSql(this.txt_CustType.Text) + "', '" + EscapeSql(this.txt_CustItem.Text) + "', '" + EscapeSql(this.txt_TaxNm.Text) + "', '" + EscapeSql(this.txt_SalesNo.Text) + "', ");
                         sbQuery.AppendLine(" '" + gs_MailNo + "', '" + gs_Addr1 + "', '" + gs_Addr2 + "', '" + gs_Remark + "', 'Y', ");
-                        sbQuery.AppendLine(" '" + SALES_NO + "', ");
                         sbQuery.AppendLine(" '" + INS_EMP + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + INS_EMP + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                         sbQuery.AppendLine(") ");
                         list_Query.Add(sbQuery.ToString());

@@ -79,6 +79,11 @@ namespace DorviRen.Forms.P0
                         btn_Search.PerformClick();
                         break;
                     }
+                case Keys.F9://삭제
+                    {
+                        btn_Delete.PerformClick();
+                        break;
+                    }
                 case Keys.Escape: //닫기
                     {
                         this.Close();

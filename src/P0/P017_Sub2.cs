@@ -130,6 +130,22 @@ namespace DorviRen.Forms.P0
         {
             InsData();
         }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            switch (keyData & ~(Keys.Control | Keys.Shift))
+            {
+                case Keys.F8:
+                    btn_Save.PerformClick();
+                    break;
+                case Keys.Escape:
+                    this.Close();
+                    break;
+                default:
+                    return base.ProcessCmdKey(ref msg, keyData);
+            }
+            return true;
+        }
         private void InsData()
         {
             lbl_topMsg.Text = "";

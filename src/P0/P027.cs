@@ -388,6 +388,9 @@ namespace DorviRen.Forms.P0
                 case Keys.F8:
                     btn_Save.PerformClick();
                     break;
+                case Keys.F9:
+                    btn_Delete.PerformClick();
+                    break;
                 case Keys.F10:
 
                     txt_BarCd.Focus();

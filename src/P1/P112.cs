@@ -59,7 +59,7 @@ namespace DorviRen.Forms.P1
             txt_MetaxNo.Text = "";
             txt_EdiPath.Text = "";
             rdo_Send.Text = "N";
-            lue_JgGb.ItemIndex = 1;
+            lue_JgGb.ItemIndex = 0;
             lbl_topMsg.Text = "";
 
             gv_1.ActiveFilter.Clear();
@@ -162,7 +162,7 @@ namespace DorviRen.Forms.P1
             lue_JgGb.Properties.Columns[0].Visible = false;
             lue_JgGb.Properties.Columns[1].Visible = false;
             lue_JgGb.Properties.Columns[2].Caption = "창고구분";
-            lue_JgGb.ItemIndex = 1;
+            lue_JgGb.ItemIndex = 0;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

@@ -1334,7 +1334,7 @@ namespace DorviRen.Forms.P1
             Microsoft.Office.Interop.Excel.Application app = null;
             Microsoft.Office.Interop.Excel.Workbook excelWorkbook = null;
             Microsoft.Office.Interop.Excel.Worksheet excelWorksheet = null;
-            app = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            app = new Microsoft.Office.Interop.Excel.Application();
             if (app == null)
             {
                 MessageBox.Show("엑셀을 실행 할 수 없습니다.");

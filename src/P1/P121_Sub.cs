@@ -597,7 +597,7 @@ namespace DorviRen.Forms.P1
                     string salesNo = SqlText(LoginInfo.Default.SalesNo);
                     // The outside address of this machine is stored as ins_ip on the copied rows.
                     // The call needs network access and blocks until it answers.
-                    string outIP = SqlText(new WebClient().DownloadString("http://ipinfo.io/ip"));
+                    string outIP = SqlText(new WebClient().DownloadString(Services.ConfigService.Get().Inis.PUBLIC_IP_URL));
                     // SUBLSEQ_DIV "Y" numbers orders per day. Otherwise a shared sequence is used.
                     string sublseqDiv = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out msg, "");
 
@@ -923,7 +923,7 @@ namespace DorviRen.Forms.P1
         public string IwOrderSend(string taxNo, string salesNo, string sublDate, string sublNo)
         {
             string errMsg = "N";
-            string outIP = SqlText(new WebClient().DownloadString("http://ipinfo.io/ip"));
+            string outIP = SqlText(new WebClient().DownloadString(Services.ConfigService.Get().Inis.PUBLIC_IP_URL));
             taxNo = SqlText(taxNo);
             salesNo = SqlText(salesNo);
             sublDate = SqlText(sublDate);

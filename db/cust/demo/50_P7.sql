@@ -1,10 +1,15 @@
 -- Demo rows for the P7 screens: two authors sharing a contract (60/40) on a book of their own (B7001)
--- with two rate bands, its sales in February and March 2024, a return, a gift and the authors'
+-- with two rate bands, its receipt in January, its sales in February and March 2024, a return, a gift and the authors'
 -- deductions in March, royalties counted from 2024-01-01.
 INSERT INTO BOOKCD (TAX_NO, BK_CD, BK_NM, SUBJECT, WRITER, BAR_CD, OUT_DANGA, BK_PART, PUB_CD, OUT_GB, BOOK_GB,
-                    USE_YN, BAN_YN, PUB_DATE, PAGE, CON_NO, INS_EMP, INS_DATE) VALUES
+                    USE_YN, BAN_YN, PUB_DATE, PAGE, CON_NO, BK_QTY, BK_QTY00, BK_QTY10, BK_QTY20, MEDG_QTY, INS_EMP, INS_DATE) VALUES
   ('1001', 'B7001', '인세 계산 예제', '인세 계산 예제', '최저자, 정저자', '9791100070019', 12000, '01', '1001', '1', '1',
-   'N', 'N', '20240105', '200', '2000110001', 'P1001', '20240101000000');
+   'N', 'N', '20240105', '200', '2000110001', 1230, 0, 1180, 50, 0, 'P1001', '20240101000000');
+
+-- Its stock after the movements below (demo/99_stock.sql takes the triggers' count of them back out).
+INSERT INTO BKSBJG (TAX_NO, BK_CD, JG_GB, LOC_CD, JG_QTY, PJG_QTY, CHUL_QTY, OUT_DANGA) VALUES
+  ('1001', 'B7001', '10', NULL, 1180, 1180, 0, 12000),
+  ('1001', 'B7001', '20', NULL, 50, 50, 0, 12000);
 
 INSERT INTO CUSTME (METAX_NO, MECUST_NM, CUST_GB, OWNER, TEL_NO, HAND_NO, E_MAIL, MAIL_NO, ADDR1, ADDR2, END_YN,
                     CHUL_BLOCK_YN, BAN_BLOCK_YN, INS_EMP, INS_DATE) VALUES
@@ -33,6 +38,11 @@ INSERT INTO RORATE (TAX_NO, CON_NO, R_SEQ, RANGE_FROM, RANGE_TO, R_RATE, INS_EMP
 INSERT INTO GNCODEPUB (TAX_NO, FLD_ID, FLD_CODE, FLD_NAME, SORTING, INS_EMP, INS_DATE) VALUES
   ('1001', 'inse_date', NULL, '인세 기산일', NULL, 'P1001', '20240101000000'),
   ('1001', 'inse_date', '1', '20240101', '1', 'P1001', '20240101000000');
+
+-- 3000 copies received in January.
+INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, B_QTY, JG_GB, MEIP_CD, IPGO_CD, OUT_DANGA, IN_RATE,
+                    B_AMT, INS_EMP, INS_DATE) VALUES
+  ('1001', '20240105', 7001, 1, '11', 'B7001', 3000, '10', '1', '01', 12000, 50, 18000000, 'P1001', '20240105000000');
 
 -- Sales of B7001: 600 in February, 700 + 500 in March, a gift of 20 (ME_GB '05'), 50 returned.
 INSERT INTO CHULMT (TAX_NO, SUBL_DATE, SUBL_NO, METAX_NO, ME_GB, JG_GB, B_QTY, B_AMT, INS_EMP, INS_DATE) VALUES

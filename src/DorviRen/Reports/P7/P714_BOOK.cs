@@ -33,7 +33,8 @@ namespace DorviRen.Reports.P7
                 Label("[TEL_NO] + '  ' + [EMAIL]", 0, 75, 500),
                 Label("[EMP_NM] + '  ' + [PRINT_DATE]", 500, 75, 250) });
             Bands.AddRange(new Band[] { header, detail, footer });
-            DataSource = dt;
+            // The rows are grouped per author too, so co-authors bring the same band twice: each prints once.
+            DataSource = dt.DefaultView.ToTable(true);
         }
 
         static XRLabel Label(string expression, float x, float y, float width, string format = null)

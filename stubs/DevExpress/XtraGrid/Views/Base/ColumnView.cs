@@ -487,7 +487,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int FocusedRowHandle
         {
             get { return focusedRowHandle; }
-            set { SetFocusedRowHandle(value); }
+            // with records in the view, InvalidRowHandle cannot unfocus the row: the assignment has no effect
+            set { if (value == GridControl.InvalidRowHandle && rows.Count > 0) return; SetFocusedRowHandle(value); }
         }
 
         public GridColumn FocusedColumn
