@@ -1,6 +1,7 @@
 // Stands in for Oracle.ManagedDataAccess: turns the Oracle SQL the program sends into SQL that MariaDB runs in
 // sql_mode=ORACLE. Only what that mode lacks is rewritten: :name binds, (+) outer joins, MERGE ... USING DUAL,
-// DELETE without FROM or with an alias, UPDATE .. SET (a, b) = (SELECT ..), GROUP BY ROLLUP / GROUPING, CONNECT BY
+// DELETE without FROM or with an alias, UPDATE .. SET (a, b) = (SELECT ..), GROUP BY ROLLUP / GROUPING (expression
+// keys too), the NULL order inside OVER (..), CONNECT BY
 // row generators, LISTAGG, date +/- days and date - date, TRUNC, TO_CHAR of numbers, one-argument TO_CHAR,
 // TO_CHAR(d,'D'), SUBSTRB, and LEFT as a column name. String literals are set aside first (as \u0001n\u0001) so
 // that no rewrite looks inside them; comments are dropped.
@@ -25,6 +26,7 @@ namespace Oracle.ManagedDataAccess.Client {
             s = Regex.Replace(s, @"^\s*DELETE\s+(?!FROM\b)", "DELETE FROM ", I);
             s = Regex.Replace(s, @"^\s*DELETE\s+FROM\s+(\w+)\s+(?!WHERE\b)(\w+)(?=\s+WHERE\b|\s*$)", "DELETE $2 FROM $1 $2", I);
             s = Regex.Replace(s, @"\bLEFT\b(?!\s*(?:\(|JOIN\b|OUTER\b))", "\"LEFT\"", I);   // a column name here, reserved in MariaDB
+            s = Regex.Replace(s, @"\bRANGE\b(?!\s+(?:BETWEEN|UNBOUNDED|CURRENT)\b)", "\"RANGE\"", I);   // likewise
             s = Regex.Replace(s, @"(\(\s*SELECT\s+(?:SUM|MAX|MIN|AVG)\s*\(\s*\w*\s*\(\s*COUNT\s*\(\s*\*\s*\)[^()]*\)\s*\))(\s+FROM\b[^()]*?\bGROUP\s+BY\b[^()]*?)\)", "$1 OVER ()$2 LIMIT 1)", I);   // nested aggregate in a scalar subquery (P816)
             s = DuplicateAliases(s);
             s = SetTuple(s);
