@@ -66,7 +66,7 @@ INSERT INTO GNCODE (FLD_ID, FLD_CODE, FLD_NAME, SORTING, PM_REMK) VALUES
   ('unit_gb', NULL, '단위', NULL, NULL), ('unit_gb', '1', '부', '1', NULL),
   -- ledger accounts of JPDATE (P612 maps 1300 to the slip's ME_GB, 1200 to '30', 2200 to '40', 2300 to '60')
   ('jp_acct', NULL, '계정', NULL, NULL), ('jp_acct', '1200', '반품', '1', NULL), ('jp_acct', '1300', '매출', '2', NULL),
-  ('jp_acct', '2100', '수금', '3', NULL), ('jp_acct', '2200', '에누리', '4', NULL), ('jp_acct', '2300', '조정', '5', NULL),
+  ('jp_acct', '2100', '수금', '3', NULL), ('jp_acct', '2200', '조정', '4', NULL), ('jp_acct', '2300', '대조', '5', NULL),
   ('income_gb', NULL, '소득구분', NULL, NULL), ('income_gb', '1', '사업소득', '1', '3.3'), ('income_gb', '2', '기타소득', '2', '8.8'),
   ('trade_sort', NULL, '명세서 정렬', NULL, NULL), ('trade_sort', '1', '입력순', '1', ' SUBL_SEQ');
 

@@ -1381,7 +1381,6 @@ namespace DorviRen.Forms.P1
             gv_P121.DetailHeight = 496;
             gv_P121.GridControl = gc_P121;
             gv_P121.Name = "gv_P121";
-            gv_P121.OptionsBehavior.ReadOnly = true;
             gv_P121.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             gv_P121.OptionsView.ShowFooter = true;
             gv_P121.OptionsView.ShowGroupPanel = false;
