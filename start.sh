@@ -9,7 +9,7 @@ bash stubs/servers/start.sh
 [ -f bin/Debug/config.ini ] || printf 'CUST_CD=DEMO\n' > bin/Debug/config.ini
 # The update/download servers (stubs/servers), written where config.ini names none on this machine.
 ftp=${DORVIREN_FTP:-127.0.0.1:2121}; http=${DORVIREN_HTTP:-127.0.0.1:8380}
-for kv in "UPDATER_URL=http://$http/download/EasyUpdater.exe" "FTP_HOST1=ftp://$ftp" "FTP_HOST2=ftp://${ftp%:*}:$((${ftp##*:} + 1))"; do
+for kv in "UPDATER_URL=http://$http/download/EasyUpdater.exe" "FTP_HOST1=ftp://$ftp" "FTP_HOST2=ftp://${ftp%:*}:$((${ftp##*:} + 1))" "PUBLIC_IP_URL=http://$http/ip"; do
   grep -qE "^${kv%%=*}=[a-z]+://(127\.0\.0\.1|localhost)[:/]" bin/Debug/config.ini ||
     { sed -i "/^${kv%%=*}=/d" bin/Debug/config.ini; echo "$kv" >> bin/Debug/config.ini; }
 done

@@ -348,6 +348,7 @@ namespace DorviRen.Forms.P1
             this.txt_PmRemk.Location = new System.Drawing.Point(90, 149);
             this.txt_PmRemk.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.txt_PmRemk.Name = "txt_PmRemk";
+            this.txt_PmRemk.Validating += new System.ComponentModel.CancelEventHandler(this.txt_PmRemk_Validating);
             this.txt_PmRemk.Properties.AutoHeight = false;
             this.txt_PmRemk.Size = new System.Drawing.Size(281, 26);
             this.txt_PmRemk.StyleController = this.layoutControl1;

@@ -682,7 +682,7 @@ namespace DorviRen.Forms.P2
             string ftp_address = "";
             string ftp_id = "ftpuser";
             string ftp_pw = "FTP_PASSWORD_PLACEHOLDER"; /*여기에 Password 입력*/
-            string ftp_uri = "ftp://203.0.113.10"; /*여기에 FTP 접속 URL 입력*/
+            string ftp_uri = Services.ConfigService.Get().Inis.FTP_HOST1; /*FTP 접속 URL: config.ini FTP_HOST1*/
             string downFileName = "C:\\Seltavo\\명세서\\";
             string directoryName = "C:\\Seltavo\\명세서";
 

@@ -520,7 +520,7 @@ namespace DorviRen.Forms.P2
             string saveFile;
             string id = "YOUR_FTP_USER";
             string pw = "YOUR_FTP_PASSWORD";
-            string ftpUsr = "ftp://203.0.113.10";
+            string ftpUsr = Services.ConfigService.Get().Inis.FTP_HOST1;
             string defaultFile = "C:\\Seltavo\\명세서\\";
             string directoryFile = "C:\\Seltavo\\명세서";
 
