@@ -1543,8 +1543,7 @@ namespace DorviRen.Forms.P3
             Microsoft.Office.Interop.Excel.Workbook workBook = null;
             Microsoft.Office.Interop.Excel.Worksheet workSheet = null;
 
-            Type excelType = Type.GetTypeFromProgID("Excel.Application");
-            excelApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(excelType);
+            excelApp = new Microsoft.Office.Interop.Excel.Application();
 
 
             if (excelApp == null)

@@ -1727,7 +1727,7 @@ namespace DorviRen.Forms.P3
             this.ClientSize = new System.Drawing.Size(1248, 946);
             this.Controls.Add(this.layoutControl1);
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.Name = "P322";
+            this.Name = "P322_LIME";
             this.Text = "P322";
             this.Load += new System.EventHandler(this.P322_Load);
             this.Shown += new System.EventHandler(this.P322_Shown);

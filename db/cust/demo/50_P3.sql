@@ -1,7 +1,8 @@
--- Demo rows for the P3 screens (June 2025, slip numbers 901..): a head-office receipt (P311/P312), a head-office
+-- Demo rows for the P3 screens (June 2025, slip numbers 901..): a head-office and a logistics receipt (P311/P318/P312), a head-office
 -- stock adjustment (P313) and disposal request (P314), a refurbishment request and its result (P315), a return
--- shipment request and a shipped return slip (P317), a store return into head office (P321/P322/P323) with its
--- receipt (NOSTAY), a sent-back return (P325), a set job (P326), a stocktaking slip (P327), a shipment history line
+-- shipment request and a shipped return slip (P317), store returns into head office and into the return
+-- warehouse (P321/P32A/P322/P323) with a receipt (NOSTAY),
+-- a sent-back return (P325), a set job (P326), a stocktaking slip (P327), a shipment history line
 -- (P321_Bkhist) and a closed month (January 2025) that the entry screens refuse.
 -- Head-office stock (JG_GB '00') sits at the location of the login's ploc_cd, where P311 receives it and
 -- P313/P314 look for it.
@@ -11,6 +12,10 @@ INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB,
                     EMP_NO, PM_REMK, INS_EMP, INS_DATE) VALUES
   ('1001', '20250605', 901, 1, '11', 'B0001', '00', 'Z000000', 30, 15000, '01', '파주제본소', '1001', '재판 입고', 'P1001', '20250605090000'),
   ('1001', '20250605', 901, 2, '11', 'B0002', '00', 'Z000000', 20, 18000, '01', '파주제본소', '1001', '재판 입고', 'P1001', '20250605090000');
+
+INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA, IPGO_CD, JCUST_NM,
+                    EMP_NO, PM_REMK, INS_EMP, INS_DATE) VALUES
+  ('1001', '20250606', 901, 1, '16', 'B0003', '10', 'P000000', 40, 12000, '01', '파주제본소', '1001', '물류 입고', 'P1001', '20250606090000');
 
 INSERT INTO JGSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, JG_GB, LOC_CD, BK_CD, OUT_DANGA, B_QTY, CHG_GB, PM_REMK,
                     INS_EMP, INS_DATE, UPD_EMP, UPD_DATE) VALUES
@@ -41,6 +46,12 @@ INSERT INTO BANPMT (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_GB, METAX_NO, JPTAX_NO, JG_
 INSERT INTO BANPDT (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, METAX_NO, JPTAX_NO, BK_CD, JG_GB, LOC_CD, OUT_DANGA, OUT_RATE,
                     B_QTY, B_AMT, TAX_DATE, TSUBL_NO, RTN_GB, INS_EMP, INS_DATE) VALUES
   ('1001', '20250615', 901, 1, '21', '100002', '100002', 'B0002', '00', 'Z000000', 18000, 65, 6, 70200, '20250615', 901, '1', 'P1001', '20250615090000');
+INSERT INTO BANPMT (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_GB, METAX_NO, JPTAX_NO, JG_GB, CHK_GB, TAX_DATE, TSUBL_NO, DUNG_QTY,
+                    B_QTY, B_AMT, PM_REMK, INS_EMP, INS_DATE) VALUES
+  ('1001', '20250616', 901, '21', '100001', '100001', '20', '3', '20250616', 902, 1, 2, 16800, '반품창고 반품', 'P1001', '20250616090000');
+INSERT INTO BANPDT (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, METAX_NO, JPTAX_NO, BK_CD, JG_GB, LOC_CD, OUT_DANGA, OUT_RATE,
+                    B_QTY, B_AMT, TAX_DATE, TSUBL_NO, RTN_GB, INS_EMP, INS_DATE) VALUES
+  ('1001', '20250616', 901, 1, '21', '100001', '100001', 'B0003', '20', 'R000000', 12000, 70, 2, 16800, '20250616', 902, '1', 'P1001', '20250616090000');
 INSERT INTO NOSTAY (TAX_NO, SUBL_DATE, SUBL_NO, METAX_NO, BESONG_GB, B_QTY, DUNG_QTY, JOB_DATE, JOB_NO, TAX_DATE, PM_REMK, DEL_YN) VALUES
   ('1001', '20250614', 901, '100002', '11', 6, 1, '20250615', 901, '20250615', '반품 접수', 'N');
 

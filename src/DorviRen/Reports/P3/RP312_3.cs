@@ -35,7 +35,7 @@ namespace DorviRen.Reports.P3
             foreach (var line in new[]
             {
                 "기간별 입고현황  " + custNm, "출력일시: " + prtDt, "기간: " + sublDt1 + " ~ " + sublDt2,
-                "입고처: " + ipgoNm + "   도서: " + bkNm, "입고구분: " + sublGb + "   정/위: " + jgpubGb + "   출판사: " + pubNm
+                "입고처: " + ipgoNm + "   도서: " + bkNm, "입고구분: " + sublGb + "   창고: " + jgpubGb + "   출판사: " + pubNm
             })
             {
                 header.Controls.Add(new XRLabel { Text = line, LocationF = new System.Drawing.PointF(0, y), SizeF = new System.Drawing.SizeF(1400, 40) });
