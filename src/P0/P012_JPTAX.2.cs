@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DorviRen.Forms.Comm;
-using static DorviRen.Models;
 
 namespace DorviRen.Forms.P0
 {

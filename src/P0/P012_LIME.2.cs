@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using System.Collections.Generic;
-using static DorviRen.Models;
 
 namespace DorviRen.Forms.P0
 {

@@ -205,7 +205,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (!dataDirty && e.NewIndex >= 0 && e.NewIndex < list.Count)
                     {
                         rows.Add(list[e.NewIndex]);
-                        summariesDirty = true; LayoutChanged(); return;
+                        summariesDirty = true; LayoutChanged();
+                        // the first row added to an empty view takes the focus, as when the view is bound
+                        if (focusedRowHandle == GridControl.InvalidRowHandle) { focusedRowHandle = 0; RaiseFocusedRowChanged(GridControl.InvalidRowHandle, 0); }
+                        return;
                     }
                     break;
                 case ListChangedType.PropertyDescriptorAdded:
