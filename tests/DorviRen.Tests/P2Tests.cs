@@ -404,6 +404,33 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P214DownloadsTheSignedReceiptOfTheSlip()
+        {
+            Services.ConfigService.Get().Inis.FTP_HOST1 = "ftp://" + (Environment.GetEnvironmentVariable("DORVIREN_FTP") ?? "127.0.0.1:2121");
+            var f = Progress("P214");
+            Focus(f, "2001");
+            // Under MONO_IOMAP=all the download writes C:\Seltavo\명세서\ as C:/Seltavo/명세서/ below the working folder, but
+            // Directory.CreateDirectory makes one folder named "C:\Seltavo\명세서" there: the test's own folder has the former.
+            string cwd = Environment.CurrentDirectory, dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dorviren-rcpt-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "C:/Seltavo/명세서"));
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                // nothing opens a .pdf here: Process.Start, after the download and outside the code's try, throws
+                var msgs = Run(() => { try { TestEnv.Call(f, "rpBtnDown_ButtonClick", f, null); } catch (System.ComponentModel.Win32Exception) { } });
+                Assert.True(msgs.Count == 0, string.Join("|", msgs));
+                Assert.Equal("Placeholder for the signed receipt of slip 20250801-2001.\n", System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "C:/Seltavo/명세서/R20250801-2001.pdf")));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+                // the folder named with backslashes is out of reach of System.IO under MONO_IOMAP
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("rm", "-rf " + dir) { UseShellExecute = false }).WaitForExit();
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void P215ListsParcelSlipsWithTheirLinesAndWaybills()
         {
             var f = Dates("P215");
