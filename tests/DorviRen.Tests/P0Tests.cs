@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 
 namespace DorviRen.Tests
 {
@@ -31,11 +32,6 @@ namespace DorviRen.Tests
             return form;
         }
 
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
-        }
-
         /// <summary>
         /// Runs a handler, answering message boxes with <paramref name="answer"/> and a file dialog with
         /// <paramref name="file"/>; returns the message texts.
@@ -49,13 +45,7 @@ namespace DorviRen.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible) continue;
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = file;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, file)) continue;
                     texts.Add(f.GetType().GetField("msgbox_text", All)?.GetValue(f) as string ?? f.Text);
                     f.DialogResult = answer;
                 }

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 
 namespace DorviRen.Tests
 {
@@ -50,13 +51,7 @@ namespace DorviRen.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Except(open).ToList())
                 {
                     if (!f.Modal || !f.Visible) continue;
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = file;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, file)) continue;
                     var text = f.GetType().GetField("msgbox_text", All)?.GetValue(f) as string;
                     if (text == null && popup != null) { timer.Stop(); popup(f); timer.Start(); continue; }
                     texts.Add(text ?? f.Text);
@@ -89,9 +84,6 @@ namespace DorviRen.Tests
         }
 
         static string Today => DateTime.Today.ToString("yyyyMMdd");
-
-        static void Date(object form, string editor, string yyyyMMdd) =>
-            TestEnv.Field<DateEdit>(form, editor).EditValue = DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null);
 
         /// <summary>Writes an .xlsx with one sheet: a header row and the given rows (numbers as numbers).</summary>
         static string Xlsx(string name, string sheet, string[] header, params object[][] rows)

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 using Xunit.Abstractions;
 
 namespace DorviRen.Tests
@@ -34,13 +35,7 @@ namespace DorviRen.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible) continue;
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = file;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, file)) continue;
                     if (popup != null && f.GetType().Namespace == "DorviRen.Forms.P2")
                     {
                         if (worked.Add(f)) f.BeginInvoke(new Action(() => popup(f)));
@@ -69,18 +64,7 @@ namespace DorviRen.Tests
         static List<string> Click(object form, string handler, DialogResult answer = DialogResult.OK, Action<Form> popup = null) =>
             Run(() => TestEnv.Click(form, handler), answer, popup);
 
-        static void Set(object form, string editor, object value) => TestEnv.Field<BaseEdit>(form, editor).EditValue = value;
-
         static void Date(object form, string editor, string yyyyMMdd) => Set(form, editor, DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null));
-
-        static DataTable Grid(object form, string grid) => TestEnv.Field<GridControl>(form, grid).DataSource as DataTable;
-
-        static DataTable Db(string sql)
-        {
-            var dt = Manager.DB.SelectQryDataTable(sql, out string err);
-            Assert.Equal("", err);
-            return dt;
-        }
 
         static decimal Stock00(string bk) => Convert.ToDecimal(Db("SELECT NVL(BK_QTY00,0) FROM BOOKCD WHERE TAX_NO = '1001' AND BK_CD = '" + bk + "'").Rows[0][0]);
 
@@ -276,8 +260,6 @@ namespace DorviRen.Tests
             var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(xlsx).GetSheetAt(0);
             return Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => string.Join("|", sheet.GetRow(r)?.Cells.Select(c => c.ToString()) ?? new string[0])).ToList();
         }
-
-        static string TempXlsx(string name) => System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + "_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
         [Fact]
         public void P212ListsTheShortShippedLineAndExportsIt()

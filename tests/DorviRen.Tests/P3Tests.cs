@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 
 namespace DorviRen.Tests
 {
@@ -22,11 +23,6 @@ namespace DorviRen.Tests
         static P3Tests() { TestEnv.Init(); }
 
         const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
-        }
 
         /// <summary>
         /// Runs a handler and the work it queues, answering message boxes (and AlertPrint) with <paramref name="answer"/>;
@@ -46,13 +42,7 @@ namespace DorviRen.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible) continue;
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = SaveAs;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, SaveAs)) continue;
                     if (popup != null && f.GetType().Namespace == "DorviRen.Forms.P3")
                     {
                         var form = f;
@@ -80,18 +70,6 @@ namespace DorviRen.Tests
         }
 
         static List<string> Click(object form, string handler, DialogResult answer = DialogResult.OK) => Run(() => TestEnv.Click(form, handler), answer);
-
-        static void Date(object form, string editor, string yyyyMMdd) =>
-            TestEnv.Field<DateEdit>(form, editor).EditValue = DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null);
-
-        static DataTable Grid(object form, string grid) => TestEnv.Field<GridControl>(form, grid).DataSource as DataTable;
-
-        static DataTable Db(string sql)
-        {
-            var dt = Manager.DB.SelectQryDataTable(sql, out string err);
-            Assert.Equal("", err);
-            return dt;
-        }
 
         static decimal Stock(string bk, string jg) =>
             Convert.ToDecimal(Db("SELECT NVL(SUM(JG_QTY),0) Q FROM BKSBJG WHERE TAX_NO = '1001' AND BK_CD = '" + bk + "' AND JG_GB = '" + jg + "'").Rows[0][0]);
@@ -133,10 +111,6 @@ namespace DorviRen.Tests
             f.Close();
         }
 
-
-        static void Set(object form, string editor, object value) => TestEnv.Field<BaseEdit>(form, editor).EditValue = value;
-
-        static void Tab(object form, int index) => TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = index;
 
         /// <summary>Types a book code into a book box and presses Enter, which looks the book up (its code, price, stock).</summary>
         static List<string> Book(object form, string box, string bkCd)

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 
 namespace DorviRen.Tests
 {
@@ -34,11 +35,6 @@ namespace DorviRen.Tests
             return form;
         }
 
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
-        }
-
         /// <summary>
         /// Runs a handler and the work it queues (BeginInvoke), answering message boxes with OK, a save dialog
         /// with <paramref name="saveAs"/>, and closing a print preview; returns the message texts and the
@@ -53,13 +49,7 @@ namespace DorviRen.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible) continue;
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = saveAs;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, saveAs)) continue;
                     var box = f.Controls.OfType<TextBox>().FirstOrDefault();
                     texts.Add(f.GetType().GetField("msgbox_text", All)?.GetValue(f) as string ?? (box != null ? f.Text + "\n" + box.Text : f.Text));
                     f.DialogResult = DialogResult.OK;
@@ -73,15 +63,8 @@ namespace DorviRen.Tests
 
         static List<string> Click(object form, string handler, string saveAs = null) => Run(() => TestEnv.Click(form, handler), saveAs);
 
-        static void Date(object form, string editor, string yyyyMMdd) =>
-            TestEnv.Field<DateEdit>(form, editor).EditValue = DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null);
-
         static void Key(object form, string control, Keys key) =>
             Run(() => typeof(Control).GetMethod("OnKeyDown", All).Invoke(TestEnv.Field<Control>(form, control), new object[] { new KeyEventArgs(key) }));
-
-        static DataTable Grid(object form, string grid) => TestEnv.Field<GridControl>(form, grid).DataSource as DataTable;
-
-        static DataRow Row(DataTable dt, string column, string value) => dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
 
         static decimal N(DataRow row, string column) => row[column] == DBNull.Value ? 0 : Convert.ToDecimal(row[column]);
 
@@ -100,8 +83,6 @@ namespace DorviRen.Tests
                 return rows;
             }
         }
-
-        static string TempXlsx(string name) => Path.Combine(Path.GetTempPath(), name + "_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
         [Fact]
         public void EveryP4ScreenOpensFromItsMenuRow()

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 
 namespace DorviRen.Tests
 {
@@ -33,11 +34,6 @@ namespace DorviRen.Tests
             return form;
         }
 
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
-        }
-
         /// <summary>
         /// Runs a handler, answering message boxes with <paramref name="answer"/>, the print dialog (AlertPrint)
         /// with Yes (print), a file dialog with <paramref name="file"/>, and handing any other modal window to
@@ -52,13 +48,7 @@ namespace DorviRen.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible) continue;
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = file;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, file)) continue;
                     var text = f.GetType().GetField("msgbox_text", All)?.GetValue(f) as string;
                     if (text != null) { texts.Add(text); f.DialogResult = answer; continue; }
                     if (f is Forms.Comm.AlertPrint) { f.DialogResult = DialogResult.Yes; continue; }
@@ -77,26 +67,12 @@ namespace DorviRen.Tests
         static List<string> Click(object form, string handler, DialogResult answer = DialogResult.OK, string file = null) =>
             Run(() => TestEnv.Click(form, handler), answer, file);
 
-        static void Date(object form, string editor, string yyyyMMdd) =>
-            TestEnv.Field<DateEdit>(form, editor).EditValue = DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null);
-
-        static DataTable Grid(object form, string grid) => TestEnv.Field<GridControl>(form, grid).DataSource as DataTable;
-
-        static DataRow Row(DataTable dt, string column, string value) => dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
-
         static decimal N(DataRow row, string column) => row[column] == DBNull.Value || row[column].ToString() == "" ? 0 : Convert.ToDecimal(row[column]);
 
         static void Focus(object form, string view, string column, string value)
         {
             var gv = TestEnv.Field<GridView>(form, view);
             Run(() => gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).First(i => gv.GetRowCellValue(i, column).ToString() == value));
-        }
-
-        static DataTable Db(string sql)
-        {
-            var dt = Manager.DB.SelectQryDataTable(sql, out string err);
-            Assert.Equal("", err);
-            return dt;
         }
 
         static void Exec(string sql)

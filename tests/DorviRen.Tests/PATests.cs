@@ -11,6 +11,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using NPOI.XSSF.UserModel;
 using Xunit;
+using static DorviRen.Tests.TestEnv;
 
 namespace DorviRen.Tests
 {
@@ -27,11 +28,6 @@ namespace DorviRen.Tests
             var form = (XtraForm)Activator.CreateInstance(Type.GetType("DorviRen.Forms.PA." + pgmId + ", DorviRen"));
             Run(() => form.Show());
             return form;
-        }
-
-        static void Pump()
-        {
-            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
         }
 
         /// <summary>
@@ -52,13 +48,7 @@ namespace DorviRen.Tests
                 {
                     if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
                     if (popup != null && f.GetType().Namespace == "DorviRen.Forms.PA") { handled.Add(f); f.BeginInvoke(new Action(() => popup(f))); continue; }
-                    var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
-                    if (owner != null)
-                    {
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = saveAs;
-                        typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
-                        continue;
-                    }
+                    if (AnswerFileDialog(f, saveAs)) continue;
                     var box = f.Controls.OfType<TextBox>().FirstOrDefault();
                     texts.Add(f.GetType().GetField("msgbox_text", All)?.GetValue(f) as string ?? (box != null ? f.Text + "\n" + box.Text : f.Text));
                     f.DialogResult = answer;
@@ -87,15 +77,8 @@ namespace DorviRen.Tests
             Assert.Equal("", msg);
         }
 
-        static void Date(object form, string editor, string yyyyMMdd) =>
-            TestEnv.Field<DateEdit>(form, editor).EditValue = DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null);
-
         static void Key(object form, string control, Keys key) =>
             Run(() => typeof(Control).GetMethod("OnKeyDown", All).Invoke(TestEnv.Field<Control>(form, control), new object[] { new KeyEventArgs(key) }));
-
-        static DataTable Grid(object form, string grid) => TestEnv.Field<GridControl>(form, grid).DataSource as DataTable;
-
-        static DataRow Row(DataTable dt, string column, string value) => dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
 
         static decimal N(DataRow row, string column) => row[column] == DBNull.Value ? 0 : Convert.ToDecimal(row[column]);
 
@@ -114,8 +97,6 @@ namespace DorviRen.Tests
                 return rows;
             }
         }
-
-        static string TempXlsx(string name) => Path.Combine(Path.GetTempPath(), name + "_" + Guid.NewGuid().ToString("N") + ".xlsx");
 
         // ---- PA11 supplier master ----
 
@@ -369,8 +350,6 @@ namespace DorviRen.Tests
         }
 
         // ---- PA14 payments to suppliers ----
-
-        static void Tab(object form, int index) => TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = index;
 
         static string Meipmm(string yymm, string meipCd) => string.Join("|", Db("SELECT IPGO_AMT, RETN_AMT, JIBUL_AMT, CHA_AMT, MIJI_AMT FROM MEIPMM WHERE TAX_NO = '1001' AND SUBL_YYMM = '" + yymm +
             "' AND MEIP_CD = '" + meipCd + "'").Rows.Cast<DataRow>().Single().ItemArray.Select(x => Convert.ToDecimal(x).ToString("0")));

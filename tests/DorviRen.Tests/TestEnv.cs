@@ -1,16 +1,21 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
 
 namespace DorviRen.Tests
 {
     /// <summary>
     /// Points the program at the seeded customer code (config.ini beside the test assembly, as the start
     /// command does beside the exe), logs in through FrmLogin, reaches the forms' private members as their
-    /// own handlers do, and answers the message boxes a handler raises, keeping their texts.
+    /// own handlers do, answers the message boxes and file dialogs a handler raises, keeping their texts, and
+    /// holds the small readers and setters the screen tests share.
     /// </summary>
     static class TestEnv
     {
@@ -81,5 +86,41 @@ namespace DorviRen.Tests
             finally { timer.Stop(); timer.Dispose(); }
             return texts;
         }
+    
+        /// <summary>Answers an open or save file dialog (a modal form Mono shows for it) with <paramref name="file"/>.</summary>
+        public static bool AnswerFileDialog(Form f, string file)
+        {
+            var owner = f.GetType().GetField("owner", All)?.GetValue(f) as FileDialog;
+            if (owner == null) return false;
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", All).GetValue(owner)).Text = file;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(owner, new object[] { null, EventArgs.Empty });
+            return true;
+        }
+
+        /// <summary>Lets the screen's queued work (BeginInvoke, timers) run.</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
+        }
+
+        public static DataTable Grid(object form, string grid) => Field<GridControl>(form, grid).DataSource as DataTable;
+
+        public static void Date(object form, string editor, string yyyyMMdd) =>
+            Field<DateEdit>(form, editor).EditValue = DateTime.ParseExact(yyyyMMdd, "yyyyMMdd", null);
+
+        public static DataRow Row(DataTable dt, string column, string value) => dt.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value);
+
+        public static void Set(object form, string editor, object value) => Field<BaseEdit>(form, editor).EditValue = value;
+
+        public static void Tab(object form, int index) => Field<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1").SelectedTabPageIndex = index;
+
+        public static DataTable Db(string sql)
+        {
+            var dt = Manager.DB.SelectQryDataTable(sql, out string err);
+            Assert.Equal("", err);
+            return dt;
+        }
+
+        public static string TempXlsx(string name) => Path.Combine(Path.GetTempPath(), name + "_" + Guid.NewGuid().ToString("N") + ".xlsx");
     }
 }
