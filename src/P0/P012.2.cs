@@ -139,13 +139,12 @@ namespace DorviRen.Forms.P0 {
                 string banBlockYn = chk_BanBlockYn.Checked ? "Y" : "N";                      // 반품차단여부
 
                 string bebonYn = chk_BebonYn.Checked ? "Y" : "N";
-                // The unboxing cast needs EditValue to hold an int. A null or any other numeric
-                // type throws, and the edit is abandoned.
-                int bebonQty1 = (int)txt_BebonQty1.EditValue;
-                int bebonQty2 = (int)txt_BebonQty2.EditValue;
-                int bebonQty3 = (int)txt_BebonQty3.EditValue;
-                int bebonQty4 = (int)txt_BebonQty4.EditValue;
-                int bebonQty5 = (int)txt_BebonQty5.EditValue;
+                // EditValue holds a decimal once typed and null once emptied; Convert takes both (null as 0).
+                int bebonQty1 = Convert.ToInt32(txt_BebonQty1.EditValue);
+                int bebonQty2 = Convert.ToInt32(txt_BebonQty2.EditValue);
+                int bebonQty3 = Convert.ToInt32(txt_BebonQty3.EditValue);
+                int bebonQty4 = Convert.ToInt32(txt_BebonQty4.EditValue);
+                int bebonQty5 = Convert.ToInt32(txt_BebonQty5.EditValue);
 
                 #endregion
 

@@ -1043,6 +1043,7 @@ namespace DorviRen.Forms.P0
             this.btn_Excel.TabIndex = 2;
             this.btn_Excel.Tag = "Excel";
             this.btn_Excel.Text = "엑셀\r\n ";
+            this.btn_Excel.Click += new System.EventHandler(this.btn_Excel_Click);
             // 
             // btn_New
             // 

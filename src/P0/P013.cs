@@ -432,6 +432,14 @@ namespace DorviRen.Forms.P0
         }
 
         /// <summary>
+        /// 엑셀
+        /// </summary>
+        private void btn_Excel_Click(object sender, EventArgs e)
+        {
+            Manager.Func.ExportExcel(gvP013Sales, "", null, null);
+        }
+
+        /// <summary>
         /// 사원선택에 따른 권한 및 사원 정보 조회
         /// </summary>
         private void gvP013Sales_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)

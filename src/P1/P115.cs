@@ -254,6 +254,7 @@ namespace DorviRen.Forms.P1
 
         private void btn_Excel_Click(object sender, EventArgs e)
         {
+            Manager.Func.ExportExcel(xtraTabControl1.SelectedTabPageIndex == 1 ? gv_3 : gv_1, this.Name, null, null);
         }
         #endregion
 

@@ -524,7 +524,7 @@ namespace DorviRen.Forms.P2
             string defaultFile = "C:\\Seltavo\\명세서\\";
             string directoryFile = "C:\\Seltavo\\명세서";
 
-            Directory.CreateDirectory(directoryFile);
+            Directory.CreateDirectory(Path.GetFullPath(directoryFile));
 
             StringBuilder strQry = new StringBuilder();
 
@@ -560,7 +560,7 @@ namespace DorviRen.Forms.P2
 
                 saveFile = defaultFile + barCode;
 
-                string baseFull = Path.GetFullPath(defaultFile);
+                string baseFull = Path.GetFullPath(directoryFile) + "\\";
                 string saveFull;
                 try
                 {

@@ -685,7 +685,7 @@ namespace DorviRen.Forms.P2
             string downFileName = "C:\\Seltavo\\명세서\\";
             string directoryName = "C:\\Seltavo\\명세서";
 
-            DirectoryInfo di = Directory.CreateDirectory(directoryName);
+            DirectoryInfo di = Directory.CreateDirectory(Path.GetFullPath(directoryName));
 
             StringBuilder qry = new StringBuilder();
             qry.Clear();

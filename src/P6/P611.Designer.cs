@@ -25,7 +25,7 @@ namespace DorviRen.Forms.P6
             Microsoft.Office.Interop.Excel.Application excelApp = null;
             Microsoft.Office.Interop.Excel.Workbook excelWorkBook = null;
             Microsoft.Office.Interop.Excel.Worksheet excelWorkSheet = null;
-            excelApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            excelApp = new Microsoft.Office.Interop.Excel.Application();
             if (excelApp == null)
             {
                 System.Windows.Forms.MessageBox.Show("엑셀을 실행 할 수 없습니다.");
@@ -305,7 +305,7 @@ namespace DorviRen.Forms.P6
             Microsoft.Office.Interop.Excel.Application excelApp = null;
             Microsoft.Office.Interop.Excel.Workbook excelWorkBook = null;
             Microsoft.Office.Interop.Excel.Worksheet excelWorkSheet = null;
-            excelApp = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            excelApp = new Microsoft.Office.Interop.Excel.Application();
             if (excelApp == null)
             {
                 System.Windows.Forms.MessageBox.Show("엑셀을 실행 할 수 없습니다.");

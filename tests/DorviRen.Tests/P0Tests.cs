@@ -135,6 +135,23 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void Bookstores_SaveWritesTypedAndEmptiedNewReleaseQuantities()
+        {
+            Exec("UPDATE CUSTCL SET BEBON_QTY2 = 4 WHERE TAX_NO = '1001' AND METAX_NO = '100901'");
+            var f = Open("P012");
+            Text(f, "txt_SMecustNm", "한빛서점파주");
+            Click(f, "btn_Search_Click");
+            var gv = F<GridView>(f, "gv_1");
+            Run(() => { gv.FocusedRowHandle = -1; gv.FocusedRowHandle = 0; });
+            Text(f, "txt_BebonQty1", "3");
+            Text(f, "txt_BebonQty2", "");
+            Click(f, "btn_Save_Click", DialogResult.Yes);
+            Assert.Equal("3|0", Db("SELECT BEBON_QTY || '|' || BEBON_QTY2 FROM CUSTCL WHERE TAX_NO = '1001' AND METAX_NO = '100901'"));
+            Exec("UPDATE CUSTCL SET BEBON_QTY = NULL, BEBON_QTY2 = NULL WHERE TAX_NO = '1001' AND METAX_NO = '100901'");
+            f.Close();
+        }
+
         // ---- P012_JPTAX / P012_LIME: merge into and split from the fund-representative store ----
 
         [Theory]
@@ -223,6 +240,17 @@ namespace DorviRen.Tests
             Run(() => group.SetRowCellValue(p0, "VIEW_YN", "N"));
             Assert.Equal("N", Db("SELECT JOB_YN FROM PUBCTL WHERE TAX_NO = '1001' AND SALES_NO = '" + salesNo + "' AND PGM_ID = 'P0'"));
             Exec("DELETE FROM PUBCTL WHERE TAX_NO = '1001' AND SALES_NO = '" + salesNo + "' AND PGM_ID IN ('P0', 'P015')");
+            f.Close();
+        }
+
+        [Fact]
+        public void Employees_ExcelWritesTheEmployeeList()
+        {
+            var f = Open("P013");
+            string file = TempXlsx("p013");
+            Run(() => TestEnv.Click(f, "btn_Excel_Click"), DialogResult.OK, file);
+            var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(file).GetSheetAt(0);
+            Assert.Contains(Enumerable.Range(0, sheet.LastRowNum + 1).SelectMany(r => sheet.GetRow(r)?.Cells ?? new List<NPOI.SS.UserModel.ICell>()), c => c.ToString() == "김사원");
             f.Close();
         }
 

@@ -385,16 +385,18 @@ namespace DorviRen.Tests
             f.Close();
         }
 
-        [Fact]
-        public void P214DownloadsTheSignedReceiptOfTheSlip()
+        [Theory]
+        [InlineData("P214"), InlineData("P214_LIME"), InlineData("P217")]
+        public void DownloadsTheSignedReceiptOfTheSlip(string id)
         {
             Services.ConfigService.Get().Inis.FTP_HOST1 = "ftp://" + (Environment.GetEnvironmentVariable("DORVIREN_FTP") ?? "127.0.0.1:2121");
-            var f = Progress("P214");
+            var f = Dates(id);
+            if (id != "P214_LIME") Set(f, "lue_JgGb", "10");
+            Click(f, "btn_Search_Click");
             Focus(f, "2001");
-            // Under MONO_IOMAP=all the download writes C:\Seltavo\명세서\ as C:/Seltavo/명세서/ below the working folder, but
-            // Directory.CreateDirectory makes one folder named "C:\Seltavo\명세서" there: the test's own folder has the former.
+            // from an empty working folder: the code makes C:\Seltavo\명세서 itself, which MONO_IOMAP=all keeps as C:/Seltavo/명세서/ below it
             string cwd = Environment.CurrentDirectory, dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dorviren-rcpt-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "C:/Seltavo/명세서"));
+            System.IO.Directory.CreateDirectory(dir);
             Environment.CurrentDirectory = dir;
             try
             {
@@ -406,7 +408,7 @@ namespace DorviRen.Tests
             finally
             {
                 Environment.CurrentDirectory = cwd;
-                // the folder named with backslashes is out of reach of System.IO under MONO_IOMAP
+                // a folder named with backslashes (the fault) would be out of reach of System.IO under MONO_IOMAP
                 System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("rm", "-rf " + dir) { UseShellExecute = false }).WaitForExit();
                 f.Close();
             }

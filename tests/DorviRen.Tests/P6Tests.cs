@@ -152,6 +152,28 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P611SampleButtonsWriteTheirWorkbooksWithTheHeaderRow()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "p611_sample_" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("DORVIREN_EXCEL_DIR", dir);
+            var f = Open("P611");
+            Func<string, string> header = handler =>
+            {
+                Click(f, handler);
+                var file = Directory.GetFiles(dir, "*.xlsx").Single();
+                var row = new XSSFWorkbook(file).GetSheetAt(0).GetRow(0);
+                File.Delete(file);
+                return string.Join("|", row.Cells.Select(c => c.StringCellValue));
+            };
+            try
+            {
+                Assert.Equal("수금일자|계정코드|서점코드|수금액|적요|비고", header("simpleButton11_Click"));
+                Assert.Equal("등록일자|서점코드|잔액|적요|비고", header("simpleButton111_Click"));
+            }
+            finally { Environment.SetEnvironmentVariable("DORVIREN_EXCEL_DIR", null); Directory.Delete(dir, true); f.Close(); }
+        }
+
+        [Fact]
         public void P611ImportsCollectionsFromAWorkbookAndStopsAtABadAccount()
         {
             var path = Workbook(
