@@ -286,7 +286,7 @@ namespace DorviRen.Forms.P8 { public partial class P811 : DevExpress.XtraEditors
 			{
 				if(dt.Rows.Count== 0)	return;
 				// Table order in ds is fixed: daily rows, bill header, receivables, child
-				// accounts, then the remarks table (except for KOREA). The report classes are
+				// accounts, then the remarks table. The report classes are
 				// given ds in this order.
 				ds.Tables.Add(dt);
 				if(smartCd == "KOREA")

@@ -3,8 +3,8 @@
 // DELETE without FROM or with an alias, UPDATE .. SET (a, b) = (SELECT ..), GROUP BY ROLLUP / GROUPING (expression
 // keys too), the NULL order inside OVER (..), CONNECT BY
 // row generators, LISTAGG, date +/- days and date - date, TRUNC, TO_CHAR of numbers, one-argument TO_CHAR,
-// TO_CHAR(d,'D'), SUBSTRB, and LEFT as a column name. String literals are set aside first (as \u0001n\u0001) so
-// that no rewrite looks inside them; comments are dropped.
+// TO_CHAR(d,'D'), SUBSTRB, a date as SUBSTR's text (Oracle's implicit RR/MM/DD), and LEFT as a column name.
+// String literals are set aside first (as \u0001n\u0001) so that no rewrite looks inside them; comments are dropped.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -38,6 +38,7 @@ namespace Oracle.ManagedDataAccess.Client {
             s = Trunc(s, lits);
             s = DateArithmetic(s);
             s = ToChar(s, lits);
+            s = DateText(s, lits);
             s = WindowAliases(s);
             Match m = Merge.Match(s);
             if (!m.Success) return new[] { Unmask(s, lits) };
@@ -458,6 +459,18 @@ namespace Oracle.ManagedDataAccess.Client {
                 }
                 s = Splice(s, i, be, repl);
                 i--;   // ADDDATE(..) is a date again: "d + LEVEL - 1" goes on
+            }
+            return s;
+        }
+
+        /// <summary>A date standing as SUBSTR's text is in Oracle's implicit form, the NLS_DATE_FORMAT 'RR/MM/DD' of a
+        /// Korean install: SUBSTR(LAST_DAY(d), 7, 2) is the day.</summary>
+        static string DateText(string s, List<string> lits) {
+            foreach (Match m in Regex.Matches(s, @"\bSUBSTR\s*\(", I).Cast<Match>().Reverse()) {
+                int open = m.Index + m.Length - 1;
+                string x = Args(s, open)[0];
+                if (DateEnd(x.Trim(), 0, new string[0]) == x.Trim().Length)
+                    s = Splice(s, open + 1, open + 1 + x.Length, "DATE_FORMAT(" + x.Trim() + ", " + Lit(lits, "'%y/%m/%d'") + ")");
             }
             return s;
         }

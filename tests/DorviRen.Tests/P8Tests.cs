@@ -158,6 +158,24 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P811_BillPrintsTheMonthsLastDayAndTheTotals()
+        {
+            using (var f = Open("P811"))
+            {
+                Dates(f, "20241101", "20241130");
+                Search(f, "gc_P811");
+                var since = PrintFiles();
+                PrintBill(f, DialogResult.Yes);
+                string text = File.ReadAllText(Printed(since).Single());
+                Assert.Matches(@"작성일\s+2024년 11월 30일", text);
+                Assert.Matches(@"출고비 합계\s+28,000", text);   // delivery 15,000 + direct 10,000 + handling 3,000
+                Assert.Matches(@"수수료 합계\s+12,000", text);   // boxes 2,000 + program 10,000
+                Assert.Matches(@"추가청구 합계\s+20,000", text);
+                Assert.Matches(@"기타청구 내역\s+긴급배송", text);
+            }
+        }
+
+        [Fact]
         public void P812_DailyMovementOfGoodAndReturnedStock()
         {
             using (var f = Open("P812"))

@@ -1,7 +1,7 @@
 // RP811: the monthly bill (청구서) of the logistics agency for one customer and month, as P811 prints it
 // (written from P811.ReportData and from the older customer variant RP811_DALVEVEL_old.Designer.cs).
 // P811 hands over a DataSet: [0] the daily movement rows (padded to 31), [1] the bill row of ASKAMT,
-// [2] receivables (FUNDMM), [3] the child accounts' bills and, for all but KOREA, [4] the remarks (chung_remk).
+// [2] receivables (FUNDMM), [3] the child accounts' bills and [4] the remarks (chung_remk).
 // The customer variants RP811_korea/_LIME/_IXSAVIK/_GALLELIO take the same layout with their own columns.
 using System;
 using System.Data;
@@ -15,15 +15,16 @@ namespace DorviRen.Reports.P8
         static readonly string[,] days =
         {
             { "일자", "SUBL_DATE" }, { "시내", "S_QTY" }, { "지방", "J_QTY" }, { "기타", "G_QTY" }, { "총출고", "TOT_QTY" },
+            { "시내(반품)", "S_QTY20" }, { "지방(반품)", "J_QTY20" }, { "기타(반품)", "G_QTY20" },
             { "보호대", "M_QTY" }, { "명세표", "DEMJI_QTY" }, { "박스", "BOX_QTY" }, { "입고", "IPGO_QTY" },
             { "시내반품", "SBAN_QTY" }, { "지방반품", "JBAN_QTY" }, { "P반품", "PBAN_QTY" }, { "G반품", "GBAN_QTY" },
             { "재생", "JS_QTY" }, { "정품재고", "JG_QTY10" }, { "반품재고", "JG_QTY20" }
         };
         // charge lines of ASKAMT, the union of all variants' queries: caption, quantity, unit price (alternatives
-        // split by '|'), amount; a line whose amount column the query does not return is left out
+        // split by '|'), amount; a line whose quantity and amount columns the query does not return is left out
         static readonly string[,] charges =
         {
-            { "보관면적", "", "", "IM_SPACE_AMT" }, { "정품보관료", "IMHARD_QTY", "DSAVE_AMT", "SAVE_AMT" }, { "반품보관료", "IMBAN_QTY", "DJGSAVE_AMT", "JGSAVE_AMT" },
+            { "보관면적", "IM_SPACE", "", "IM_SPACE_AMT" }, { "정품보관료", "IMHARD_QTY", "DSAVE_AMT", "SAVE_AMT" }, { "반품보관료", "IMBAN_QTY", "DJGSAVE_AMT", "JGSAVE_AMT" },
             { "보관료(기본)", "SAVE_BQTY", "", "SAVE_BAMT" }, { "보관료(추가)", "SAVE_ADDQTY", "", "SAVE_ADDAMT" },
             { "보관료", "SAVE_QTY", "SAVE_DANGA", "SAVE_REQAMT" },
             { "정품종당관리비", "MANAGE_QTY", "MANAGE_DANGA", "MANAGE_REQAMT|MANAGE_AMT" }, { "반품종당관리비", "MANAGE_XQTY", "MANAGE_XDANGA", "MANAGE_XREQAMT|MANAGE_XAMT" },
@@ -35,7 +36,8 @@ namespace DorviRen.Reports.P8
             { "배송비(기본)", "BESONG_BQTY1", "", "BESONG_BAMT1" }, { "배송비(추가)", "BESONG_ADDQTY1", "BESONG_ADDDANGA1", "BESONG_REQAMT1" },
             { "택배비(기본)", "BESONG_BQTY2", "", "BESONG_BAMT2" }, { "택배비(추가)", "BESONG_ADDQTY2", "BESONG_ADDDANGA2", "BESONG_REQAMT2" },
             { "지방직송비", "DIRECT_QTY", "DIRECT_DANGA|DIRECT_AMT", "DIRECT_REQAMT" },
-            { "반품수거비", "HOME_QTY|HOMEBAN_QTY", "HOME_DANGA|HOMEBAN_AMT", "HOME_REQAMT|HOMEBAN_REQAMT" }, { "반품재생비", "HARD_QTY", "HARD_DANGA", "HARD_REQAMT" },
+            { "반품수거비", "HOME_QTY|HOMEBAN_QTY", "HOME_DANGA|HOMEBAN_AMT", "HOME_REQAMT|HOMEBAN_REQAMT" }, { "반품수거비 비고", "", "", "HOME_BIGO" },
+            { "반품재생비", "HARD_QTY", "HARD_DANGA", "HARD_REQAMT" },
             { "반품입고1", "BAN_QTY1", "BAN_DANGA1", "BAN_REQAMT1" }, { "반품입고2", "BAN_QTY2", "BAN_DANGA2", "BAN_REQAMT2" },
             { "반품입고3", "BAN_QTY3", "BAN_DANGA3", "BAN_REQAMT3" }, { "반품입고4", "BAN_QTY4", "BAN_DANGA4", "BAN_REQAMT4" },
             { "반품입고5", "BAN_QTY5", "BAN_DANGA5", "BAN_REQAMT5" },
@@ -43,9 +45,13 @@ namespace DorviRen.Reports.P8
             { "재생작업비", "JS_QTY", "JS_DANGA|JS_AMT", "JS_REQAMT" }, { "반품이동비", "MOVE_QTY", "MOVE_DANGA", "MOVE_REQAMT" },
             { "입고비", "IPGO_QTY", "IPGO_DANGA|IPGO_AMT", "IPGO_REQAMT" },
             { "거래명세표 발행및작업비", "DEMJI_QTY", "DEMJI_DANGA|DEMJI_AMT", "DEMJI_REQAMT" }, { "스티커", "STICKER_QTY", "STICKER_DANGA", "STICKER_REQAMT" },
-            { "박스비", "BOX_QTY", "BOX_DANGA|BOX_AMT", "BOX_REQAMT" }, { "책보호대", "M_QTY", "M_DANGA|M_AMT", "M_REQAMT" },
+            { "박스비", "BOX_QTY", "BOX_DANGA|BOX_AMT", "BOX_REQAMT" }, { "박스비 비고", "", "", "BOX_BIGO" }, { "책보호대", "M_QTY", "M_DANGA|M_AMT", "M_REQAMT" },
             { "폐기비", "DISUSE_QTY", "DISUSE_DANGA", "DISUSE_REQAMT" }, { "안전관리비", "", "", "SAFE_AMT" },
-            { "전산프로그램 관리비", "", "", "PGM_REQAMT" }, { "기타청구", "", "", "JP_REQAMT|JP_AMT2" },
+            { "전산프로그램 관리비", "", "", "PGM_REQAMT" }, { "기타청구", "", "", "JP_REQAMT|JP_AMT2" }, { "기타청구 내역", "", "", "JP_DESC" },
+            { "비고1", "PM_REMK1", "", "REMK_AMT" }, { "비고2", "PM_REMK2", "", "REMK_AMT2" }, { "비고3", "PM_REMK3", "", "REMK_AMT3" },
+            { "출고비 합계", "", "", "TCHUL_AMT" }, { "반품비 합계", "", "", "TBANP_AMT" }, { "기타 합계", "", "", "TETC_AMT" },
+            { "발송비 합계", "", "", "TBAL_AMT" }, { "반품입고 합계", "", "", "TBANIN_AMT" }, { "수수료 합계", "", "", "TCHARGE_AMT" },
+            { "추가청구 합계", "", "", "TADD_AMT" },
             { "공급가액", "", "", "B_AMT" }, { "부가세(V.A.T)", "", "", "VAT_AMT" }, { "합계금액", "", "", "REQ_AMT" }
         };
         // captions of the receivables, child-account and remark rows
@@ -115,7 +121,7 @@ namespace DorviRen.Reports.P8
             for (int i = 0; i < charges.GetLength(0); i++)
             {
                 string amount = Column(bill, charges[i, 3]);
-                if (amount == null) continue;
+                if (amount == null && Column(bill, charges[i, 1]) == null) continue;
                 footer.Controls.Add(new XRLabel { Text = charges[i, 0], LocationF = new System.Drawing.PointF(0, y), SizeF = new System.Drawing.SizeF(200, 18) });
                 for (int k = 1; k <= 3; k++)
                 {

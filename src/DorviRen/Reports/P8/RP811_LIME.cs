@@ -9,6 +9,7 @@ namespace DorviRen.Reports.P8
         static readonly string[,] days =
         {
             { "일자", "SUBL_DATE" }, { "시내", "S_QTY" }, { "지방", "J_QTY" }, { "기타", "G_QTY" }, { "총출고", "TOT_QTY" },
+            { "시내(반품)", "S_QTY20" }, { "지방(반품)", "J_QTY20" }, { "기타(반품)", "G_QTY20" },
             { "보호대", "M_QTY" }, { "명세표", "DEMJI_QTY" }, { "스티커", "STICKER_QTY" }, { "기타출고", "CHULETC_QTY" },
             { "박스", "BOX_QTY" }, { "입고", "IPGO_QTY" }, { "시내반품", "SBAN_QTY" }, { "지방반품", "JBAN_QTY" },
             { "P반품", "PBAN_QTY" }, { "G반품", "GBAN_QTY" }, { "재생", "JS_QTY" }, { "정품재고", "JG_QTY10" }, { "반품재고", "JG_QTY20" }
