@@ -450,6 +450,25 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void OwnCodes_RenamesACodeWithOneQuestion()
+        {
+            Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
+            Exec("INSERT INTO GNCODEPUB (TAX_NO, FLD_ID, FLD_CODE, FLD_NAME) VALUES ('1001', 'sr_cd', '11', '단행본')");
+            var f = Open("P018");
+            var items = F<GridView>(f, "gvP018ComMst");
+            int sr = Enumerable.Range(0, items.DataRowCount).First(i => (string)items.GetRowCellValue(i, "FLD_ID") == "sr_cd");
+            Run(() => { items.FocusedRowHandle = -1; items.FocusedRowHandle = sr; });
+            var own = F<GridView>(f, "gvP018PubDtl");
+            int row = Enumerable.Range(0, own.DataRowCount).First(i => (string)own.GetRowCellValue(i, "FLD_CODE") == "11");
+            Run(() => own.FocusedRowHandle = row);
+            var msgs = Run(() => { own.SetRowCellValue(row, "FLD_NAME", "단행본 시리즈"); own.FocusedRowHandle = row == 0 ? 1 : 0; });
+            Assert.Equal(new[] { "[ 11-단행본 시리즈 ] 수정하시겠습니까 ? " }, msgs);
+            Assert.Equal("단행본 시리즈", Db("SELECT FLD_NAME FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE = '11'"));
+            Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
+            f.Close();
+        }
+
         static List<string> Click2(object form, string handler) => Run(() => TestEnv.Call(form, handler, form, null));
 
         // ---- P019 company info ----

@@ -154,6 +154,24 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void P211DropsANotFoundLineAndAMergedRepeatFromTheGrid()
+        {
+            var f = Open("P211");
+            Store(f, "교보문고 광화문점");
+            EnterLine(f, "없는도서zz", 1);
+            foreach (var bk in new[] { "B0001", "B0002", "B0003" }) EnterLine(f, bk, 1);
+            Assert.Contains(EnterLine(f, "B0001", 2), m => m.StartsWith("이미 입력된 도서와 취합됩니다."));
+            string key = "TAX_NO = '1001' AND SUBL_DATE = '" + DateTime.Today.ToString("yyyyMMdd") + "' AND SUBL_NO = '" + TestEnv.Field<TextEdit>(f, "txt_sublNo").Text + "'";
+            Assert.Equal(1, Db("SELECT * FROM CHULMT WHERE " + key).Rows.Count);
+            var lines = Db("SELECT SUBL_SEQ, BK_CD, B_QTY, B_AMT FROM BKMECH WHERE " + key + " ORDER BY SUBL_SEQ").Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2] + "|" + r[3]);
+            Assert.Equal(new[] { "1|B0001|3|29250", "2|B0002|1|11700", "3|B0003|1|7800" }, lines);
+            Assert.Equal(lines, Grid(f, "gc_P211").Rows.Cast<DataRow>().Select(r => r["SUBL_SEQ"] + "|" + r["BK_CD"] + "|" + r["B_QTY"] + "|" + r["B_AMT"]));
+            Assert.Equal(48750m, Convert.ToDecimal(TestEnv.Field<GridView>(f, "gv_P211").Columns["B_AMT"].SummaryItem.SummaryValue));
+            Click(f, "btn_Delete_Click", DialogResult.Yes);
+            f.Close();
+        }
+
         static string[] PrintFiles()
         {
             string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print");

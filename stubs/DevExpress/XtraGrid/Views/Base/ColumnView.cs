@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid.Views.Base
         Type itemType;
         readonly List<object> rows = new List<object>();
         object newRow;                         // the row being added (a detached DataRow or a new list item)
-        bool dataDirty, rowModified;
+        bool dataDirty, rowModified, validatingRow;
         readonly Dictionary<object, Dictionary<GridColumn, object>> unbound = new Dictionary<object, Dictionary<GridColumn, object>>();
         readonly HashSet<object> selected = new HashSet<object>();
         int focusedRowHandle = GridControl.InvalidRowHandle;
@@ -557,7 +557,16 @@ namespace DevExpress.XtraGrid.Views.Base
             return true;
         }
 
+        /// <summary>Validates a row; a validation the grid would raise while one runs (the handlers move the focus or reload the list) starts none.</summary>
         bool RunValidateRow(int rowHandle)
+        {
+            if (validatingRow) return true;
+            validatingRow = true;
+            try { return ValidateRowCore(rowHandle); }
+            finally { validatingRow = false; }
+        }
+
+        bool ValidateRowCore(int rowHandle)
         {
             var e = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
             ValidateRow?.Invoke(this, e);
@@ -566,7 +575,7 @@ namespace DevExpress.XtraGrid.Views.Base
             InvalidRowException?.Invoke(this, ie);
             switch (ie.ExceptionMode)
             {
-                case ExceptionMode.Ignore: return true;
+                case ExceptionMode.Ignore: if (rowHandle == GridControl.NewItemRowHandle) DeleteRow(rowHandle); return true;   // a new row's changes are discarded
                 case ExceptionMode.NoAction: return false;
                 case ExceptionMode.ThrowException: throw new WarningException(ie.ErrorText);
                 default:
@@ -618,6 +627,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = newRow;
             if (row == null) return true;
             if (!RunValidateRow(GridControl.NewItemRowHandle)) return false;
+            if (newRow != row) return true;    // deleted while it was validated
             newRow = null; rowModified = false;
             int before = rows.Count;
             if (row is DataRow dr) dr.Table.Rows.Add(dr);
