@@ -569,8 +569,10 @@ namespace DorviRen.Tests
                 gv.SetFocusedRowCellValue("PAN_QTY", "1");
                 gv.SetFocusedRowCellValue("PRINTING", "2");
                 gv.SetFocusedRowCellValue("MAKE_QTY", "3000");
+                gv.SetFocusedRowCellValue("PAN_DATE", "2025.09.01");
                 gv.UpdateCurrentRow();
             });
+            Run(() => { gv.FocusedRowHandle = 0; gv.SetRowCellValue(0, "PAN_DATE", ""); });
             Assert.Contains("제작일자 누락 !!", Click(f, "btn_Save2_Click", DialogResult.Yes));
             Run(() => { gv.FocusedRowHandle = 0; gv.SetRowCellValue(0, "PAN_DATE", "2025.09.01"); });
             Click(f, "btn_Save2_Click", DialogResult.Yes);
