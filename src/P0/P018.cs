@@ -420,7 +420,7 @@ namespace DorviRen.Forms.P0
             object tmpFldC = gvP018PubDtl.GetFocusedRowCellValue(colPubFLD_CODE);
             int posIdx = gvP018PubDtl.LocateByValue("FLD_CODE", tmpFldC);
             // For an existing row the edit is rolled back by reloading from the database; a
-            // rejected new-item row keeps its typed values for correction.
+            // rejected new-item row is discarded by the grid (Ignore).
             if (gvP018PubDtl.FocusedRowHandle != GridControl.NewItemRowHandle)
             {
                 GetGncodeDtl(gvP018ComMst.GetFocusedRowCellValue(colFLD_ID).ToString());
