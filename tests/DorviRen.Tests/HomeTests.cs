@@ -41,6 +41,26 @@ namespace DorviRen.Tests
             }
         }
     
+        [Fact]
+        public void RightClickOnASubMenuButtonOnlyPointsTheFavouriteMenuAtIt()
+        {
+            TestEnv.Login();
+            using (var home = new Home())
+            {
+                TestEnv.Answering(DialogResult.OK, () => home.Show());
+                TestEnv.Call(home, "topMenu_ItemClick", TestEnv.Field<TileBarGroup>(home, "tbgMenu").Items.Cast<TileBarItem>().First(i => i.Name == "P4"), null);
+                var btn = TestEnv.Field<Control>(home, "pnlLefeSubMenu").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().First(b => b.Name == "P411");
+                var wndProc = typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Action<int, int> mouse = (msg, keys) => wndProc.Invoke(btn, new object[] { Message.Create(btn.Handle, msg, (IntPtr)keys, (IntPtr)(10 << 16 | 10)) });
+                mouse(0x204, 2); mouse(0x205, 0);   // WM_RBUTTONDOWN, WM_RBUTTONUP
+                TestEnv.Pump();
+                Assert.Same(btn.Tag, TestEnv.Field<BarButtonItem>(home, "btnFavAdd").Tag);
+                Assert.DoesNotContain(home.MdiChildren, f => f.Name == "P411");
+                mouse(0x201, 1); mouse(0x202, 0);   // WM_LBUTTONDOWN, WM_LBUTTONUP
+                Assert.Contains(home.MdiChildren, f => f.Name == "P411");
+            }
+        }
+
         static Control OpenNotice()
         {
             using (var home = new Home())

@@ -371,6 +371,22 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P426DayWithOnlyACollectionListsIt()
+        {
+            var f = Open("P426");
+            TestEnv.Field<TextEdit>(f, "txt_year").Text = "2025";
+            TestEnv.Field<TextEdit>(f, "txt_month").Text = "09";
+            Key(f, "txt_month", Keys.Enter);
+            var cal = TestEnv.Field<DevExpress.XtraEditors.Controls.CalendarControl>(f, "calendarControl1");
+            Point at = Enumerable.Range(0, cal.Width / 4).SelectMany(x => Enumerable.Range(0, cal.Height / 4).Select(y => new Point(x * 4, y * 4)))
+                .First(p => cal.GetHitInfo(p).Cell?.Date == new DateTime(2025, 9, 30));
+            Run(() => typeof(Control).GetMethod("OnMouseUp", All).Invoke(cal, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) }));
+            Assert.Equal("", TestEnv.Field<TextEdit>(f, "txtBAmt").Text);
+            Assert.Equal(400000m, N(Row(Grid(f, "gc_5"), "METAX_NO", "400001"), "JP_AMT"));
+            f.Close();
+        }
+
+        [Fact]
         public void P427BestSellersByStoreAndByBook()
         {
             var f = Open("P427");

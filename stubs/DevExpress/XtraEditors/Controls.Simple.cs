@@ -40,8 +40,8 @@ namespace DevExpress.XtraEditors
         bool pressed, hot;
         public BaseButton()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.Selectable | ControlStyles.StandardClick | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
-            SetStyle(ControlStyles.StandardDoubleClick, false);
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.Selectable | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.StandardClick | ControlStyles.StandardDoubleClick, false);
             Appearance = new AppearanceObject();
             Appearance.Changed += (s, e) => { Appearance.ApplyTo(this); Invalidate(); };
         }
@@ -67,7 +67,13 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnKeyUp(KeyEventArgs e) { base.OnKeyUp(e); if (!e.Handled && (e.KeyCode == Keys.Space || e.KeyCode == Keys.Enter) && e.Modifiers == Keys.None) PerformClick(); }
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Button == MouseButtons.Left) { pressed = true; if (CanFocus) Focus(); Invalidate(); } }
-        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); pressed = false; Invalidate(); }
+        /// <summary>Only the left button clicks, released over the button it was pressed on.</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            bool click = pressed && e.Button == MouseButtons.Left && ClientRectangle.Contains(e.Location);
+            base.OnMouseUp(e); pressed = false; Invalidate();
+            if (click) OnClick(e);
+        }
         protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); hot = true; Invalidate(); }
         protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); hot = false; Invalidate(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Invalidate(); }

@@ -170,16 +170,15 @@ namespace DevExpress.XtraLayout
     {
     }
 
-    public class EmptySpaceItem : BaseLayoutItem
+    /// <summary>Room with no control: a control item whose Control stays null.</summary>
+    public class EmptySpaceItem : LayoutControlItem
     {
         public EmptySpaceItem() { TextVisible = false; }
         protected override Utils.Padding DefaultPadding() => new Utils.Padding(0);
     }
 
-    public class SimpleSeparator : BaseLayoutItem
+    public class SimpleSeparator : EmptySpaceItem
     {
-        public SimpleSeparator() { TextVisible = false; }
-        protected override Utils.Padding DefaultPadding() => new Utils.Padding(0);
     }
 
     public class SplitterItem : BaseLayoutItem
