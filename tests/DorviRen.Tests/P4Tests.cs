@@ -129,6 +129,16 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P411FindsABookByItsTitleTypedWithASpace()
+        {
+            var f = Open("P411");
+            TestEnv.Field<TextEdit>(f, "txt_BkNm").Text = "사계절 수첩";
+            Click(f, "btn_Search_Click");
+            Assert.Equal("B4001", Grid(f, "gc_1").Rows.Cast<DataRow>().Single()["BK_CD"]);
+            f.Close();
+        }
+
+        [Fact]
         public void P411LimeShowsStockAndReturnWaitingStock()
         {
             Manager.DB.ExecuteQry("UPDATE BKSBJG SET DEGI_SQTY = 4, DEGI_ZQTY = 1 WHERE TAX_NO = '1001' AND BK_CD = 'B4002' AND JG_GB = '20'", out _);
@@ -437,7 +447,7 @@ namespace DorviRen.Tests
             Click(f, "btn_Excel_Click", xlsx);
             var sheet = string.Join("\n", Sheet(xlsx));
             Assert.Contains("사계절 수첩", sheet);
-            Assert.DoesNotContain("가을 편지", sheet);
+            Assert.DoesNotContain("겨울 편지", sheet);
 
             TestEnv.Field<TextEdit>(f, "txt_Rank").Text = "";
             Assert.Equal(new[] { "* 순위를 입력하세요 !!" }, Click(f, "btn_Search_Click"));

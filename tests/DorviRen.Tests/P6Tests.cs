@@ -357,7 +357,6 @@ namespace DorviRen.Tests
             finally
             {
                 Exec("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261025'");
-                Exec("DELETE FROM CUSTMM WHERE TAX_NO = '1001' AND SUBL_YYMM = '202610'");
                 f.Close();
             }
         }
@@ -378,14 +377,14 @@ namespace DorviRen.Tests
                 Assert.Equal(new[] { "* 마감일자를 입력하세요 !!" }, Run(() => { TestEnv.Field<DateEdit>(f, "txt_Yymm2").EditValue = null; TestEnv.Click(f, "btn_Magam_Click"); }));
                 Date(f, "txt_Yymm1", "20260901");
                 Date(f, "txt_Yymm2", "20260901");
+                Exec(ResetBookmm);
+                Exec(DropBookmm);
                 Assert.Equal(new[] { "* 재고 마감처리 하시겠습니까 ?", "마감 처리 완료 !!" }, Click(f, "btn_Magam_Click"));
-                Assert.Equal("100|130", Bookmm("202610", "B0001"));
-                Assert.Equal("40|40", Bookmm("202610", "B0002"));
+                Assert.Equal("920|900", Bookmm("202610", "B0001"));
+                Assert.Equal("650|650", Bookmm("202610", "B0002"));
             }
             finally
             {
-                Exec(ResetBookmm);
-                Exec(DropBookmm);
                 f.Close();
             }
         }
@@ -396,7 +395,7 @@ namespace DorviRen.Tests
             var f = Open("P620");
             try
             {
-                Exec("INSERT INTO CUSTMM (TAX_NO, METAX_NO, SUBL_YYMM, IWMISU_AMT, ME_AMT, MISU_AMT) VALUES ('1001', '100601', '202610', 150000, 300000, 450000)");
+                Exec("UPDATE CUSTMM SET IWMISU_AMT = 150000, MISU_AMT = 450000 WHERE TAX_NO = '1001' AND SUBL_YYMM = '202610' AND METAX_NO = '100601'");
                 TestEnv.Field<DateEdit>(f, "txt_SublYymm1").EditValue = null;
                 Assert.Equal(new[] { "일자를 입력하세요 !!" }, Click(f, "btn_Search_Click"));
                 Date(f, "txt_SublYymm1", "20261001");
@@ -415,14 +414,12 @@ namespace DorviRen.Tests
                 Assert.DoesNotContain(Grid(f, "gc_1")?.Rows.Cast<DataRow>() ?? Enumerable.Empty<DataRow>(), r => r["METAX_NO"].ToString() == "100601");
 
                 TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(f, "rb_MagamGb2").SelectedIndex = 1;
+                Exec(ResetBookmm);
                 Assert.Equal(new[] { "* 재고 마감처리 하시겠습니까 ?", "마감 처리 완료 !!" }, Click(f, "btn_Magam_Click"));
-                Assert.Equal("100|130", Bookmm("202610", "B0001"));
+                Assert.Equal("920|900", Bookmm("202610", "B0001"));
             }
             finally
             {
-                Exec("DELETE FROM CUSTMM WHERE TAX_NO = '1001' AND SUBL_YYMM = '202610'");
-                Exec(ResetBookmm);
-                Exec(DropBookmm);
                 f.Close();
             }
         }

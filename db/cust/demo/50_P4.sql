@@ -2,16 +2,16 @@
 -- with movements in September 2025 (and September 2024 for the year-on-year screens, after their first
 -- receipts in January 2024, so that their history adds up to the stated stock): receipts, a shipped
 -- sales slip, a gift slip, a store return, a disposal ('71'), an adjustment ('72'), a transfer from return to
--- good stock, the matching ledger rows (JPDATE 1300 sales, 1200 returns, 2101 collections, 2201 adjustment)
--- and the September 2025 month rows (CUSTMM, BOOKMM) that the monthly screens join. The stock stated in
--- BKSBJG is the stock after these movements (demo/99_stock.sql takes back what the stock triggers add).
+-- good stock and the matching ledger rows (JPDATE 1300 sales, 1200 returns, 2101 collections, 2201 adjustment).
+-- The stock stated in BKSBJG is the stock after these movements (demo/99_stock.sql takes back what the stock
+-- triggers add and writes the month rows CUSTMM, BOOKMM of the closings).
 
 INSERT INTO BOOKCD (TAX_NO, BK_CD, BK_NM, SUBJECT, WRITER, BAR_CD, OUT_DANGA, BK_PART, PUB_CD, OUT_GB, BOOK_GB, RATE_GB,
                     UNIT_GB, USE_YN, BAN_YN, PUB_DATE, NEW_DATE, BK_DATE, IPSU_QTY, ME_RATE1, ME_RATE2, ME_RATE3, IN_RATE,
                     LOC_CD, BK_QTY, BK_QTY00, BK_QTY10, BK_QTY20, MEDG_QTY, INS_EMP, INS_DATE) VALUES
-  ('1001', 'B4001', '사계절 수첩', '사계절 수첩', '최작가', '9791100040017', 10000, '01', '1001', '1', '1', '1',
+  ('1001', 'B4001', '사계절 수첩', '사계절수첩', '최작가', '9791100040017', 10000, '01', '1001', '1', '1', '1',
    '1', 'N', 'N', '20250101', '20250101', '20250101', 40, 65, 60, 70, 50, 'P040101', 480, 50, 400, 30, 0, 'P1001', '20250101000000'),
-  ('1001', 'B4002', '가을 편지', '가을 편지', '한작가', '9791100040024', 12000, '01', '1001', '1', '1', '1',
+  ('1001', 'B4002', '겨울 편지', '겨울편지', '한작가', '9791100040024', 12000, '01', '1001', '1', '1', '1',
    '1', 'N', 'N', '20240101', '20240101', '20240101', 40, 65, 60, 70, 50, 'P040102', 125, 0, 120, 5, 0, 'P1001', '20240101000000');
 
 INSERT INTO BKSBJG (TAX_NO, BK_CD, JG_GB, LOC_CD, JG_QTY, PJG_QTY, CHUL_QTY, OUT_DANGA) VALUES
@@ -75,15 +75,3 @@ INSERT INTO JPDATE (TAX_NO, JP_DATE, SUBL_NO, METAX_NO, JP_ACCT, JP_AMT, JP_QTY,
   ('1001', '20250930', 404, '400001', '2201', 5000, 0, '잔액 조정', 'P1001', '20250930090000'),
   ('1001', '20240910', 401, '400001', '1300', 754000, 110, '매출', 'P1001', '20240910090000'),
   ('1001', '20240930', 402, '400001', '2101', 300000, 0, '현금 수금', 'P1001', '20240930090000');
-
-INSERT INTO CUSTMM (TAX_NO, METAX_NO, SUBL_YYMM, IWMISU_AMT, ME_AMT, BAN_AMT, SU_AMT, CHA_AMT, MISU_AMT, UPD_EMP, UPD_DATE) VALUES
-  ('1001', '400001', '202509', 454000, 650000, 130000, 400000, 5000, 579000, 'P1001', '20251001000000'),
-  ('1001', '400002', '202509', 0, 65000, 0, 0, 0, 65000, 'P1001', '20251001000000');
-
--- Stock carried into September 2025 (IW_QTY, PIW_QTY) and at its end (JG_QTY, PJG_QTY) per book and warehouse.
-INSERT INTO BOOKMM (TAX_NO, SUBL_YYMM, BK_CD, JG_GB, IW_QTY, JG_QTY, PIW_QTY, PJG_QTY, INS_EMP, INS_DATE) VALUES
-  ('1001', '202509', 'B4001', '00', 50, 50, 50, 50, 'P1001', '20251001000000'),
-  ('1001', '202509', 'B4001', '10', 200, 400, 200, 400, 'P1001', '20251001000000'),
-  ('1001', '202509', 'B4001', '20', 20, 30, 20, 30, 'P1001', '20251001000000'),
-  ('1001', '202509', 'B4002', '10', 28, 120, 28, 120, 'P1001', '20251001000000'),
-  ('1001', '202509', 'B4002', '20', 5, 5, 5, 5, 'P1001', '20251001000000');

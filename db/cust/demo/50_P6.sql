@@ -1,7 +1,7 @@
 -- Demo rows for the P6 screens (receivables, ledgers, tax invoices, closing), in September-October 2026 so that
 -- they stay apart from the other folders' June 2025 rows: a representative bookstore 100601 with a branch 100602,
--- an opening adjustment, a shipped sales slip, a collection, the closed September month (CUSTMM, BOOKMM) with
--- the October stock movements that the stock closing rolls in, the publisher's cash-book accounts and one invoice.
+-- an opening adjustment, a shipped sales slip, a collection, the publisher's cash-book accounts and one invoice
+-- (the closed months, CUSTMM and BOOKMM, are written by demo/99_stock.sql as the closings write them).
 
 INSERT INTO CUSTME (METAX_NO, MECUST_NM, CUST_GB, AREA_GB, ZONE_CD, OWNER, TAX_NO1, TEL_NO, FAX_NO, ADDR1, CUST_ITEM,
                     CUST_TYPE, BESONG_GB, END_YN, CHUL_BLOCK_YN, BAN_BLOCK_YN, INS_EMP, INS_DATE) VALUES
@@ -28,19 +28,8 @@ INSERT INTO JPDATE (TAX_NO, JP_DATE, SUBL_NO, METAX_NO, MYTAX_NO, JP_ACCT, JP_AM
   ('1001', '20261010', 1, '100601', '100601', '2101', 100000, 0, '현금 수금', 'P1001', '20261010090000'),
   ('1001', '20261012', 1, '100602', '100602', '2101', 30000, 0, '현금 수금', 'P1001', '20261012090000');
 
--- September closed: the receivables and the stock at its end.
-INSERT INTO CUSTMM (TAX_NO, METAX_NO, SUBL_YYMM, IWMISU_AMT, ME_AMT, BAN_AMT, SU_AMT, CHA_AMT, MISU_AMT, UPD_EMP, UPD_DATE) VALUES
-  ('1001', '100601', '202609', 0, 0, 0, 0, 200000, 200000, 'P1001', '20261001000000');
-INSERT INTO BOOKMM (TAX_NO, SUBL_YYMM, BK_CD, JG_GB, PJG_QTY, JG_QTY, INS_EMP, INS_DATE) VALUES
-  ('1001', '202609', 'B0001', '10', 100, 100, 'P1001', '20261001000000'),
-  ('1001', '202609', 'B0002', '10', 40, 40, 'P1001', '20261001000000');
--- October's movements of B0001 as the movement triggers gather them: 50 received, 20 sold.
-INSERT INTO BOOKMM (TAX_NO, SUBL_YYMM, BK_CD, JG_GB, MEIP_QTY, CHUL_QTY, INS_EMP, INS_DATE) VALUES
-  ('1001', '202610', 'B0001', '10', 50, 20, 'P1001', '20261031000000');
-
 -- The publisher's cash-book accounts (P616; P018 registers them).
 INSERT INTO GNCODEPUB (TAX_NO, FLD_ID, FLD_CODE, FLD_NAME, SORTING, INS_EMP, INS_DATE) VALUES
-  ('1001', 'io_acct', NULL, '입출금계정', NULL, 'P1001', '20260101000000'),
   ('1001', 'io_acct', '8001', '사무용품비', '1', 'P1001', '20260101000000'),
   ('1001', 'io_acct', '8002', '운반비', '2', 'P1001', '20260101000000');
 

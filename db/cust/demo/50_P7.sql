@@ -3,7 +3,7 @@
 -- deductions in March, royalties counted from 2024-01-01.
 INSERT INTO BOOKCD (TAX_NO, BK_CD, BK_NM, SUBJECT, WRITER, BAR_CD, OUT_DANGA, BK_PART, PUB_CD, OUT_GB, BOOK_GB,
                     USE_YN, BAN_YN, PUB_DATE, PAGE, CON_NO, BK_QTY, BK_QTY00, BK_QTY10, BK_QTY20, MEDG_QTY, INS_EMP, INS_DATE) VALUES
-  ('1001', 'B7001', '인세 계산 예제', '인세 계산 예제', '최저자, 정저자', '9791100070019', 12000, '01', '1001', '1', '1',
+  ('1001', 'B7001', '인세 계산 예제', '인세계산예제', '최저자, 정저자', '9791100070019', 12000, '01', '1001', '1', '1',
    'N', 'N', '20240105', '200', '2000110001', 1230, 0, 1180, 50, 0, 'P1001', '20240101000000');
 
 -- Its stock after the movements below (demo/99_stock.sql takes the triggers' count of them back out).
@@ -36,7 +36,6 @@ INSERT INTO RORATE (TAX_NO, CON_NO, R_SEQ, RANGE_FROM, RANGE_TO, R_RATE, INS_EMP
   ('1001', '2000110001', 2, 1001, 999999, 10, 'P1001', '20240101000000');
 
 INSERT INTO GNCODEPUB (TAX_NO, FLD_ID, FLD_CODE, FLD_NAME, SORTING, INS_EMP, INS_DATE) VALUES
-  ('1001', 'inse_date', NULL, '인세 기산일', NULL, 'P1001', '20240101000000'),
   ('1001', 'inse_date', '1', '20240101', '1', 'P1001', '20240101000000');
 
 -- 3000 copies received in January.
