@@ -1626,7 +1626,7 @@ CREATE TABLE PANHIST (
 CREATE TABLE PEGASK (
   BK_CD              VARCHAR2(50),
   B_QTY              NUMBER,
-  CHK_GB             VARCHAR2(20),
+  CHK_GB             VARCHAR2(20) DEFAULT '0',
   INS_DATE           VARCHAR2(14),
   INS_EMP            VARCHAR2(50),
   JG_GB              VARCHAR2(50),

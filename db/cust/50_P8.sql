@@ -36,8 +36,8 @@ CREATE OR REPLACE VIEW V_ASKPRT AS
 
 -- The agency's daily summary per publisher (P818): receipts (BKSUBL: '11' bindery, other kinds), copies shipped
 -- by delivery type (CHULMT.BESONG_GB of the sales line's slip: 01, 02, 11, 21, 55, 51/52, other 99), sold by
--- sales kind (ME_GB 01-05, 09, 52, other 99), adjusted (JGSUBL, signed) and moved (BKMOVE). BK_CD kept for the
--- converted view.
+-- sales kind (ME_GB 01-05, 09, 52, other 99), adjusted (JGSUBL, signed as the stock triggers apply it: a '71'
+-- disposal lowers) and moved (BKMOVE). BK_CD kept for the converted view.
 CREATE OR REPLACE VIEW V_SUBLLIST AS
   SELECT TAX_NO, BK_CD, SUBL_DATE, DECODE(SUBL_GB, '11', B_QTY, 0) AS IPGO_QTY1, DECODE(SUBL_GB, '11', 0, B_QTY) AS IPGO_QTY2,
          B_QTY AS IPGO_TOT, 0 AS BESONG_QTY01, 0 AS BESONG_QTY02, 0 AS BESONG_QTY11, 0 AS BESONG_QTY21, 0 AS BESONG_QTY55,
@@ -57,7 +57,7 @@ CREATE OR REPLACE VIEW V_SUBLLIST AS
     FROM BKMECH A LEFT JOIN CHULMT M ON M.TAX_NO = A.TAX_NO AND M.SUBL_DATE = A.SUBL_DATE AND M.SUBL_NO = A.SUBL_NO
   UNION ALL
   SELECT TAX_NO, BK_CD, SUBL_DATE, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
-         DECODE(SUBL_GB, '72', -B_QTY, B_QTY), 0
+         DECODE(SUBL_GB, '71', -B_QTY, B_QTY), 0
     FROM JGSUBL
   UNION ALL
   SELECT TAX_NO, BK_CD, SUBL_DATE, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, B_QTY
