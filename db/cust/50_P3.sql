@@ -8,8 +8,9 @@
 --   "조정부수에는 가감수량을 입력합니다"), BKMOVE moves it from JG_GB1 to JG_GB2.
 -- BJUMUN orders (warehouse '10') keep BOOKCD.MEDG_QTY, the ordered copies not yet shipped, which the order screens
 -- take from BK_QTY10 as available stock.
--- The slip headers' totals follow their lines: BJUMUN keeps CHULMT.OD_QTY/OD_AMT and JU_QTY/JU_AMT (ordered, accepted),
--- BKMECH keeps CHULMT.B_QTY/B_AMT (shipped), BANPDT keeps BANPMT.B_QTY/B_AMT; a header is the one of the same
+-- The slip headers' totals follow their lines: BJUMUN keeps CHULMT.OD_QTY/OD_AMT, JU_QTY/JU_AMT (ordered, accepted)
+-- and JONG_QTY (lines), BKMECH keeps CHULMT.B_QTY/B_AMT (shipped) and, for a head-office sale ('00', which has no
+-- order lines), JU_QTY/JU_AMT and JONG_QTY too; BANPDT keeps BANPMT.B_QTY/B_AMT. A header is the one of the same
 -- SUBL_DATE, TAX_NO and SUBL_NO.
 -- Func.TriggerChk looks for T_BKSUBL, T_BANPDT, T_JGSUBL, T_BKMECH, T_BJUMUN, T_BKRETN in USER_OBJECTS; MariaDB has one
 -- event per trigger, so T_X is the INSERT trigger and T_X_U / T_X_D the UPDATE / DELETE ones.
@@ -87,11 +88,14 @@ BEGIN
 END;
 //
 
--- Sales (BKMECH) lower the stock of their warehouse and keep their slip's shipped totals (CHULMT.B_QTY/B_AMT).
+-- Sales (BKMECH) lower the stock of their warehouse and keep their slip's totals (CHULMT).
 CREATE OR REPLACE TRIGGER T_BKMECH AFTER INSERT ON BKMECH FOR EACH ROW
 BEGIN
   P_BKSBJG_ADD(:NEW.TAX_NO, :NEW.BK_CD, :NEW.JG_GB, :NEW.LOC_CD, -:NEW.B_QTY, :NEW.SUBL_DATE, 'O');
-  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) + NVL(:NEW.B_QTY, 0), B_AMT = NVL(B_AMT, 0) + NVL(:NEW.B_AMT, 0)
+  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) + NVL(:NEW.B_QTY, 0), B_AMT = NVL(B_AMT, 0) + NVL(:NEW.B_AMT, 0),
+                    JU_QTY = NVL(JU_QTY, 0) + DECODE(:NEW.JG_GB, '00', NVL(:NEW.JU_QTY, 0), 0),
+                    JU_AMT = NVL(JU_AMT, 0) + DECODE(:NEW.JG_GB, '00', NVL(:NEW.JU_AMT, 0), 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) + DECODE(:NEW.JG_GB, '00', 1, 0)
    WHERE SUBL_DATE = :NEW.SUBL_DATE AND TAX_NO = :NEW.TAX_NO AND SUBL_NO = :NEW.SUBL_NO;
 END;
 //
@@ -99,16 +103,25 @@ CREATE OR REPLACE TRIGGER T_BKMECH_U AFTER UPDATE ON BKMECH FOR EACH ROW
 BEGIN
   P_BKSBJG_ADD(:OLD.TAX_NO, :OLD.BK_CD, :OLD.JG_GB, :OLD.LOC_CD, :OLD.B_QTY, :OLD.SUBL_DATE, '');
   P_BKSBJG_ADD(:NEW.TAX_NO, :NEW.BK_CD, :NEW.JG_GB, :NEW.LOC_CD, -:NEW.B_QTY, :NEW.SUBL_DATE, 'O');
-  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) - NVL(:OLD.B_QTY, 0), B_AMT = NVL(B_AMT, 0) - NVL(:OLD.B_AMT, 0)
+  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) - NVL(:OLD.B_QTY, 0), B_AMT = NVL(B_AMT, 0) - NVL(:OLD.B_AMT, 0),
+                    JU_QTY = NVL(JU_QTY, 0) - DECODE(:OLD.JG_GB, '00', NVL(:OLD.JU_QTY, 0), 0),
+                    JU_AMT = NVL(JU_AMT, 0) - DECODE(:OLD.JG_GB, '00', NVL(:OLD.JU_AMT, 0), 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) - DECODE(:OLD.JG_GB, '00', 1, 0)
    WHERE SUBL_DATE = :OLD.SUBL_DATE AND TAX_NO = :OLD.TAX_NO AND SUBL_NO = :OLD.SUBL_NO;
-  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) + NVL(:NEW.B_QTY, 0), B_AMT = NVL(B_AMT, 0) + NVL(:NEW.B_AMT, 0)
+  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) + NVL(:NEW.B_QTY, 0), B_AMT = NVL(B_AMT, 0) + NVL(:NEW.B_AMT, 0),
+                    JU_QTY = NVL(JU_QTY, 0) + DECODE(:NEW.JG_GB, '00', NVL(:NEW.JU_QTY, 0), 0),
+                    JU_AMT = NVL(JU_AMT, 0) + DECODE(:NEW.JG_GB, '00', NVL(:NEW.JU_AMT, 0), 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) + DECODE(:NEW.JG_GB, '00', 1, 0)
    WHERE SUBL_DATE = :NEW.SUBL_DATE AND TAX_NO = :NEW.TAX_NO AND SUBL_NO = :NEW.SUBL_NO;
 END;
 //
 CREATE OR REPLACE TRIGGER T_BKMECH_D AFTER DELETE ON BKMECH FOR EACH ROW
 BEGIN
   P_BKSBJG_ADD(:OLD.TAX_NO, :OLD.BK_CD, :OLD.JG_GB, :OLD.LOC_CD, :OLD.B_QTY, :OLD.SUBL_DATE, '');
-  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) - NVL(:OLD.B_QTY, 0), B_AMT = NVL(B_AMT, 0) - NVL(:OLD.B_AMT, 0)
+  UPDATE CHULMT SET B_QTY = NVL(B_QTY, 0) - NVL(:OLD.B_QTY, 0), B_AMT = NVL(B_AMT, 0) - NVL(:OLD.B_AMT, 0),
+                    JU_QTY = NVL(JU_QTY, 0) - DECODE(:OLD.JG_GB, '00', NVL(:OLD.JU_QTY, 0), 0),
+                    JU_AMT = NVL(JU_AMT, 0) - DECODE(:OLD.JG_GB, '00', NVL(:OLD.JU_AMT, 0), 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) - DECODE(:OLD.JG_GB, '00', 1, 0)
    WHERE SUBL_DATE = :OLD.SUBL_DATE AND TAX_NO = :OLD.TAX_NO AND SUBL_NO = :OLD.SUBL_NO;
 END;
 //
@@ -170,14 +183,15 @@ END;
 //
 
 -- Orders (BJUMUN) of the logistics warehouse keep the ordered copies not yet shipped (BOOKCD.MEDG_QTY); every order
--- line keeps its slip's ordered and accepted totals (CHULMT.OD_QTY/OD_AMT, JU_QTY/JU_AMT).
+-- line keeps its slip's totals (CHULMT).
 CREATE OR REPLACE TRIGGER T_BJUMUN AFTER INSERT ON BJUMUN FOR EACH ROW
 BEGIN
   IF NVL(:NEW.JG_GB, '10') = '10' THEN
     UPDATE BOOKCD SET MEDG_QTY = NVL(MEDG_QTY, 0) + NVL(:NEW.JU_QTY, 0) WHERE TAX_NO = :NEW.TAX_NO AND BK_CD = :NEW.BK_CD;
   END IF;
   UPDATE CHULMT SET OD_QTY = NVL(OD_QTY, 0) + NVL(:NEW.OD_QTY, 0), OD_AMT = NVL(OD_AMT, 0) + NVL(:NEW.OD_AMT, 0),
-                    JU_QTY = NVL(JU_QTY, 0) + NVL(:NEW.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) + NVL(:NEW.JU_AMT, 0)
+                    JU_QTY = NVL(JU_QTY, 0) + NVL(:NEW.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) + NVL(:NEW.JU_AMT, 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) + 1
    WHERE SUBL_DATE = :NEW.SUBL_DATE AND TAX_NO = :NEW.TAX_NO AND SUBL_NO = :NEW.SUBL_NO;
 END;
 //
@@ -190,10 +204,12 @@ BEGIN
     UPDATE BOOKCD SET MEDG_QTY = NVL(MEDG_QTY, 0) + NVL(:NEW.JU_QTY, 0) WHERE TAX_NO = :NEW.TAX_NO AND BK_CD = :NEW.BK_CD;
   END IF;
   UPDATE CHULMT SET OD_QTY = NVL(OD_QTY, 0) - NVL(:OLD.OD_QTY, 0), OD_AMT = NVL(OD_AMT, 0) - NVL(:OLD.OD_AMT, 0),
-                    JU_QTY = NVL(JU_QTY, 0) - NVL(:OLD.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) - NVL(:OLD.JU_AMT, 0)
+                    JU_QTY = NVL(JU_QTY, 0) - NVL(:OLD.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) - NVL(:OLD.JU_AMT, 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) - 1
    WHERE SUBL_DATE = :OLD.SUBL_DATE AND TAX_NO = :OLD.TAX_NO AND SUBL_NO = :OLD.SUBL_NO;
   UPDATE CHULMT SET OD_QTY = NVL(OD_QTY, 0) + NVL(:NEW.OD_QTY, 0), OD_AMT = NVL(OD_AMT, 0) + NVL(:NEW.OD_AMT, 0),
-                    JU_QTY = NVL(JU_QTY, 0) + NVL(:NEW.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) + NVL(:NEW.JU_AMT, 0)
+                    JU_QTY = NVL(JU_QTY, 0) + NVL(:NEW.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) + NVL(:NEW.JU_AMT, 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) + 1
    WHERE SUBL_DATE = :NEW.SUBL_DATE AND TAX_NO = :NEW.TAX_NO AND SUBL_NO = :NEW.SUBL_NO;
 END;
 //
@@ -203,7 +219,8 @@ BEGIN
     UPDATE BOOKCD SET MEDG_QTY = NVL(MEDG_QTY, 0) - NVL(:OLD.JU_QTY, 0) WHERE TAX_NO = :OLD.TAX_NO AND BK_CD = :OLD.BK_CD;
   END IF;
   UPDATE CHULMT SET OD_QTY = NVL(OD_QTY, 0) - NVL(:OLD.OD_QTY, 0), OD_AMT = NVL(OD_AMT, 0) - NVL(:OLD.OD_AMT, 0),
-                    JU_QTY = NVL(JU_QTY, 0) - NVL(:OLD.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) - NVL(:OLD.JU_AMT, 0)
+                    JU_QTY = NVL(JU_QTY, 0) - NVL(:OLD.JU_QTY, 0), JU_AMT = NVL(JU_AMT, 0) - NVL(:OLD.JU_AMT, 0),
+                    JONG_QTY = NVL(JONG_QTY, 0) - 1
    WHERE SUBL_DATE = :OLD.SUBL_DATE AND TAX_NO = :OLD.TAX_NO AND SUBL_NO = :OLD.SUBL_NO;
 END;
 //

@@ -609,6 +609,38 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P121_SlipTotals_FollowTheLinesAddedChangedAndDeleted()
+        {
+            var f = P121WithLine("교보문고", "B0001", 4);
+            string sublNo = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
+            var gv = TestEnv.Field<GridView>(f, "gv_P121");
+            gv.FocusedRowHandle = GridControl.NewItemRowHandle;
+            gv.FocusedColumn = TestEnv.Field<GridColumn>(f, "colBK_NM");
+            gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colBK_NM"), "B0002");
+            Run(() => TestEnv.Call(f, "gv_P121_KeyDown", gv, new KeyEventArgs(Keys.Return)));
+            Run(() => gv.UpdateCurrentRow());
+            Func<string, int> row = bk => Enumerable.Range(0, gv.DataRowCount).Single(i => gv.GetRowCellValue(i, "BK_CD").ToString() == bk);
+            gv.FocusedRowHandle = row("B0001");
+            gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colOD_QTY"), 3);
+            Run(() => gv.UpdateCurrentRow());
+            gv.FocusedRowHandle = row("B0002");
+            Run(() => TestEnv.Call(f, "rpbtn_Delete_ButtonClick", gv, null));
+
+            string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print");
+            var before = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir).ToList() : new List<string>();
+            Click(f, "btn_Print_Click");
+            Assert.Contains("합계 부수: 3  금액: 29250", System.IO.File.ReadAllText(System.IO.Directory.GetFiles(dir).Except(before).Single()));
+            string totals = null;
+            LoadSlip(f, sublNo, sub =>
+            {
+                var sgv = TestEnv.Field<GridView>(sub, "gv_P121Sub");
+                totals = sgv.GetFocusedRowCellValue("JU_QTY") + ":" + sgv.GetFocusedRowCellValue("JU_AMT");
+            });
+            Assert.Equal("3:29250", totals);
+            f.Close();
+        }
+
+        [Fact]
         public void P121Mst_ChangeStore_UpdatesSlipHeaderAndLines()
         {
             var f = P121WithLine("교보문고", "B0001", 1);

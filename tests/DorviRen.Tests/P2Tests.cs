@@ -198,6 +198,41 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P211SlipTotalsFollowTheLinesOnTheSlipSearchAndTheStatement()
+        {
+            var f = Open("P211");
+            Store(f, "교보문고 광화문점");
+            EnterLine(f, "B0001", 3);
+            EnterLine(f, "B0002", 1);
+            string no = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text, today = DateTime.Today.ToString("yyyyMMdd");
+            var gv = TestEnv.Field<GridView>(f, "gv_P211");
+            gv.FocusedRowHandle = 0;
+            gv.SetFocusedRowCellValue("B_QTY", 2);
+            Run(() => gv.UpdateCurrentRow());
+            gv.FocusedRowHandle = 1;
+            Run(() => TestEnv.Call(f, "rpbtn_Delete_ButtonClick", f, null), DialogResult.Yes);
+            f.Close();
+
+            f = Open("P211");
+            string totals = null;
+            Click(f, "btn_LoadJumun_Click", popup: p =>
+            {
+                TestEnv.Click(p, "btn_Search_Click");
+                var sgv = TestEnv.Field<GridView>(p, "gv_C303Sub");
+                sgv.FocusedRowHandle = Enumerable.Range(0, sgv.RowCount).First(r => sgv.GetRowCellValue(r, "SUBL_NO").ToString() == no);
+                totals = sgv.GetFocusedRowCellValue("B_QTY") + ":" + sgv.GetFocusedRowCellValue("B_AMT");
+                TestEnv.Call(p, "SelectRow");
+            });
+            Assert.Equal("2:19500", totals);
+            var since = PrintFiles();
+            Click(f, "btn_Print_Click", DialogResult.Yes);
+            Assert.Contains("합계 부수: 2  금액: 19500", System.IO.File.ReadAllText(PrintFiles().Except(since).Single()));
+            Manager.DB.ExecuteQry("DELETE FROM BKMECH WHERE TAX_NO = '1001' AND SUBL_DATE = '" + today + "' AND SUBL_NO = " + no, out _);
+            Manager.DB.ExecuteQry("DELETE FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '" + today + "' AND SUBL_NO = " + no, out _);
+            f.Close();
+        }
+
+        [Fact]
         public void P211EditsTheSlipHeaderAndCopiesTheSlip()
         {
             var f = LoadP211("20250804", "2004");

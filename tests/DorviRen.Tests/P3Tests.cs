@@ -395,6 +395,54 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P323ListsANewReturnSlipWithTheTotalsOfItsLines()
+        {
+            var f = Open("P321");
+            Date(f, "txt_SublDate", "20250619");
+            Date(f, "txt_TaxDate", "20250619");
+            Store(f, "100002", "영풍문고 종로점");
+            EnterLine(f, "gv_1", "B0001", 4);
+            EnterLine(f, "gv_1", "B0002", 1);
+            string no = TestEnv.Field<TextEdit>(f, "txt_SublNo").Text;
+            var gv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv_1");
+            gv.FocusedRowHandle = 0;
+            gv.SetFocusedRowCellValue("B_QTY", 3);
+            Run(() => gv.UpdateCurrentRow());
+            gv.FocusedRowHandle = 1;
+            Run(() => TestEnv.Call(f, "ItemButtonEdit_BtnDel_ButtonClick", f, null), DialogResult.Yes);
+
+            var p = Open("P323");
+            Date(p, "txt_SublDate1", "20250619");
+            Date(p, "txt_SublDate2", "20250619");
+            Click(p, "btn_Search_Click");
+            Assert.Equal(new[] { no + "|3|29250" }, Grid(p, "gc_1").Rows.Cast<DataRow>().Select(r => r["SUBL_NO"] + "|" + r["B_QTY"] + "|" + r["B_AMT"]));
+            p.Close();
+            Click(f, "btn_Delete_Click", DialogResult.Yes);
+            f.Close();
+        }
+
+        [Fact]
+        public void P314EditsAndDeletesARequestItSaved()
+        {
+            var f = Open("P314");
+            Tab(f, 0);
+            Date(f, "txt_SublDate1", Today);
+            Set(f, "lue_JgGb1", "20");
+            Book(f, "txt_BkNm1", "B0003");
+            Set(f, "txt_BQty1", 2);
+            Click(f, "btn_Save_Click");
+            Click(f, "btn_Search_Click");
+            Run(() => TestEnv.Click(f, "gc_1_Enter"));
+            Set(f, "txt_BQty1", 4);
+            Assert.Contains("수정하시겠습니까?", Click(f, "btn_Save_Click", DialogResult.Yes));
+            Assert.Equal("4", Db("SELECT B_QTY FROM PEGASK WHERE TAX_NO = '1001' AND SUBL_DATE = '" + Today + "' AND BK_CD = 'B0003'").Rows[0][0].ToString());
+            Run(() => TestEnv.Click(f, "gc_1_Enter"));
+            Assert.Contains("삭제하시겠습니까?", Click(f, "btn_Delete_Click", DialogResult.Yes));
+            Assert.Empty(Db("SELECT 1 FROM PEGASK WHERE TAX_NO = '1001' AND SUBL_DATE = '" + Today + "'").Rows);
+            f.Close();
+        }
+
+        [Fact]
         public void P32ATakesPastedReturnsIntoTheReturnWarehouseInOneGo()
         {
             var f = Open("P32A");

@@ -4,15 +4,15 @@
 -- (P211 slip search, statement). The stock they moved is taken back out by 99_stock.sql; the slips' totals are
 -- what the triggers add up from their lines.
 INSERT INTO CHULMT (TAX_NO, SUBL_DATE, SUBL_NO, ORDER_NO, SUBL_GB, METAX_NO, ME_GB, BESONG_GB, BESONG_CD, CHK_GB, JG_GB,
-                    JISI_NO, INVOICE, JONG_QTY, DUNG_QTY, BOX_QTY, AREA_GB,
+                    JISI_NO, INVOICE, DUNG_QTY, BOX_QTY, AREA_GB,
                     MECUST_NM2, TEL_NO, ADDR1, ADDR2, PM_REMK, INS_EMP, INS_DATE) VALUES
-  ('1001', '20250801', 2001, '2001', '51', '100001', '01', '11', '111', '4', '10', '11', NULL, 2,
+  ('1001', '20250801', 2001, '2001', '51', '100001', '01', '11', '111', '4', '10', '11', NULL,
    1, 1, '1', NULL, NULL, NULL, NULL, '8월 정기 주문', 'P1001', '20250801090000'),
-  ('1001', '20250802', 2002, '2002', '51', '100003', '02', '21', '211', '4', '10', '12', '1234-5678-9012', 1,
+  ('1001', '20250802', 2002, '2002', '51', '100003', '02', '21', '211', '4', '10', '12', '1234-5678-9012',
    2, 2, '2', '예스 물류센터', '031-000-0003', '경기도 파주시 문발로 1', '2층', NULL, 'P1001', '20250802090000'),
-  ('1001', '20250803', 2003, '2003', '51', '100002', '01', '11', '111', '0', '10', NULL, NULL, 1,
+  ('1001', '20250803', 2003, '2003', '51', '100002', '01', '11', '111', '0', '10', NULL, NULL,
    0, 0, '1', NULL, NULL, NULL, NULL, NULL, 'P1001', '20250803090000'),
-  ('1001', '20250804', 2004, '2004', '51', '100002', '01', '11', '111', '3', '00', NULL, NULL, 1,
+  ('1001', '20250804', 2004, '2004', '51', '100002', '01', '11', '111', '3', '00', NULL, NULL,
    0, 0, '1', NULL, NULL, NULL, NULL, '본사 직매출', 'P1001', '20250804090000');
 
 INSERT INTO BJUMUN (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, METAX_NO, BK_CD, JG_GB, OUT_DANGA, OUT_RATE, OD_QTY, OD_AMT, JU_QTY,
