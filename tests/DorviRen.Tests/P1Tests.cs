@@ -442,15 +442,22 @@ namespace DorviRen.Tests
             var f = Open("P121");
             TestEnv.Field<TextEdit>(f, "txt_MecustNm").Text = store;
             Key(f, "txt_MecustNm", Keys.Enter);
-            var gv = TestEnv.Field<GridView>(f, "gv_P121");
-            gv.FocusedRowHandle = GridControl.NewItemRowHandle;
-            gv.FocusedColumn = TestEnv.Field<GridColumn>(f, "colBK_NM");
-            gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colBK_NM"), book);
-            var texts = Run(() => TestEnv.Call(f, "gv_P121_KeyDown", gv, new KeyEventArgs(Keys.Return)));
+            var gv = P121Book(f, book, out var texts);
             Assert.Empty(texts);
             gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colOD_QTY"), qty);
             texts = Run(() => gv.UpdateCurrentRow());
             return f;
+        }
+
+        /// <summary>Types a book into P121's new row and presses Enter, as the user enters a line.</summary>
+        static GridView P121Book(XtraForm f, string book, out List<string> texts)
+        {
+            var gv = TestEnv.Field<GridView>(f, "gv_P121");
+            gv.FocusedRowHandle = GridControl.NewItemRowHandle;
+            gv.FocusedColumn = TestEnv.Field<GridColumn>(f, "colBK_NM");
+            gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colBK_NM"), book);
+            texts = Run(() => TestEnv.Call(f, "gv_P121_KeyDown", gv, new KeyEventArgs(Keys.Return)));
+            return gv;
         }
 
         [Fact]
@@ -613,11 +620,7 @@ namespace DorviRen.Tests
         {
             var f = P121WithLine("교보문고", "B0001", 4);
             string sublNo = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
-            var gv = TestEnv.Field<GridView>(f, "gv_P121");
-            gv.FocusedRowHandle = GridControl.NewItemRowHandle;
-            gv.FocusedColumn = TestEnv.Field<GridColumn>(f, "colBK_NM");
-            gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colBK_NM"), "B0002");
-            Run(() => TestEnv.Call(f, "gv_P121_KeyDown", gv, new KeyEventArgs(Keys.Return)));
+            var gv = P121Book(f, "B0002", out _);
             Run(() => gv.UpdateCurrentRow());
             Func<string, int> row = bk => Enumerable.Range(0, gv.DataRowCount).Single(i => gv.GetRowCellValue(i, "BK_CD").ToString() == bk);
             gv.FocusedRowHandle = row("B0001");
@@ -724,11 +727,7 @@ namespace DorviRen.Tests
         {
             var f = P121WithLine("교보문고", "B0001", 1);
             string sublNo = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
-            var gv = TestEnv.Field<GridView>(f, "gv_P121");
-            gv.FocusedRowHandle = GridControl.NewItemRowHandle;
-            gv.FocusedColumn = TestEnv.Field<GridColumn>(f, "colBK_NM");
-            gv.SetFocusedRowCellValue(TestEnv.Field<GridColumn>(f, "colBK_NM"), "B0002");
-            Run(() => TestEnv.Call(f, "gv_P121_KeyDown", gv, new KeyEventArgs(Keys.Return)));
+            var gv = P121Book(f, "B0002", out _);
             Run(() => gv.UpdateCurrentRow());
             Assert.Equal(2, Db("SELECT 1 FROM BJUMUN WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo).Rows.Count);
 
