@@ -497,6 +497,29 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void OwnCodes_ANewCodeTypedIntoTheNewRowIsListedOnce()
+        {
+            Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
+            var f = Open("P018");
+            var items = F<GridView>(f, "gvP018ComMst");
+            int sr = Enumerable.Range(0, items.DataRowCount).First(i => (string)items.GetRowCellValue(i, "FLD_ID") == "sr_cd");
+            Run(() => { items.FocusedRowHandle = -1; items.FocusedRowHandle = sr; });
+            var own = F<GridView>(f, "gvP018PubDtl");
+            int before = own.DataRowCount;
+            Run(() =>
+            {
+                own.FocusedRowHandle = GridControl.NewItemRowHandle;
+                own.SetFocusedRowCellValue("FLD_CODE", "12");
+                own.SetFocusedRowCellValue("FLD_NAME", "전집");
+                own.UpdateCurrentRow();
+            });
+            Assert.Equal("1", Db("SELECT COUNT(*) FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE = '12'"));
+            Assert.Equal(before + 1, own.DataRowCount);
+            Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
+            f.Close();
+        }
+
         static List<string> Click2(object form, string handler) => Run(() => TestEnv.Call(form, handler, form, null));
 
         // ---- P019 company info ----

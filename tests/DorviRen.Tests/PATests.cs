@@ -222,6 +222,9 @@ namespace DorviRen.Tests
             Master(f, "20250816", "2", "대한제책");
             Assert.Contains("입고수량 0 불가", EnterLine(f, "B0002", 0));
             Assert.Equal(1m, Db("SELECT B_QTY FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250816'").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0])).Single());
+            // the refused edit of the saved line is undone in the grid and its footer
+            Assert.Equal(1m, Convert.ToDecimal(gv.GetRowCellValue(0, "B_QTY")));
+            Assert.Equal(1m, Convert.ToDecimal(gv.Columns["B_QTY"].SummaryItem.SummaryValue));
             Exec("DELETE FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250816'");
             Run(() => TestEnv.Click(f, "btn_Clear_Click"));
             Assert.Contains("먼저 마스터수정할 전표를 조화하세요.", Click(f, "btn_UpdMst_Click"));

@@ -29,6 +29,8 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly List<object> rows = new List<object>();
         object newRow;                         // the row being added (a detached DataRow or a new list item)
         bool dataDirty, rowModified, validatingRow;
+        int listResets;                        // reloads of the list (Reset), to tell a new row whose list was reloaded while it was validated
+        object editRow; object[] editValues;   // the focused saved row and its values when its edit began
         readonly Dictionary<object, Dictionary<GridColumn, object>> unbound = new Dictionary<object, Dictionary<GridColumn, object>>();
         readonly HashSet<object> selected = new HashSet<object>();
         int focusedRowHandle = GridControl.InvalidRowHandle;
@@ -211,6 +213,8 @@ namespace DevExpress.XtraGrid.Views.Base
                         return;
                     }
                     break;
+                case ListChangedType.Reset:
+                    listResets++; break;
                 case ListChangedType.PropertyDescriptorAdded:
                 case ListChangedType.PropertyDescriptorChanged:
                 case ListChangedType.PropertyDescriptorDeleted:
@@ -219,7 +223,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             DataChanged();
         }
-        void List_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) { DataChanged(); }
+        void List_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e) { if (e.Action == NotifyCollectionChangedAction.Reset) listResets++; DataChanged(); }
 
         void DataChanged()
         {
@@ -425,6 +429,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowHandle == GridControl.NewItemRowHandle && newRow == null) BeginNewRow();
             var row = GetRow(rowHandle);
             if (row == null) return;
+            if (rowHandle == focusedRowHandle && !rowModified && IsDataRow(rowHandle))
+            {
+                editRow = RowKey(row);
+                editValues = editRow is DataRow edr ? edr.ItemArray : props?.Cast<PropertyDescriptor>().Select(p => p.GetValue(editRow)).ToArray();
+            }
             SetValue(row, field, column, value);
             if (rowHandle == focusedRowHandle) rowModified = true;
             summariesDirty = true;
@@ -569,19 +578,39 @@ namespace DevExpress.XtraGrid.Views.Base
         bool ValidateRowCore(int rowHandle)
         {
             var e = new ValidateRowEventArgs(rowHandle, GetRow(rowHandle));
+            var key = RowKey(e.Row);
             ValidateRow?.Invoke(this, e);
             if (e.Valid) return true;
             var ie = new InvalidRowExceptionEventArgs(e.ErrorText, "오류", rowHandle, GetRow(rowHandle));
             InvalidRowException?.Invoke(this, ie);
             switch (ie.ExceptionMode)
             {
-                case ExceptionMode.Ignore: if (rowHandle == GridControl.NewItemRowHandle) DeleteRow(rowHandle); return true;   // a new row's changes are discarded
+                case ExceptionMode.Ignore:   // the row's changes are discarded
+                    if (rowHandle == GridControl.NewItemRowHandle) DeleteRow(rowHandle);
+                    else if (editValues != null && Equals(editRow, key)) RestoreEditValues();
+                    return true;
                 case ExceptionMode.NoAction: return false;
                 case ExceptionMode.ThrowException: throw new WarningException(ie.ErrorText);
                 default:
                     MessageBox.Show(ie.ErrorText, ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
             }
+        }
+
+        /// <summary>Gives the edited saved row back the values it had when its edit began (unless it was deleted meanwhile).</summary>
+        void RestoreEditValues()
+        {
+            if (editRow is DataRow dr)
+            {
+                if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached)
+                    for (int i = 0; i < editValues.Length && i < dr.Table.Columns.Count; i++)
+                        if (!dr.Table.Columns[i].ReadOnly && !Equals(dr[i], editValues[i])) dr[i] = editValues[i];
+            }
+            else if (list != null && list.Contains(editRow))
+                for (int i = 0; i < editValues.Length; i++)
+                    if (!props[i].IsReadOnly) props[i].SetValue(editRow, editValues[i]);
+            editRow = null; editValues = null;
+            summariesDirty = true; Invalidate();
         }
 
         public void MoveFirst() { if (rows.Count > 0) SetFocusedRowHandle(0); }
@@ -626,8 +655,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var row = newRow;
             if (row == null) return true;
+            int resets = listResets;
             if (!RunValidateRow(GridControl.NewItemRowHandle)) return false;
             if (newRow != row) return true;    // deleted while it was validated
+            if (listResets != resets) { DeleteRow(GridControl.NewItemRowHandle); return true; }   // its list was reloaded while it was validated
             newRow = null; rowModified = false;
             int before = rows.Count;
             if (row is DataRow dr) dr.Table.Rows.Add(dr);
