@@ -283,6 +283,25 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P418OpensOctober2026WithTheStockSeptemberClosedWith()
+        {
+            var f = Open("P418");
+            Date(f, "txt_SublDate1", "20261001");
+            Date(f, "txt_SublDate2", "20261031");
+            Click(f, "btn_Search_Click");
+            var closed = Db("SELECT BK_CD, JG_GB, JG_QTY FROM BOOKMM WHERE TAX_NO = '1001' AND SUBL_YYMM = '202609'").Rows.Cast<DataRow>().ToList();
+            Assert.Contains(closed, r => r["BK_CD"].ToString() == "B0001");
+            foreach (var r in closed)
+            {
+                string col = r["JG_GB"].ToString() == "00" ? "Z_IW_QTY" : r["JG_GB"].ToString() == "10" ? "J_IW_QTY" : "B_IW_QTY";
+                decimal opening = N(Row(Grid(f, "gc_1"), "BK_CD", r["BK_CD"].ToString()), col);
+                Assert.Equal(r["BK_CD"] + " " + col + " " + N(r, "JG_QTY"), r["BK_CD"] + " " + col + " " + opening);
+                Assert.True(opening >= 0, r["BK_CD"] + " " + col + " " + opening);
+            }
+            f.Close();
+        }
+
+        [Fact]
         public void P418LimeSearchesOneGrid()
         {
             var f = Open("P418_LIME");

@@ -26,16 +26,35 @@ INSERT INTO BOOKCD (TAX_NO, BK_CD, BK_NM, SUBJECT, WRITER, BAR_CD, OUT_DANGA, BK
    '1', '1', 'N', 'N', '20250501', '20250501', '20250501', '48', '국배판', 50,
    70, 65, 75, 70, 0, 55, 'P010103', 500, 0, 480, 20, 0, 'P1001', '20250101000000');
 
--- Current stock per warehouse (00 head office, 10 logistics good stock, 20 returns).
+-- Current stock per warehouse (00 head office, at the login's ploc_cd where P311 receives it and P313/P314 look
+-- for it; 10 logistics good stock, 20 returns).
 INSERT INTO BKSBJG (TAX_NO, BK_CD, JG_GB, LOC_CD, JG_QTY, PJG_QTY, CHUL_QTY, OUT_DANGA) VALUES
-  ('1001', 'B0001', '00', 'P010101', 200, 200, 0, 15000),
+  ('1001', 'B0001', '00', 'Z000000', 200, 200, 0, 15000),
   ('1001', 'B0001', '10', 'P010101', 900, 900, 0, 15000),
   ('1001', 'B0001', '20', 'R000000', 100, 100, 0, 15000),
-  ('1001', 'B0002', '00', 'P010102', 100, 100, 0, 18000),
+  ('1001', 'B0002', '00', 'Z000000', 100, 100, 0, 18000),
   ('1001', 'B0002', '10', 'P010102', 650, 650, 0, 18000),
   ('1001', 'B0002', '20', 'R000000', 50, 50, 0, 18000),
   ('1001', 'B0003', '10', 'P010103', 480, 480, 0, 12000),
   ('1001', 'B0003', '20', 'R000000', 20, 20, 0, 12000);
+
+-- The history behind that stock (demo/99_stock.sql takes back what the stock triggers add), so that it adds up:
+-- the first receipts in January 2024, before the books' first movements, into head office (P311) and logistics
+-- (P318), copies moved from there to return stock (P328 lists such moves), and head office's stocktaking at the end of 2025 (P313).
+INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA, IPGO_CD, JCUST_NM,
+                    EMP_NO, PM_REMK, INS_EMP, INS_DATE) VALUES
+  ('1001', '20240102', 1, 1, '11', 'B0001', '00', 'Z000000', 182, 15000, '01', '파주제본소', '1001', '초판 입고', 'P1001', '20240102090000'),
+  ('1001', '20240102', 2, 1, '11', 'B0001', '10', 'P000000', 1062, 15000, '01', '파주제본소', '1001', '초판 입고', 'P1001', '20240102090000'),
+  ('1001', '20240102', 2, 2, '11', 'B0002', '10', 'P000000', 707, 18000, '01', '파주제본소', '1001', '초판 입고', 'P1001', '20240102090000'),
+  ('1001', '20240102', 2, 3, '11', 'B0003', '10', 'P000000', 372, 12000, '01', '파주제본소', '1001', '초판 입고', 'P1001', '20240102090000');
+INSERT INTO BKMOVE (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_GB, MOVE_GB, BK_CD, JG_GB1, JG_GB2, B_QTY, OUT_DANGA) VALUES
+  ('1001', '20240102', 1, '32', '11', 'B0001', '10', '20', 95, 15000),
+  ('1001', '20240102', 2, '32', '11', 'B0002', '10', '20', 48, 18000),
+  ('1001', '20240102', 3, '32', '11', 'B0003', '10', '20', 18, 12000);
+INSERT INTO JGSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, JG_GB, LOC_CD, BK_CD, OUT_DANGA, B_QTY, CHG_GB, PM_REMK,
+                    INS_EMP, INS_DATE, UPD_EMP, UPD_DATE) VALUES
+  ('1001', '20251231', 1, 1, '72', '00', 'Z000000', 'B0002', 18000, -28, '1', '연말 실사', 'P1001', '20251231090000', 'P1001', '20251231090000'),
+  ('1001', '20251231', 2, 1, '72', '00', 'Z000000', 'B0003', 12000, -50, '1', '연말 실사', 'P1001', '20251231090000', 'P1001', '20251231090000');
 
 -- Bookstores (logistics master CUSTME) and the publisher's trading link to them (CUSTCL),
 -- plus an author (CUST_GB '31').

@@ -4,9 +4,6 @@
 -- warehouse (P321/P32A/P322/P323) with a receipt (NOSTAY),
 -- a sent-back return (P325), a set job (P326), a stocktaking slip (P327), a shipment history line
 -- (P321_Bkhist) and a closed month (January 2025) that the entry screens refuse.
--- Head-office stock (JG_GB '00') sits at the location of the login's ploc_cd, where P311 receives it and
--- P313/P314 look for it.
-UPDATE BKSBJG SET LOC_CD = 'Z000000' WHERE TAX_NO = '1001' AND JG_GB = '00';
 
 INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA, IPGO_CD, JCUST_NM,
                     EMP_NO, PM_REMK, INS_EMP, INS_DATE) VALUES

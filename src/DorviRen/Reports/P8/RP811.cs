@@ -126,7 +126,7 @@ namespace DorviRen.Reports.P8
                 for (int k = 1; k <= 3; k++)
                 {
                     string field = k == 3 ? amount : Column(bill, charges[i, k]);
-                    if (field != null) footer.Controls.Add(Label("[" + field + "]", 100 + k * 130, y, 120, 18, "{0:N0}"));
+                    if (field != null) footer.Controls.Add(Label("[" + field + "]", 100 + k * 130, y, 120, 18, k == 1 ? "{0:#,0.##}" : "{0:N0}"));
                 }
                 y += 20;
             }
