@@ -445,14 +445,21 @@ namespace DorviRen.Tests
 
         // ---- P018 the publisher's own codes ----
 
-        [Fact]
-        public void OwnCodes_AddSampleRefuseDuplicateAndDelete()
+        /// <summary>Opens P018 with the item "sr_cd" (series) focused, its samples and own codes listed.</summary>
+        static XtraForm OpenOwnCodesOfSeries()
         {
-            Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
             var f = Open("P018");
             var items = F<GridView>(f, "gvP018ComMst");
             int sr = Enumerable.Range(0, items.DataRowCount).First(i => (string)items.GetRowCellValue(i, "FLD_ID") == "sr_cd");
             Run(() => { items.FocusedRowHandle = -1; items.FocusedRowHandle = sr; });
+            return f;
+        }
+
+        [Fact]
+        public void OwnCodes_AddSampleRefuseDuplicateAndDelete()
+        {
+            Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
+            var f = OpenOwnCodesOfSeries();
             var samples = F<GridView>(f, "gvP018ComDtl");
             var own = F<GridView>(f, "gvP018PubDtl");
             Assert.Equal(2, samples.DataRowCount);
@@ -483,10 +490,7 @@ namespace DorviRen.Tests
         {
             Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
             Exec("INSERT INTO GNCODEPUB (TAX_NO, FLD_ID, FLD_CODE, FLD_NAME) VALUES ('1001', 'sr_cd', '11', '단행본')");
-            var f = Open("P018");
-            var items = F<GridView>(f, "gvP018ComMst");
-            int sr = Enumerable.Range(0, items.DataRowCount).First(i => (string)items.GetRowCellValue(i, "FLD_ID") == "sr_cd");
-            Run(() => { items.FocusedRowHandle = -1; items.FocusedRowHandle = sr; });
+            var f = OpenOwnCodesOfSeries();
             var own = F<GridView>(f, "gvP018PubDtl");
             int row = Enumerable.Range(0, own.DataRowCount).First(i => (string)own.GetRowCellValue(i, "FLD_CODE") == "11");
             Run(() => own.FocusedRowHandle = row);
@@ -501,10 +505,7 @@ namespace DorviRen.Tests
         public void OwnCodes_ANewCodeTypedIntoTheNewRowIsListedOnce()
         {
             Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
-            var f = Open("P018");
-            var items = F<GridView>(f, "gvP018ComMst");
-            int sr = Enumerable.Range(0, items.DataRowCount).First(i => (string)items.GetRowCellValue(i, "FLD_ID") == "sr_cd");
-            Run(() => { items.FocusedRowHandle = -1; items.FocusedRowHandle = sr; });
+            var f = OpenOwnCodesOfSeries();
             var own = F<GridView>(f, "gvP018PubDtl");
             int before = own.DataRowCount;
             Run(() =>
