@@ -59,8 +59,9 @@ CREATE OR REPLACE VIEW V_SUBLJP_PUB AS
 -- P418, P418_LIME): J_* good stock (JG_GB '10'), B_* return stock ('20'), Z_* head office ('00').
 -- Receipts (BKSUBL), store returns (BANPDT), shipments (BKMECH; J_CHUL05 the gift part), disposal
 -- (JGSUBL '71', lowers), signed adjustment (JGSUBL '72'), transfers between warehouses (BKMOVE,
--- MOVE_GB '31'/'32'; into good stock, out of return stock), returns to the supplier (BKRETN, BACK_QTY),
--- set assembly (SETJOB: the set in, its parts SETCOD out, in good stock) and stock counts (PUBSIL).
+-- MOVE_GB '31'/'32'; into good stock, out of return stock), returns to the supplier (BKRETN, BACK_QTY, from
+-- any warehouse, as the stock triggers count them) and stock counts (PUBSIL). A set job (SETJOB) moves no stock:
+-- no trigger applies it to BKSBJG, so the set columns stay 0.
 CREATE OR REPLACE VIEW V_BKSBJG_PUB AS
   SELECT M.TAX_NO, M.SUBL_DATE, M.BK_CD, M.JG_GB, M.GB, M.SUBL_GB, M.RTN_GB, C.MECUST_NM,
          DECODE(M.JG_GB, '10', M.MEIP, 0) AS J_MEIP, DECODE(M.JG_GB, '10', M.MOVE31, 0) AS J_MOVE31,
@@ -70,7 +71,7 @@ CREATE OR REPLACE VIEW V_BKSBJG_PUB AS
          DECODE(M.JG_GB, '10', M.SETIN, 0) AS JSETIN_QTY, DECODE(M.JG_GB, '10', M.SETOUT, 0) AS JSETOUT_QTY,
          DECODE(M.JG_GB, '20', M.BAN, 0) AS B_BAN, DECODE(M.JG_GB, '20', -M.MOVE31, 0) AS B_MOVE31,
          DECODE(M.JG_GB, '20', -M.MOVE32, 0) AS B_MOVE32, DECODE(M.JG_GB, '20', M.SUBL71, 0) AS B_SUBL71,
-         DECODE(M.JG_GB, '20', M.SUBL72, 0) AS B_SUBL72, DECODE(M.JG_GB, '20', M.BACK, 0) AS BACK_QTY,
+         DECODE(M.JG_GB, '20', M.SUBL72, 0) AS B_SUBL72, M.BACK AS BACK_QTY,
          DECODE(M.JG_GB, '20', M.SETIN, 0) AS BSETIN_QTY, DECODE(M.JG_GB, '20', M.SETOUT, 0) AS BSETOUT_QTY,
          DECODE(M.JG_GB, '00', M.MEIP, 0) AS Z_MEIP, DECODE(M.JG_GB, '00', M.BAN, 0) AS Z_BAN,
          DECODE(M.JG_GB, '00', M.CHUL, 0) AS Z_CHUL, DECODE(M.JG_GB, '00', M.SUBL71, 0) AS Z_SUBL71,
@@ -102,13 +103,6 @@ CREATE OR REPLACE VIEW V_BKSBJG_PUB AS
       UNION ALL
       SELECT TAX_NO, SUBL_DATE, BK_CD, JG_GB, '반출', NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, B_QTY, 0, 0, 0
         FROM BKRETN
-      UNION ALL
-      SELECT TAX_NO, SUBL_DATE, BK_CD, '10', '세트입고', NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, B_QTY, 0, 0
-        FROM SETJOB
-      UNION ALL
-      SELECT A.TAX_NO, A.SUBL_DATE, S.BK_CD, '10', '세트출고', NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
-             A.B_QTY * NVL(S.ADD_QTY, 1), 0
-        FROM SETJOB A JOIN SETCOD S ON S.TAX_NO = A.TAX_NO AND S.SET_CD = A.BK_CD
       UNION ALL
       SELECT TAX_NO, SUBL_DATE, BK_CD, JG_GB, '실사', NULL, NULL, NULL, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, B_QTY
         FROM PUBSIL

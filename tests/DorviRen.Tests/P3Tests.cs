@@ -64,7 +64,7 @@ namespace DorviRen.Tests
         static Form Open(string pgmId)
         {
             TestEnv.Login();
-            var form = (Form)Activator.CreateInstance(Type.GetType("DorviRen.Forms.P3." + pgmId + ", DorviRen"));
+            var form = (Form)Activator.CreateInstance(Type.GetType("DorviRen.Forms." + pgmId.Substring(0, 2) + "." + pgmId + ", DorviRen"));
             Run(() => form.Show());
             return form;
         }
@@ -111,6 +111,37 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void P311ReceiptOfOctoberIsClosedByP619AndOpensNovemberInP418()
+        {
+            var f = Open("P311");
+            Date(f, "txt_SublDate", "20261020");
+            TestEnv.Field<TextEdit>(f, "txt_IpgoCd").Text = "01";
+            TestEnv.Field<TextEdit>(f, "txt_IpgoNm").Text = "파주제본소";
+            EnterLine(f, "gv_1", "B0003", 17);   // head office held no B0003 in September
+            try
+            {
+                var closing = Open("P619");
+                Date(closing, "txt_Yymm1", "20260901");
+                Date(closing, "txt_Yymm2", "20261001");
+                Assert.Contains("마감 처리 완료 !!", Click(closing, "btn_Magam_Click"));
+                closing.Close();
+                Assert.Equal("17|17", string.Join("|", Db("SELECT JG_QTY FROM BOOKMM WHERE TAX_NO = '1001' AND BK_CD = 'B0003' AND JG_GB = '00' AND SUBL_YYMM IN ('202610', '202611') ORDER BY SUBL_YYMM")
+                    .Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[0]).ToString("0"))));
+                var ledger = Open("P418");
+                Date(ledger, "txt_SublDate1", "20261101");
+                Date(ledger, "txt_SublDate2", "20261130");
+                Click(ledger, "btn_Search_Click");
+                Assert.Equal(17m, Convert.ToDecimal(Row(Grid(ledger, "gc_1"), "BK_CD", "B0003")["Z_IW_QTY"]));
+                ledger.Close();
+            }
+            finally
+            {
+                Click(f, "btn_Delete_Click", DialogResult.Yes);
+                Manager.DB.ExecuteQry("DELETE FROM BOOKMM WHERE TAX_NO = '1001' AND BK_CD = 'B0003' AND JG_GB = '00' AND SUBL_YYMM >= '202610'", out _);
+                f.Close();
+            }
+        }
 
         /// <summary>Types a book code into a book box and presses Enter, which looks the book up (its code, price, stock).</summary>
         static List<string> Book(object form, string box, string bkCd)

@@ -1,6 +1,6 @@
 -- Demo rows for the P4 inquiries: two books and two bookstores of their own (B4001, B4002, 400001, 400002)
 -- with movements in September 2025 (and September 2024 for the year-on-year screens, after their first
--- receipts in January 2024, so that their history adds up to the stated stock): receipts, a shipped
+-- receipts in January 2024 and their move to return stock, so that their history adds up to the stated stock): receipts, a shipped
 -- sales slip, a gift slip, a store return, a disposal ('71'), an adjustment ('72'), a transfer from return to
 -- good stock and the matching ledger rows (JPDATE 1300 sales, 1200 returns, 2101 collections, 2201 adjustment).
 -- The stock stated in BKSBJG is the stock after these movements (demo/99_stock.sql takes back what the stock
@@ -34,11 +34,9 @@ INSERT INTO CUSTCL (TAX_NO, METAX_NO, SALES_NO, ZONE_GB, OUT_RATE1, OUT_RATE2, O
 
 INSERT INTO BKSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA, B_AMT,
                     MEIP_CD, IPGO_CD, INS_EMP, INS_DATE) VALUES
-  ('1001', '20240102', 400, 1, '11', 'B4001', '10', 'P040101', 280, 10000, 2800000, '1', '01', 'P1001', '20240102090000'),
-  ('1001', '20240102', 400, 2, '11', 'B4001', '20', 'R000000', 20, 10000, 200000, '1', '01', 'P1001', '20240102090000'),
-  ('1001', '20240102', 400, 3, '11', 'B4001', '00', 'P040101', 50, 10000, 500000, '1', '01', 'P1001', '20240102090000'),
-  ('1001', '20240102', 400, 4, '11', 'B4002', '10', 'P040102', 58, 12000, 696000, '1', '01', 'P1001', '20240102090000'),
-  ('1001', '20240102', 400, 5, '11', 'B4002', '20', 'R000000', 5, 12000, 60000, '1', '01', 'P1001', '20240102090000'),
+  ('1001', '20240102', 400, 1, '11', 'B4001', '10', 'P040101', 300, 10000, 3000000, '1', '01', 'P1001', '20240102090000'),
+  ('1001', '20240102', 400, 2, '11', 'B4001', '00', 'P040101', 50, 10000, 500000, '1', '01', 'P1001', '20240102090000'),
+  ('1001', '20240102', 400, 3, '11', 'B4002', '10', 'P040102', 63, 12000, 756000, '1', '01', 'P1001', '20240102090000'),
   ('1001', '20250902', 401, 1, '11', 'B4001', '10', 'P040101', 300, 10000, 3000000, '1', '01', 'P1001', '20250902090000'),
   ('1001', '20250903', 402, 1, '16', 'B4002', '10', 'P040102', 100, 12000, 1200000, '1', '01', 'P1001', '20250903090000');
 
@@ -65,6 +63,8 @@ INSERT INTO JGSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB,
   ('1001', '20250925', 402, 1, '72', 'B4002', '10', 'P040102', -3, 12000, 'P1001', '20250925090000', '20250925090000');
 
 INSERT INTO BKMOVE (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_GB, MOVE_GB, BK_CD, JG_GB1, JG_GB2, B_QTY, OUT_DANGA) VALUES
+  ('1001', '20240102', 400, '32', '11', 'B4001', '10', '20', 20, 10000),
+  ('1001', '20240102', 401, '32', '11', 'B4002', '10', '20', 5, 12000),
   ('1001', '20250926', 401, '31', '31', 'B4001', '20', '10', 10, 10000);
 
 INSERT INTO JPDATE (TAX_NO, JP_DATE, SUBL_NO, METAX_NO, JP_ACCT, JP_AMT, JP_QTY, JP_DESC, INS_EMP, INS_DATE) VALUES

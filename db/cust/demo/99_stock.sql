@@ -62,6 +62,9 @@ SELECT M.YYMM, C.TAX_NO, C.METAX_NO, F_MISU_PUB(M.PREV_END, C.TAX_NO, C.METAX_NO
     ON J.TAX_NO = C.TAX_NO AND J.METAX_NO = C.METAX_NO AND J.YYMM = M.YYMM
  WHERE F_MISU_PUB(M.PREV_END, C.TAX_NO, C.METAX_NO) != 0 OR J.CNT > 0;
 
+-- The stock triggers wrote each month's movements into BOOKMM as the demo movements were inserted; the rows below
+-- hold the same movements with the stock carried in and out, and take their place.
+DELETE FROM BOOKMM;
 INSERT INTO BOOKMM (SUBL_YYMM, TAX_NO, BK_CD, JG_GB, IW_QTY, PIW_QTY, JG_QTY, PJG_QTY, MEIP_QTY, BAN_QTY, CHUL_QTY,
                     MOVE_QTY31, MOVE_QTY32, BACK_QTY, SUBL_QTY71, SUBL_QTY72, SETIN_QTY, SETOUT_QTY,
                     INS_EMP, INS_DATE, UPD_EMP, UPD_DATE)
