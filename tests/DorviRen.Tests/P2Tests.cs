@@ -172,6 +172,29 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void P211LeavesNoEditorOverTheBookNameWhenEnterSavesALine()
+        {
+            var f = Open("P211");
+            Store(f, "교보문고 광화문점");
+            var gv = TestEnv.Field<GridView>(f, "gv_P211");
+            var grid = TestEnv.Field<GridControl>(f, "gc_P211");
+            Run(() =>
+            {
+                gv.FocusedRowHandle = GridControl.NewItemRowHandle;
+                gv.FocusedColumn = gv.Columns["BK_NM"];
+                gv.SetFocusedRowCellValue("BK_NM", "B0001");
+                TestEnv.Call(f, "SearchBook");
+                gv.FocusedColumn = gv.Columns["OUT_RATE"];
+                TestEnv.Call(grid.Controls.OfType<DataGridView>().Single(), "ProcessDialogKey", Keys.Return);
+            });
+            Assert.Equal("봄날의 산책", gv.GetRowCellValue(0, "BK_NM"));
+            Assert.False(gv.IsEditing);
+            Assert.Empty(grid.Controls.OfType<DataGridView>().Single().Controls.OfType<BaseEdit>());
+            Click(f, "btn_Delete_Click", DialogResult.Yes);
+            f.Close();
+        }
+
         static string[] PrintFiles()
         {
             string dir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print");

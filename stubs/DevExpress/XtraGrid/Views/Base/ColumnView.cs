@@ -818,7 +818,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!CanEditCell(focusedRowHandle, column)) return;
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
-            if (ce.Cancel) return;
+            // a handler that moved the focus or opened an editor itself leaves no second editor to open
+            if (ce.Cancel || editor != null || column != focusedColumn) return;
             var item = column.ColumnEdit ?? GetDefaultRepositoryItem(column);
             if (item == null) return;
             var ed = item.CreateEditor();
