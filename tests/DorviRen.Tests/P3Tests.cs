@@ -89,13 +89,20 @@ namespace DorviRen.Tests
             });
         }
 
+        /// <summary>P311 on a receipt date, from the binder 01 파주제본소.</summary>
+        static Form OpenP311(string date)
+        {
+            var f = Open("P311");
+            Date(f, "txt_SublDate", date);
+            TestEnv.Field<TextEdit>(f, "txt_IpgoCd").Text = "01";
+            TestEnv.Field<TextEdit>(f, "txt_IpgoNm").Text = "파주제본소";
+            return f;
+        }
+
         [Fact]
         public void P311ReceivesIntoHeadOfficeStockAndDeletesTheSlip()
         {
-            var f = Open("P311");
-            Date(f, "txt_SublDate", "20250620");
-            TestEnv.Field<TextEdit>(f, "txt_IpgoCd").Text = "01";
-            TestEnv.Field<TextEdit>(f, "txt_IpgoNm").Text = "파주제본소";
+            var f = OpenP311("20250620");
             decimal before = Stock("B0003", "00");
             var msgs = EnterLine(f, "gv_1", "B0003", 7);
             string no = TestEnv.Field<TextEdit>(f, "txt_SublNo").Text;
@@ -114,10 +121,7 @@ namespace DorviRen.Tests
         [Fact]
         public void P311ReceiptOfOctoberIsClosedByP619AndOpensNovemberInP418()
         {
-            var f = Open("P311");
-            Date(f, "txt_SublDate", "20261020");
-            TestEnv.Field<TextEdit>(f, "txt_IpgoCd").Text = "01";
-            TestEnv.Field<TextEdit>(f, "txt_IpgoNm").Text = "파주제본소";
+            var f = OpenP311("20261020");
             EnterLine(f, "gv_1", "B0003", 17);   // head office held no B0003 in September
             try
             {
