@@ -1,8 +1,9 @@
 -- Demo rows for the P4 inquiries: two books and two bookstores of their own (B4001, B4002, 400001, 400002)
 -- with movements in September 2025 (and September 2024 for the year-on-year screens, after their first
--- receipts in January 2024 and their move to return stock, so that their history adds up to the stated stock): receipts, a shipped
--- sales slip, a gift slip, a store return, a disposal ('71'), an adjustment ('72'), a transfer from return to
--- good stock and the matching ledger rows (JPDATE 1300 sales, 1200 returns, 2101 collections, 2201 adjustment).
+-- receipts in January 2024 and their move to return stock, so that their history adds up to the stated stock):
+-- receipts, a shipped sales slip, a gift slip, a store return, a disposal ('71'), an adjustment ('72'), a
+-- transfer from return to good stock and the matching ledger rows (JPDATE 1300 sales, 1200 returns, 2101
+-- collections, 2201 adjustment).
 -- The stock stated in BKSBJG is the stock after these movements (demo/99_stock.sql takes back what the stock
 -- triggers add and writes the month rows CUSTMM, BOOKMM of the closings).
 
