@@ -59,8 +59,9 @@ CREATE OR REPLACE VIEW V_SUBLJP_PUB AS
 -- P418, P418_LIME): J_* good stock (JG_GB '10'), B_* return stock ('20'), Z_* head office ('00').
 -- Receipts (BKSUBL), store returns (BANPDT), shipments (BKMECH; J_CHUL05 the gift part), disposal
 -- (JGSUBL '71', lowers), signed adjustment (JGSUBL '72'), transfers between warehouses (BKMOVE,
--- MOVE_GB '31'/'32'; into good stock, out of return stock), returns to the supplier (BKRETN, BACK_QTY, from
--- any warehouse, as the stock triggers count them) and stock counts (PUBSIL). A set job (SETJOB) moves no stock:
+-- MOVE_GB '31'/'32'; into good stock, out of return stock), returns to the supplier (BKRETN: BACK_QTY from
+-- return stock, as the ledgers read it; ALL_BACK_QTY from any warehouse, as the stock triggers count them)
+-- and stock counts (PUBSIL). A set job (SETJOB) moves no stock:
 -- no trigger applies it to BKSBJG, so the set columns stay 0.
 CREATE OR REPLACE VIEW V_BKSBJG_PUB AS
   SELECT M.TAX_NO, M.SUBL_DATE, M.BK_CD, M.JG_GB, M.GB, M.SUBL_GB, M.RTN_GB, C.MECUST_NM,
@@ -71,7 +72,8 @@ CREATE OR REPLACE VIEW V_BKSBJG_PUB AS
          DECODE(M.JG_GB, '10', M.SETIN, 0) AS JSETIN_QTY, DECODE(M.JG_GB, '10', M.SETOUT, 0) AS JSETOUT_QTY,
          DECODE(M.JG_GB, '20', M.BAN, 0) AS B_BAN, DECODE(M.JG_GB, '20', -M.MOVE31, 0) AS B_MOVE31,
          DECODE(M.JG_GB, '20', -M.MOVE32, 0) AS B_MOVE32, DECODE(M.JG_GB, '20', M.SUBL71, 0) AS B_SUBL71,
-         DECODE(M.JG_GB, '20', M.SUBL72, 0) AS B_SUBL72, M.BACK AS BACK_QTY,
+         DECODE(M.JG_GB, '20', M.SUBL72, 0) AS B_SUBL72, DECODE(M.JG_GB, '20', M.BACK, 0) AS BACK_QTY,
+         M.BACK AS ALL_BACK_QTY,
          DECODE(M.JG_GB, '20', M.SETIN, 0) AS BSETIN_QTY, DECODE(M.JG_GB, '20', M.SETOUT, 0) AS BSETOUT_QTY,
          DECODE(M.JG_GB, '00', M.MEIP, 0) AS Z_MEIP, DECODE(M.JG_GB, '00', M.BAN, 0) AS Z_BAN,
          DECODE(M.JG_GB, '00', M.CHUL, 0) AS Z_CHUL, DECODE(M.JG_GB, '00', M.SUBL71, 0) AS Z_SUBL71,
@@ -120,7 +122,7 @@ AS
 BEGIN
   SELECT SUM(JG_QTY) INTO V_QTY FROM BKSBJG WHERE TAX_NO = P_TAX_NO AND BK_CD = P_BK_CD AND NVL(P_JG_GB, JG_GB) = JG_GB;
   SELECT SUM(J_MEIP + J_MOVE31 + J_MOVE32 - J_CHUL - J_SUBL71 + J_SUBL72 + JSETIN_QTY - JSETOUT_QTY
-           + B_BAN - B_MOVE31 - B_MOVE32 - B_SUBL71 + B_SUBL72 - BACK_QTY + BSETIN_QTY - BSETOUT_QTY
+           + B_BAN - B_MOVE31 - B_MOVE32 - B_SUBL71 + B_SUBL72 - ALL_BACK_QTY + BSETIN_QTY - BSETOUT_QTY
            + Z_MEIP + Z_BAN - Z_CHUL - Z_SUBL71 + Z_SUBL72)
     INTO V_AFTER FROM V_BKSBJG_PUB
    WHERE TAX_NO = P_TAX_NO AND BK_CD = P_BK_CD AND NVL(P_JG_GB, JG_GB) = JG_GB AND SUBL_DATE > P_DATE;

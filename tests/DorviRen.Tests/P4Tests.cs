@@ -302,6 +302,18 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P418LeavesAHeadOfficeReturnToTheSupplierOutOfReturnStock()
+        {
+            var f = Open("P418");
+            Date(f, "txt_SublDate1", "20250701");
+            Date(f, "txt_SublDate2", "20250731");
+            Click(f, "btn_Search_Click");
+            var b1 = Row(Grid(f, "gc_1"), "BK_CD", "B0001");
+            Assert.Equal(new decimal[] { 100, 0, 100 }, new[] { N(b1, "B_IW_QTY"), N(b1, "B_BACK_QTY"), N(b1, "B_JG_QTY") });
+            f.Close();
+        }
+
+        [Fact]
         public void P418LimeSearchesOneGrid()
         {
             var f = Open("P418_LIME");
