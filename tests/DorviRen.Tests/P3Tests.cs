@@ -430,6 +430,36 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P321KeepsTheEditorOpenOnARateThatIsNoNumberAndSavesTheLineAfterEscape()
+        {
+            var f = Open("P321");
+            Date(f, "txt_SublDate", "20250618");
+            Date(f, "txt_TaxDate", "20250618");
+            Store(f, "100001", "교보문고 광화문점");
+            var gv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv_1");
+            var grid = TestEnv.Field<GridControl>(f, "gc_1").Controls.OfType<DataGridView>().Single();
+            Run(() =>
+            {
+                gv.FocusedRowHandle = GridControl.NewItemRowHandle;
+                gv.FocusedColumn = gv.Columns["BK_NM"];
+                gv.SetFocusedRowCellValue("BK_NM", "B0001");
+                TestEnv.Call(f, "SearchBook");
+                gv.FocusedColumn = gv.Columns["OUT_RATE"];
+                gv.ShowEditor();
+                gv.ActiveEditor.Text = "ab";
+            });
+            var texts = Run(() => TestEnv.Call(grid, "ProcessDialogKey", Keys.Return));
+            Assert.Contains("ab is not a valid value for Int32", texts[0]);
+            Assert.Equal("ab", gv.ActiveEditor.Text);
+            Assert.Equal("65", gv.GetRowCellValue(GridControl.NewItemRowHandle, "OUT_RATE").ToString());
+
+            Run(() => { TestEnv.Call(grid, "ProcessDialogKey", Keys.Escape); TestEnv.Call(grid, "ProcessDialogKey", Keys.Return); });
+            Assert.Equal(65m, Rate("20250618", TestEnv.Field<TextEdit>(f, "txt_SublNo").Text, "B0001"));
+            Click(f, "btn_Delete_Click", DialogResult.Yes);
+            f.Close();
+        }
+
+        [Fact]
         public void P323ListsANewReturnSlipWithTheTotalsOfItsLines()
         {
             var f = Open("P321");

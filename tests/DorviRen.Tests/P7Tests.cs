@@ -188,6 +188,26 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P712_AClickOnTheRateOfAnEmptyRangeOpensOneEditorWhereTheScreenMovesTheFocus()
+        {
+            using (var frm = Open("P712"))
+            {
+                frm.Show();
+                var gv = F<GridView>(frm, "gv_2");
+                var grid = F<GridControl>(frm, "gc_2").Controls.OfType<DataGridView>().Single();
+                gv.FocusedRowHandle = GridControl.NewItemRowHandle;
+                gv.FocusedColumn = gv.Columns["R_RATE"];
+                var cell = grid.CurrentCell;
+                TestEnv.Call(grid, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(cell.ColumnIndex, cell.RowIndex, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Assert.Equal("RANGE_TO", gv.FocusedColumn.FieldName);   // gv_2_ShowingEditor: no rate before the range
+                Assert.Single(grid.Controls.OfType<BaseEdit>());
+                gv.ActiveEditor.Text = "3000";
+                TestEnv.Call(grid, "ProcessDialogKey", Keys.Return);
+                Assert.Equal("3000", gv.GetRowCellValue(GridControl.NewItemRowHandle, "RANGE_TO").ToString());
+            }
+        }
+
+        [Fact]
         public void P712_RefusesHalfADateRangeSharesNotTotalling100AndDeletingAContractOfABook()
         {
             using (var frm = Open("P712"))

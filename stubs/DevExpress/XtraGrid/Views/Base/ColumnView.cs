@@ -818,8 +818,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!CanEditCell(focusedRowHandle, column)) return;
             var ce = new CancelEventArgs();
             ShowingEditor?.Invoke(this, ce);
-            // a handler that moved the focus or opened an editor itself leaves no second editor to open
-            if (ce.Cancel || editor != null || column != focusedColumn) return;
+            // a handler that opened an editor itself leaves no second editor to open; one that moved the focus has it open on the cell it moved to
+            if (ce.Cancel || editor != null) return;
+            if (column != focusedColumn && !CanEditCell(focusedRowHandle, column = focusedColumn)) return;
             var item = column.ColumnEdit ?? GetDefaultRepositoryItem(column);
             if (item == null) return;
             var ed = item.CreateEditor();
@@ -848,23 +849,28 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (editor == null) return true;
             var value = editor.EditValue;
+            string error = null; Exception exception = null;
             if (ValidatingEditor != null)
             {
                 var e = new BaseContainerValidateEditorEventArgs(value);
                 ValidatingEditor(this, e);
-                if (!e.Valid)
+                if (e.Valid) value = e.Value; else error = e.ErrorText;
+            }
+            // a value the column's type does not take is an invalid value as well: the cell keeps its own
+            if (error == null && focusedColumn != null)
+                try { ConvertValue(value, focusedColumn.ColumnType, false); }
+                catch (Exception ex) { error = ex.Message; exception = ex; }
+            if (error != null)
+            {
+                var ie = new InvalidValueExceptionEventArgs(error, exception, value);
+                InvalidValueException?.Invoke(this, ie);
+                switch (ie.ExceptionMode)
                 {
-                    var ie = new InvalidValueExceptionEventArgs(e.ErrorText, null, value);
-                    InvalidValueException?.Invoke(this, ie);
-                    switch (ie.ExceptionMode)
-                    {
-                        case ExceptionMode.Ignore: editor.EditValue = editorOldValue; return true;
-                        case ExceptionMode.NoAction: return false;
-                        case ExceptionMode.ThrowException: throw new WarningException(ie.ErrorText);
-                        default: MessageBox.Show(ie.ErrorText, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;
-                    }
+                    case ExceptionMode.Ignore: editor.EditValue = editorOldValue; return true;
+                    case ExceptionMode.NoAction: return false;
+                    case ExceptionMode.ThrowException: throw new WarningException(ie.ErrorText);
+                    default: MessageBox.Show(ie.ErrorText, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error); return false;
                 }
-                value = e.Value;
             }
             if (Equals(value, editorOldValue) || (value is string s && s.Length == 0 && editorOldValue == null)) return true;
             postingEditor = true;
