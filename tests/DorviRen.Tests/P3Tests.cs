@@ -622,6 +622,21 @@ namespace DorviRen.Tests
             });
             Assert.Equal("100001|100001", string.Join("|", Db("SELECT M.METAX_NO, D.METAX_NO FROM BANPMT M, BANPDT D WHERE D.TAX_NO = M.TAX_NO AND D.SUBL_DATE = M.SUBL_DATE AND D.SUBL_NO = M.SUBL_NO AND M.TAX_NO = '1001' AND M.SUBL_DATE = '20250615' AND M.SUBL_NO = 901").Rows[0].ItemArray));
 
+            // a store with a fund-representative (100901, 100902): the return's ledger row is the representative's,
+            // and a remark edited alone, with the store unchanged, reaches it
+            Run(() => TestEnv.Click(f, "btn_UpdMst_Click"), DialogResult.Yes, h =>
+            {
+                Store(h, "100901", "한빛서점 파주점");
+                TestEnv.Click(h, "btn_Save_Click");
+            });
+            Manager.DB.ExecuteQry("INSERT INTO JPDATE (TAX_NO, JP_DATE, SUBL_NO, METAX_NO, JP_ACCT, JP_AMT, JP_QTY, INS_EMP, INS_DATE) VALUES ('1001', '20250615', 901, '100902', '1200', 70200, 6, 'P1001', '20250615090000')", out _);
+            Run(() => TestEnv.Click(f, "btn_UpdMst_Click"), DialogResult.Yes, h =>
+            {
+                TestEnv.Field<TextEdit>(h, "txt_PmRemk").Text = "파손 반품";
+                TestEnv.Click(h, "btn_Save_Click");
+            });
+            Assert.Equal("파손 반품", Db("SELECT PM_REMK FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20250615' AND SUBL_NO = 901 AND JP_ACCT = '1200'").Rows[0][0]);
+
             decimal before = Stock("B0002", "00");
             Run(() => TestEnv.Click(f, "btn_Copy_Click"), DialogResult.Yes, h =>
             {
@@ -631,9 +646,10 @@ namespace DorviRen.Tests
             Assert.Equal("B0002|6|00", string.Join("|", Db("SELECT BK_CD, B_QTY, JG_GB FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250628'").Rows[0].ItemArray));
             Assert.Equal(before + 6, Stock("B0002", "00"));
 
+            Manager.DB.ExecuteQry("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20250615' AND SUBL_NO = 901 AND JP_ACCT = '1200'", out _);
             Manager.DB.ExecuteQry("DELETE FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250628'", out _);
             Manager.DB.ExecuteQry("DELETE FROM BANPMT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250628'", out _);
-            Manager.DB.ExecuteQry("UPDATE BANPMT SET METAX_NO = '100002', JPTAX_NO = '100002' WHERE TAX_NO = '1001' AND SUBL_DATE = '20250615' AND SUBL_NO = 901", out _);
+            Manager.DB.ExecuteQry("UPDATE BANPMT SET PM_REMK = '본사 반품', METAX_NO = '100002', JPTAX_NO = '100002' WHERE TAX_NO = '1001' AND SUBL_DATE = '20250615' AND SUBL_NO = 901", out _);
             Manager.DB.ExecuteQry("UPDATE BANPDT SET METAX_NO = '100002', JPTAX_NO = '100002' WHERE TAX_NO = '1001' AND SUBL_DATE = '20250615' AND SUBL_NO = 901", out _);
             Run(() => f.Close(), DialogResult.Yes);
         }
