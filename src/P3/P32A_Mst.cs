@@ -305,6 +305,15 @@ namespace DorviRen.Forms.P3
                 // 비고를 변경했다면 매출원장에서도 처리함.
                 if (savePmRemk != sPmRemk)
                 {
+                    if (saveMetaxNo == sMetaxNo)
+                    {
+                        stbQryBld.Clear();
+                        stbQryBld.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
+                        stbQryBld.AppendLine("WHERE TAX_NO = '" + EscapeSql(sTaxNo) + "' AND METAX_NO = '" + EscapeSql(sMetaxNo) + "' ");
+                        sJpTaxNo = Manager.DB.SelectQryString(stbQryBld.ToString(), out sDBErrMsg, "");
+                        if (sDBErrMsg != "")
+                            throw new Exception("자금대표서점 확인중 오류- " + sDBErrMsg);
+                    }
                     stbQryBld.Clear();
                     stbQryBld.AppendLine("UPDATE JPDATE ");
                     stbQryBld.AppendLine("SET PM_REMK = '" + EscapeSql(sPmRemk) + "', ");
@@ -315,9 +324,8 @@ namespace DorviRen.Forms.P3
                     // possibly regenerated statement number. These must be the same values written
                     // to BANPMT.
                     stbQryBld.AppendLine("  AND JP_DATE = '" + EscapeSql(sTaxDate) + "' ");
-                    // When the bookstore did not change, sJpTaxNo stays "". Oracle treats '' as
-                    // NULL, so NVL falls back to the slip's METAX_NO. When the store changed but
-                    // has no JPTAX_NO, it falls back the same way.
+                    // When the store has no JPTAX_NO, sJpTaxNo is "". Oracle treats '' as NULL,
+                    // so NVL falls back to the slip's METAX_NO.
                     stbQryBld.AppendLine("  AND METAX_NO = NVL('" + EscapeSql(sJpTaxNo) + "','" + EscapeSql(sMetaxNo) + "') ");
                     stbQryBld.AppendLine("  AND JP_ACCT = '1200' ");
                     stbQryBld.AppendLine("  AND SUBL_NO = '" + iTsubl_No.ToString() + "' ");
