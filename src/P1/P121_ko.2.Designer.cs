@@ -1,9 +1,0 @@
-using DevExpress.XtraEditors;
-
-namespace DorviRen.Forms.P1
-{
-    partial class P121_ko
-    {
-        private static string areaGb = "";
-    }
-}
