@@ -135,10 +135,10 @@ namespace DorviRen.Forms.P0
                     Excelconn.Open();
                     DataTable schemaTable = Excelconn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null);
 
-                    String eeee = cb_sheet_list.EditValue.ToString();
+                    String sheetName = cb_sheet_list.EditValue.ToString();
                     // TABLE_NAME values from the schema already carry Excel's "$" suffix, so the
                     // selected value is used as the table name unchanged.
-                    string SQLExcel = string.Format(" SELECT * FROM [{0}] ", eeee);
+                    string SQLExcel = string.Format(" SELECT * FROM [{0}] ", sheetName);
 
                     Excelda = new OleDbDataAdapter(SQLExcel, Excelconn);
                     Excelda.Fill(dt);
