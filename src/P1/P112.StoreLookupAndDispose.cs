@@ -29,15 +29,15 @@ namespace DorviRen.Forms.P1
                     this.lbl_topMsg.Text = Manager.Func.SearchCustcl(ref this.txt_MecustNm2, ref this.txt_MetaxNo2, this.txt_MecustNm2.Text);
 
                     //출고차단 된 서점 입력불가
-                    string sqlYn, rtnM2;
-                    sqlYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL WHERE TAX_NO = '" + SqlText(taxNo) + "' AND METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM2, "");
+                    string custclBlockYn, rtnM2;
+                    custclBlockYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL WHERE TAX_NO = '" + SqlText(taxNo) + "' AND METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM2, "");
                     
                     //출고차단 된 서점 입력불가
-                    string checkYn, rtnM1;
-                    checkYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE  METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM1, "");
+                    string custmeBlockYn, rtnM1;
+                    custmeBlockYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE  METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM1, "");
                     // A store is refused if either the customer's own list (CUSTCL) or the master
                     // list (CUSTME) flags it. NVL makes a null flag count as 'N', not blocked.
-                    if (sqlYn == "Y" || checkYn == "Y")
+                    if (custclBlockYn == "Y" || custmeBlockYn == "Y")
                     {
                         System.Windows.Forms.MessageBox.Show("* 출고불가 서점 입니다. 입력불가 !!");
                         this.txt_MecustNm2.Text = "";
@@ -61,15 +61,15 @@ namespace DorviRen.Forms.P1
             this.lbl_topMsg.Text = Manager.Func.SearchCustcl(ref this.txt_MecustNm2, ref this.txt_MetaxNo2, "");
 
             //출고차단 된 서점 입력불가
-            string sqlYn, rtnM2;
-                sqlYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL WHERE TAX_NO = '" + SqlText(taxNo) + "' AND METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM2, "");
+            string custclBlockYn, rtnM2;
+                custclBlockYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL WHERE TAX_NO = '" + SqlText(taxNo) + "' AND METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM2, "");
                     
             //출고차단 된 서점 입력불가
-            string checkYn, rtnM1;
-            checkYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE  METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM1, "");
+            string custmeBlockYn, rtnM1;
+            custmeBlockYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE  METAX_NO = '" + SqlText(this.txt_MetaxNo2.Text) + "' ", out rtnM1, "");
             // Same two-list rule as the Enter handler; both fields are cleared so a blocked code
             // does not stay on the form.
-            if (sqlYn == "Y" || checkYn == "Y")
+            if (custclBlockYn == "Y" || custmeBlockYn == "Y")
             {
                 System.Windows.Forms.MessageBox.Show("* 출고불가 서점 입니다. 입력불가 !!");
                 this.txt_MecustNm2.Text = "";

@@ -878,9 +878,9 @@ namespace DorviRen.Forms.P1
                 {
                     lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txt_MecustNm2, ref txt_MetaxNo2, txt_MecustNm2.Text);
                     string msg;
-                    var sw1 = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL WHERE TAX_NO = '" + taxNo + "' AND METAX_NO = '" + EscapeSql(txt_MetaxNo2.Text) + "' ", out msg);
-                    var sw2 = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE  METAX_NO = '" + EscapeSql(txt_MetaxNo2.Text) + "' ", out msg);
-                    if (sw1 =="Y" || sw2 == "Y")
+                    var custclBlockYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL WHERE TAX_NO = '" + taxNo + "' AND METAX_NO = '" + EscapeSql(txt_MetaxNo2.Text) + "' ", out msg);
+                    var custmeBlockYn = Manager.DB.SelectQryString("SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE  METAX_NO = '" + EscapeSql(txt_MetaxNo2.Text) + "' ", out msg);
+                    if (custclBlockYn =="Y" || custmeBlockYn == "Y")
                     {
                         MessageBox.Show("* 출고불가 서점 입니다. 입력불가 !!");
                         txt_MecustNm2.Text = "";

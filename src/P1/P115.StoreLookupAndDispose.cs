@@ -15,25 +15,25 @@ namespace DorviRen.Forms.P1
            lbl_topMsg.Text = Manager.Func.SearchCustcl(ref txt_MecustNm2, ref txt_MetaxNo2, "");
             // Single quotes are doubled so an apostrophe in a value stays inside the literal. NVL
             // makes a null flag read as 'N', which counts as not blocked.
-            string Sqimsi = "SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL"
+            string custclBlockSql = "SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTCL"
             + " WHERE TAX_NO = '" + (taxNo ?? "").Replace("'", "''") + "'"
             + " AND METAX_NO = '" + (txt_MetaxNo2.Text ?? "").Replace("'", "''") + "' ";
 
 
-            string Sqlpo = "SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE "
+            string custmeBlockSql = "SELECT NVL(CHUL_BLOCK_YN,'N') FROM CUSTME WHERE "
              + " METAX_NO = '" + (txt_MetaxNo2.Text ?? "").Replace("'", "''") + "' ";
 
 
-            string pdPrMark, pCom;
-            pdPrMark = Manager.DB.SelectQryString(Sqimsi, out pCom, "");
+            string custclBlockYn, custclMsg;
+            custclBlockYn = Manager.DB.SelectQryString(custclBlockSql, out custclMsg, "");
 
 
-            string DmPrMark, Ppro;
-            DmPrMark = Manager.DB.SelectQryString(Sqlpo, out Ppro, "");
+            string custmeBlockYn, custmeMsg;
+            custmeBlockYn = Manager.DB.SelectQryString(custmeBlockSql, out custmeMsg, "");
 
             // Only an exact "Y" from either table blocks. Clearing both boxes keeps the blocked
             // bookstore from staying selected.
-            if (pdPrMark == "Y" || DmPrMark == "Y")
+            if (custclBlockYn == "Y" || custmeBlockYn == "Y")
             {
                 System.Windows.Forms.MessageBox.Show("* 출고불가 서점 입니다. 입력불가 !!");
                 txt_MecustNm2.Text = "";
