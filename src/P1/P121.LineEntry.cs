@@ -531,12 +531,11 @@ namespace DorviRen.Forms.P1
             bool isBarCode = false;
             try
             {
-                int iTest = int.Parse(sInSubjWt);
+                int.Parse(sInSubjWt);
                 isBarCode = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string asdf = ex.Message;
             }
 
 

@@ -432,12 +432,11 @@ namespace DorviRen.Forms.P1
 
             try
             {
-                int a = int.Parse(author);
+                int.Parse(author);
                 isNumeric = true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message;
             }
 
 

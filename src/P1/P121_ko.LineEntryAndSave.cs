@@ -313,25 +313,24 @@
               }
               string msg = "";
               string wSql = "";
-              bool chkTest = false;
+              bool isBarCode = false;
               System.Collections.Generic.List<Models.BOOKCD> bookList;
   
               try
               {
-                  int test = int.Parse(writeArray);
-                  chkTest = true;
+                  int.Parse(writeArray);
+                  isBarCode = true;
               }
-              catch (System.Exception ex)
+              catch (System.Exception)
               {
-                  string excep = ex.Message;
               }
   
               wSql = "AND (SUBJECT LIKE '%'||REPLACE(UPPER('" + founderArray.Replace("'", "'||CHR(39)||'") + "'),' ','')||'%' ";
-              if (writeArray != "" && !chkTest)
+              if (writeArray != "" && !isBarCode)
               {
                   wSql = wSql + "AND UPPER(WRITER) LIKE '%' || REPLACE(UPPER('" + writeArray.Replace("'", "'||CHR(39)||'") + "'), ' ', '') || '%' ";
               }
-              else if (writeArray != "" && chkTest)
+              else if (writeArray != "" && isBarCode)
               {
                   wSql = wSql + "AND BAR_CD LIKE '%" + writeArray.Replace("'", "''") + "%' ";
               }
