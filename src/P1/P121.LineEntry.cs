@@ -181,7 +181,7 @@ namespace DorviRen.Forms.P1
                         }
 
 
-                        string cc = msgBox.SET_msg;
+                        string delReason = msgBox.SET_msg;
 
 
                         sb.Clear();
@@ -199,7 +199,7 @@ namespace DorviRen.Forms.P1
                         sb.Clear();
                         sb.AppendLine("UPDATE CHULMT ");
                         sb.AppendLine("SET ");
-                        sb.AppendLine("CHK_GB = '', DEL_YN = 'Y', MIS_DESC = '" + (cc ?? "").Replace("'", "''") + "', ");
+                        sb.AppendLine("CHK_GB = '', DEL_YN = 'Y', MIS_DESC = '" + (delReason ?? "").Replace("'", "''") + "', ");
                         sb.AppendLine("UPD_EMP = '" + empNo + "', UPD_DATE = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS')  ");
                         sb.AppendLine("WHERE SUBL_DATE ='" + sublDt + "' AND TAX_NO = '" + taxNo + "' AND SUBL_NO = '" + sublNo.ToString() + "' ");
                         strList.Add(sb.ToString());
