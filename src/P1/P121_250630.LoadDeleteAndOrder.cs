@@ -305,12 +305,12 @@ namespace DorviRen.Forms.P1
             areaGb = MstDt.Rows[0]["AREA_GB"].ToString();
 
             // 전표 삭제 체크
-            string aaa = MstDt.Rows[0]["DEL_YN"].ToString();
+            string delYn = MstDt.Rows[0]["DEL_YN"].ToString();
             // The status must be set before the DEL_YN check so that "9" replaces it. "9" is 3 or
             // more, so ShowingEditor locks every cell of a cancelled slip.
             lue_chkGb.EditValue = MstDt.Rows[0]["CHK_GB"].ToString();
 
-            if (aaa == "Y")
+            if (delYn == "Y")
             {
                 lue_chkGb.EditValue = "9";
             }

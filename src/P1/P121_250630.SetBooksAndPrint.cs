@@ -213,13 +213,13 @@ namespace DorviRen.Forms.P1
                         int rows = 15;
 
                         // 전체 행을 15개씩 나누어 처리.
-                        for (int pp = 0; pp < (int)Math.Ceiling(row_cnt / 15); ++pp)   // (int)Math.Ceiling(row_cnt / 15) : 올림값
+                        for (int page = 0; page < (int)Math.Ceiling(row_cnt / 15); ++page)   // (int)Math.Ceiling(row_cnt / 15) : 올림값
                         {
                             DataTable tempData = new DataTable();
 
                             tempData = dt.Select("SEQ >= " + p.ToString() + " AND SEQ <= " + rows.ToString() + " ").CopyToDataTable();
 
-                            if (pp == 0)
+                            if (page == 0)
                             {
                                 rp = new DorviRen.Reports.P1.RP121(tempData);
 

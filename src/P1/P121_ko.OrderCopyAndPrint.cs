@@ -401,7 +401,7 @@ namespace DorviRen.Forms.P1
             //거래명세서 리포트 구분
             sb.Clear();
             sb.AppendLine("SELECT NVL(CHK_GB,'0') CHK_GB FROM CHULMT WHERE TAX_NO = '" + SqlText(otaxno) + "' AND SUBL_NO = '" + SqlText(osubl_no) + "'  AND SUBL_DATE ='" + osubl_date + "'  ");
-            string sdot_data = Manager.DB.SelectQryString(sb.ToString(), out sMsg);
+            string chkGb = Manager.DB.SelectQryString(sb.ToString(), out sMsg);
 
 
             if (gv_P121_ko.RowCount == 0)
@@ -440,7 +440,7 @@ namespace DorviRen.Forms.P1
             sb.AppendLine(" MAX(C.TAX_NO1) TAX_NO1, ");
             sb.AppendLine("  F_CUSTCD(A.TAX_NO) CUST_NM, MAX(C.ADDR1|| ' ' ||C.ADDR2) MY_ADDR, 'T:'||MAX(C.TEL_NO)||' F:'||MAX(C.FAX_NO) MYTEL_NO, MAX(C.OWNER) OWNER,  ");
             sb.AppendLine("  MAX(BK_NM) BK_NM, BAR_CD, MAX(A.SUBL_SEQ) SUBL_SEQ, MAX(A.BK_CD) BK_CD, DECODE(MAX(B.SUBL_GB),'52','신간','일반') SUBL_GBNM, ");
-            if(sdot_data != "3" && sdot_data !="4")
+            if(chkGb != "3" && chkGb !="4")
                 sb.AppendLine("  SUM(A.OD_QTY) B_QTY, MAX(B.OD_QTY) TOTB_QTY, SUM(A.OD_AMT) B_AMT, MAX(B.OD_AMT) TOTB_AMT,  ");
             else
                 sb.AppendLine("  SUM(A.B_QTY) B_QTY, MAX(B.B_QTY) TOTB_QTY, SUM(A.B_AMT) B_AMT, MAX(B.B_AMT) TOTB_AMT,  ");
@@ -452,7 +452,7 @@ namespace DorviRen.Forms.P1
             sb.AppendLine("    END) JISI_NO2 ");
 
             //반품출고는 BKMECH 로 조회
-            if (sdot_data != "3" && sdot_data != "4")
+            if (chkGb != "3" && chkGb != "4")
                 sb.AppendLine("FROM BJUMUN A, CHULMT B, CUSTCD C, CUSTME D, BOOKCD E ");
             else
                 sb.AppendLine("FROM BKMECH A, CHULMT B, CUSTCD C, CUSTME D, BOOKCD E ");
@@ -489,15 +489,13 @@ namespace DorviRen.Forms.P1
 
             if (dtReport.Rows.Count > 15)
             {
-                int ipage = dtReport.Rows.Count;
+                double outCnt = dtReport.Rows.Count;
 
-                double outCnt = ipage;
-
-                int iroop = (int)Math.Ceiling((outCnt / 15));
+                int pageCount = (int)Math.Ceiling((outCnt / 15));
 
                 int startN = 1;
                 int maxN = 15;
-                for (int i = 0; i < iroop; i++)
+                for (int i = 0; i < pageCount; i++)
                 {
                     System.Data.DataTable dt = new System.Data.DataTable();
                     dt = dtReport.Select("SEQ >= " + startN.ToString() + " AND SEQ <= " + maxN.ToString() + " ").CopyToDataTable();
