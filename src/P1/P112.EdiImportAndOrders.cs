@@ -268,7 +268,7 @@ namespace DorviRen.Forms.P1
 
                         //이관처리용(safe)
                         string JgShareYn = Manager.DB.SelectQryString("SELECT JGSHARE_YN FROM CUSTCD WHERE TAX_NO = '" + taxNo + "'  ", out msg);
-                        string nMU = "Y";
+                        string shipFirstYn = "Y";
                         string nSubl_gb = "23";
 
                         for (int i = 0; i < gv_1.RowCount; i++)
@@ -364,7 +364,7 @@ namespace DorviRen.Forms.P1
                                     if (JgGb == "00")
                                     {
                                         //「출고우선모드」출고수량원장불량체크
-                                        if (nMU == "Y")
+                                        if (shipFirstYn == "Y")
                                         {
                                             sb.Clear();
                                             sb.AppendLine("SELECT CASE WHEN NVL(JG_QTY,0) < 0 THEN 0 ");
