@@ -837,10 +837,10 @@ namespace DorviRen.Forms.P1
                 lbl_topMsg.Text = "붙여넣기 사용시 정렬이 풀립니다. 붙여넣은 후 정렬을 사용하세요!";
                 gv_P114_BACKUP.SortInfo.Clear();
             }
-            var stgX = Clipboard.GetDataObject();
-            if (stgX.GetDataPresent(DataFormats.Text))
+            var clipboardData = Clipboard.GetDataObject();
+            if (clipboardData.GetDataPresent(DataFormats.Text))
             {
-                string copyText = (string)stgX.GetData(DataFormats.Text);
+                string copyText = (string)clipboardData.GetData(DataFormats.Text);
                 // Carriage returns are dropped and empty lines removed, so a trailing newline from
                 // a spreadsheet copy does not add a blank row.
                 copyText = copyText.Replace("\r", string.Empty);
