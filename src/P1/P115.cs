@@ -261,13 +261,13 @@ namespace DorviRen.Forms.P1
         #region Method Area
         private void LookupEditSetting()
         {
-            List<Models.LueModel> q1 = new List<Models.LueModel>();
+            List<Models.LueModel> jgGbList = new List<Models.LueModel>();
             DataTable dt = new DataTable();
             StringBuilder sb = new StringBuilder();
 
-            q1 = Manager.Func.FindGncodeList("jg_gb", out msg, "", "AND FLD_NAME = '정품' ", "N", "전체", true);
+            jgGbList = Manager.Func.FindGncodeList("jg_gb", out msg, "", "AND FLD_NAME = '정품' ", "N", "전체", true);
 
-            lue_JgGb.Properties.DataSource = q1;
+            lue_JgGb.Properties.DataSource = jgGbList;
             lue_JgGb.Properties.DisplayMember = "DISPLAY";
             lue_JgGb.Properties.ValueMember = "VALUE";
 
@@ -365,7 +365,7 @@ namespace DorviRen.Forms.P1
             sb.AppendLine("SELECT NVL(MAX(OUT_NO),0)  OUT_NO FROM KOBICMST ");
             sb.AppendLine("WHERE OUTBOUND_DATE = '" + outBoundDate2 + "'   ");
 
-            List<string> q1 = new List<string>();
+            List<string> sqlList = new List<string>();
             int outNo = Manager.DB.SelectQryInt(sb.ToString(), out msg, "");
 
             sb.Clear();
@@ -478,7 +478,7 @@ namespace DorviRen.Forms.P1
                                 sb.AppendLine(" '" + errorText + "' ,   '" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS'), ");
                                 sb.AppendLine(" '" + otgTypeReal + "' , DECODE('" + cbadCardSeq + "','','Y','N') ) ");
 
-                                q1.Add(sb.ToString());
+                                sqlList.Add(sb.ToString());
                             }
 
                             sb.Clear();
@@ -541,7 +541,7 @@ namespace DorviRen.Forms.P1
                             bknm = "";
                             writer = "";
 
-                            q1.Add(sb.ToString());
+                            sqlList.Add(sb.ToString());
 
                             progressBarControl3.PerformStep();
                             progressBarControl3.Update();
@@ -550,7 +550,7 @@ namespace DorviRen.Forms.P1
                     }
                 }
 
-                Manager.DB.ExecuteQryList(q1, out msg, "");
+                Manager.DB.ExecuteQryList(sqlList, out msg, "");
 
                 if (msg != "")
                 {
