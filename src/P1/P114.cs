@@ -760,7 +760,6 @@ namespace DorviRen.Forms.P1
                     result = MessageBox.Show("* [ 주문 ] 등록하시겠습니까?", "확인", MessageBoxButtons.YesNo);
                     if (result == DialogResult.No) return;
                 }
-                DataTable jT = new DataTable();
                 StringBuilder sb = new StringBuilder();
                 string taxNo = LoginInfo.Default.TaxNo;
                 string empNo = LoginInfo.Default.SalesNo;

@@ -301,7 +301,7 @@ namespace DorviRen.Forms.P1
                 return 0;
             }
             if (bebon == -1) bebon = 0;
-            bebonQty = (int)bebon;
+            bebonQty = bebon;
             return bebonQty;
         }
 
