@@ -297,7 +297,7 @@ namespace DorviRen.Forms.P1
             // Lines are reloaded each time the order grid gains focus, and only when it has rows.
             if (gv_1.RowCount > 0)
             {
-                searchDate2();
+                SearchData2();
             }
         }
 

@@ -190,7 +190,7 @@ namespace DorviRen.Forms.P1
         {
             if (gv_1.RowCount > 0)
             {
-                searchDate2();
+                SearchData2();
             }
         }
 

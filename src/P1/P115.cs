@@ -665,10 +665,10 @@ namespace DorviRen.Forms.P1
                 gc_2.DataSource = null;
                 return;
             }
-            searchDate2();
+            SearchData2();
         }
 
-        private void searchDate2()
+        private void SearchData2()
         {
             if (gv_1.GetFocusedRowCellValue(DELIVERY_CD) == null)
             {
