@@ -176,7 +176,7 @@ namespace DorviRen.Forms.P0
             }
         }
 
-        private void UnchekAll(GridView gridView, GridColumn column)
+        private void UncheckAll(GridView gridView, GridColumn column)
         {
             for (int i = 0; i < gridView.DataRowCount; i++)
             {
@@ -225,7 +225,7 @@ namespace DorviRen.Forms.P0
 
                     if (GetCheckCount(gridView, ghi.Column) == gridView.DataRowCount)
                     {
-                        UnchekAll(gridView, ghi.Column);
+                        UncheckAll(gridView, ghi.Column);
                     }
                     else
                     {
@@ -277,7 +277,7 @@ namespace DorviRen.Forms.P0
 
                     if (GetCheckCount(gridView, ghi.Column) == gridView.DataRowCount)
                     {
-                        UnchekAll(gridView, ghi.Column);
+                        UncheckAll(gridView, ghi.Column);
                     }
                     else
                     {
