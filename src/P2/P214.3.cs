@@ -22,7 +22,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.Parameters;
 using System.Net.NetworkInformation;
 
-// P214's grid handlers, search and line edit: its copy of P217.Designer.cs.cs (P217 is the same screen)
+// P214's grid handlers, search and line edit: its copy of P217.SlipAndLineGrids.cs (P217 is the same screen)
 namespace DorviRen.Forms.P2
 {
     public partial class P214 : DevExpress.XtraEditors.XtraForm
