@@ -233,11 +233,10 @@ namespace DorviRen.Forms.P2
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string keyword = txt;
             Models.BOOKCD mData;
             string msg;
 
-            mData = Manager.Func.FindBookcd(keyword, out msg, false, "");
+            mData = Manager.Func.FindBookcd(txt, out msg, false, "");
 
             if (msg.Contains("도서"))
             {

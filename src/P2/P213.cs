@@ -847,10 +847,9 @@ namespace DorviRen.Forms.P2
         /// </summary>
         private void SearchBook(string txt="", string gb = "")
         {
-            string tmpTxt = txt;
             Models.BOOKCD bookcd;
             String msg;
-            bookcd = Manager.Func.FindBookcd(tmpTxt, out msg, false, "");
+            bookcd = Manager.Func.FindBookcd(txt, out msg, false, "");
             if (msg.Contains("도서"))
             {
                 lbl_topMsg.Text = msg;

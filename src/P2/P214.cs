@@ -420,12 +420,10 @@ namespace DorviRen.Forms.P2 {
         // 도서 조회 팝업창 호출
         private void SearchBook(string txt = "", string gb = "") {
 
-            string findbook = txt;
-
             Models.BOOKCD objBookcd;
             string remsg;
 
-            objBookcd = Manager.Func.FindBookcd(findbook, out remsg);
+            objBookcd = Manager.Func.FindBookcd(txt, out remsg);
 
             if(remsg.Contains("도서")) {
                 lbl_topMsg.Text = remsg;

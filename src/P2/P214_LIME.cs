@@ -672,11 +672,10 @@ namespace DorviRen.Forms.P2
         /// </summary>
         private void SearchBook(string txt = "", string gb = "")
         {
-            string bookData = txt;
             Models.BOOKCD retBookcd = new Models.BOOKCD();
             string msg;
 
-            retBookcd = Manager.Func.FindBookcd(bookData, out msg);
+            retBookcd = Manager.Func.FindBookcd(txt, out msg);
             if (msg.Contains("도서"))
             {
                 lbl_topMsg.Text = msg;

@@ -468,11 +468,10 @@ namespace DorviRen.Forms.P2
         //도서정보 조회
         private void SearchBook(string txt = "", string gb = "")
         {
-            string keyword = txt;
             Models.BOOKCD bookcd;
             string errMsg;
 
-            bookcd = Manager.Func.FindBookcd(keyword, out errMsg);
+            bookcd = Manager.Func.FindBookcd(txt, out errMsg);
 
             //도서 팝업 or 정보 없음
             if (errMsg.Contains("도서"))

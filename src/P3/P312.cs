@@ -675,11 +675,10 @@ namespace DorviRen.Forms.P3
         private void SearchBook(string txt = "", string gb = "")
         {
             // Looks up a book by text and fills the name and code boxes when a match is found.
-            string vTxt = txt;
             BOOKCD bookcdInfo;
             string vErrMsg;
 
-            bookcdInfo = Manager.Func.FindBookcd(vTxt, out vErrMsg, false);
+            bookcdInfo = Manager.Func.FindBookcd(txt, out vErrMsg, false);
             // Messages containing "도서" appear in the status label. Any other non-empty message is
             // shown in a message box.
             if (vErrMsg.Contains("도서"))

@@ -13,8 +13,7 @@ namespace DorviRen.Forms.P3
 {
     public partial class P313 : DevExpress.XtraEditors.XtraForm    {
         private void SearchBook(string txt = "", string gb="") {
-            string inTxt = txt;
-            Models.BOOKCD book = Manager.Func.FindBookcd(inTxt, out string temp, false, "");
+            Models.BOOKCD book = Manager.Func.FindBookcd(txt, out string temp, false, "");
 
             // A message mentioning "도서" goes to the top label instead of a dialog; any other
             // non-empty message is shown in a message box and the fields are still filled.

@@ -33,12 +33,10 @@ namespace DorviRen.Forms.P3
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string tmpStr = txt;
-
             Models.BOOKCD item;
             string tmpMsg;
 
-            item = Manager.Func.FindBookcd(tmpStr, out tmpMsg);
+            item = Manager.Func.FindBookcd(txt, out tmpMsg);
 
             // A message that mentions a book ("도서") goes only to the top label, and the tab fields
             // are left unchanged.

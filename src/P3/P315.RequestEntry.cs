@@ -530,11 +530,10 @@ namespace DorviRen.Forms.P3
         private void SearchBook(string txt = "", string gb = "")
         {
             //도서 검색창 오픈
-            string txtBook = txt;
             Models.BOOKCD dr;
             string strErr;
 
-            dr = Manager.Func.FindBookcd(txtBook, out strErr, false, "");
+            dr = Manager.Func.FindBookcd(txt, out strErr, false, "");
             if (strErr.Contains("도서") == true)
             {
                 lbl_topMsg.Text = strErr;

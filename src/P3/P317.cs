@@ -842,11 +842,10 @@ namespace DorviRen.Forms.P3
         /// <param name="gb"></param>
         private void SearchBook(string txt = "", string gb = "")
         {
-            string sTxt = txt;
             BOOKCD def;
             string errMsg;
 
-            def = Manager.Func.FindBookcd(sTxt, out errMsg);
+            def = Manager.Func.FindBookcd(txt, out errMsg);
 
             if ( errMsg.Contains("도서") )
             {

@@ -916,11 +916,9 @@ namespace DorviRen.Forms.P3
         /// <param name="gb"></param>
         private void SearchBook(string txt = "", string gb = "")
         {
-            string bkCd = txt;
-
             string msg;
 
-            Models.BOOKCD bookcd = Manager.Func.FindBookcd(bkCd, out msg, false, "");
+            Models.BOOKCD bookcd = Manager.Func.FindBookcd(txt, out msg, false, "");
 
             // When the message mentions 도서 (book), it only goes to the status label and the code
             // fields are left as they are.

@@ -720,10 +720,9 @@ namespace DorviRen.Forms.P3
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string str = txt;
             BOOKCD bookcd = new BOOKCD();
             string msg;
-            bookcd = Manager.Func.FindBookcd(str, out msg);
+            bookcd = Manager.Func.FindBookcd(txt, out msg);
             if (msg.Contains("도서"))
             {
                 lbl_topMsg.Text = msg;

@@ -567,11 +567,10 @@ namespace DorviRen.Forms.P3
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string searchTxt = txt;
             Models.BOOKCD bookcdOutInfo;
             string msg;
 
-            bookcdOutInfo = Manager.Func.FindBookcd(searchTxt, out msg);
+            bookcdOutInfo = Manager.Func.FindBookcd(txt, out msg);
 
             // A message that mentions 도서 is shown in the top label instead of a dialog box.
             if (msg.Contains("도서"))

@@ -234,11 +234,9 @@ namespace DorviRen.Forms.P3
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string bkCdChk = txt;
-
             Models.BOOKCD rtnVals;
             string rtnMsg;
-            rtnVals = Manager.Func.FindBookcd(bkCdChk, out rtnMsg);
+            rtnVals = Manager.Func.FindBookcd(txt, out rtnMsg);
 
             // A message containing "도서" is treated as a lookup notice and shown on the label. Any
             // other non-empty message pops a box.

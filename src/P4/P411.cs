@@ -290,11 +290,9 @@ namespace DorviRen.Forms.P4
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string inText = txt;
-
             BOOKCD rtModel = new BOOKCD();
             string rtMsg = "";
-            rtModel = Manager.Func.FindBookcd(inText, out rtMsg);
+            rtModel = Manager.Func.FindBookcd(txt, out rtMsg);
 
             if (rtMsg.Contains("도서"))
             {

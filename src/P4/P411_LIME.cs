@@ -360,11 +360,10 @@ namespace DorviRen.Forms.P4
         }
         private void SearchBook(string txt = "", string gb = "")
         {
-            string p_str = txt;
             Models.BOOKCD f_book = new Models.BOOKCD();
             string msgStr = "";
 
-            f_book = Manager.Func.FindBookcd(p_str, out msgStr);
+            f_book = Manager.Func.FindBookcd(txt, out msgStr);
             // Messages that mention a book go to the status label instead of a dialog. Any other
             // non-empty message is shown as a dialog.
             if (msgStr.Contains("도서"))

@@ -196,10 +196,9 @@ namespace DorviRen.Forms.P4
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string code = txt;
             Models.BOOKCD bookcd;
             string sMsg;
-            bookcd = Manager.Func.FindBookcd(code, out sMsg);
+            bookcd = Manager.Func.FindBookcd(txt, out sMsg);
 
             // Messages containing "도서" are shown in the top label and the current book fields are
             // left unchanged. Any other message pops up a box.

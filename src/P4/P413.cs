@@ -429,10 +429,8 @@ namespace DorviRen.Forms.P4
         //도서 검색 -텍스트, gb
         private void SearchBook(string txt = "", string gb = "")
         {
-            string s_bk = txt;
-
             string rtnstr;
-            Models.BOOKCD book_cd = Manager.Func.FindBookcd(s_bk, out rtnstr);
+            Models.BOOKCD book_cd = Manager.Func.FindBookcd(txt, out rtnstr);
 
             // A message that contains "도서" is shown only in the top label and leaves the current
             // book fields unchanged.

@@ -339,10 +339,9 @@ namespace DorviRen.Forms.P4
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string str = txt;
             Models.BOOKCD ret_bc;
 
-            ret_bc = Manager.Func.FindBookcd(str, out string rtn, false, "");
+            ret_bc = Manager.Func.FindBookcd(txt, out string rtn, false, "");
 
             // Messages containing "도서" are shown in the label rather than a dialog, and the fields
             // are left unchanged.

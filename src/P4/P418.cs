@@ -276,10 +276,9 @@ namespace DorviRen.Forms.P4
         /// <param name="gb"></param>
         private void SearchBook(string txt = "", string gb = "")
         {
-            string str = txt;
             string msg = "";
 
-            Models.BOOKCD objBook = Manager.Func.FindBookcd(str, out msg);
+            Models.BOOKCD objBook = Manager.Func.FindBookcd(txt, out msg);
 
             // Messages containing "도서" go to the top label instead of a dialog, and the book
             // fields are left untouched.

@@ -350,11 +350,10 @@ namespace DorviRen.Forms.P4
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string txtbk = txt;
             Models.BOOKCD bookcd = new Models.BOOKCD();
             string msg = "";
 
-            bookcd = Manager.Func.FindBookcd(txtbk, out msg, false);
+            bookcd = Manager.Func.FindBookcd(txt, out msg, false);
             // A message containing "도서" goes to the status label; any other non-empty message
             // opens a message box.
             if (msg.Contains("도서"))
