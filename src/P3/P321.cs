@@ -1090,12 +1090,12 @@ namespace DorviRen.Forms.P3
         private void SearchBanp()
         {
             lbl_topMsg.Text = "";
-            var test = new P321_Sub();
-            DialogResult result = Extension.ShowEasyDialog(test);
+            var p321Sub = new P321_Sub();
+            DialogResult result = Extension.ShowEasyDialog(p321Sub);
 
             if (result == DialogResult.OK)
             {
-                BANPMT mst = test.SetBanpmtInfo();
+                BANPMT mst = p321Sub.SetBanpmtInfo();
                 string mSUBL_DATE = mst.SUBL_DATE;
                 string mSUBL_NO = mst.SUBL_NO;
                 string mTAX_NO = mst.TAX_NO;
@@ -1171,10 +1171,10 @@ namespace DorviRen.Forms.P3
                 return;
             }
 
-            var test = new Forms.P3.P321_Mst();
-            test.SetSublDate = txt_SublDate.DateTime.ToString("yyyyMMdd");
-            test.SetSublNo = txt_SublNo.Text;
-            DialogResult result = Extension.ShowEasyDialog(test);
+            var p321Mst = new Forms.P3.P321_Mst();
+            p321Mst.SetSublDate = txt_SublDate.DateTime.ToString("yyyyMMdd");
+            p321Mst.SetSublNo = txt_SublNo.Text;
+            DialogResult result = Extension.ShowEasyDialog(p321Mst);
             if (result == DialogResult.OK)
             {
                 SearchBanpdt();
@@ -1191,20 +1191,20 @@ namespace DorviRen.Forms.P3
                 return;
             }
 
-            var test = new Forms.P3.P321_Copy();
-            test.SetSublDate = txt_SublDate.DateTime;
-            test.SetSublNo = txt_SublNo.Text;
-            test.SetMetaxNo = txt_MetaxNo.Text;
-            test.SetMecustNm = txt_MecustNm.Text;
-            test.SetTaxDate = txt_TaxDate.DateTime;
-            test.SetDungQty = txt_DungQty.Text;
-            DialogResult result = Extension.ShowEasyDialog(test);
+            var p321Copy = new Forms.P3.P321_Copy();
+            p321Copy.SetSublDate = txt_SublDate.DateTime;
+            p321Copy.SetSublNo = txt_SublNo.Text;
+            p321Copy.SetMetaxNo = txt_MetaxNo.Text;
+            p321Copy.SetMecustNm = txt_MecustNm.Text;
+            p321Copy.SetTaxDate = txt_TaxDate.DateTime;
+            p321Copy.SetDungQty = txt_DungQty.Text;
+            DialogResult result = Extension.ShowEasyDialog(p321Copy);
             if (result == DialogResult.OK)
             {
                 lbl_topMsg.Text = "복사 완료";
                 ClearText();
-                txt_SublDate.DateTime = test.GetSublDate;
-                txt_SublNo.EditValue = test.GetNewSublNo;
+                txt_SublDate.DateTime = p321Copy.GetSublDate;
+                txt_SublNo.EditValue = p321Copy.GetNewSublNo;
                 SearchBanpdt();
             }
         }
