@@ -239,15 +239,15 @@ namespace DorviRen.Forms.P3
         {
             string findKey = "";
 
-            object Fk = gv_1.IsEditing ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
-            if (Fk == null)
+            object cellValue = gv_1.IsEditing ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
+            if (cellValue == null)
             {
-                Fk = "";
-                findKey = Fk.ToString();
+                cellValue = "";
+                findKey = cellValue.ToString();
             }
             else
             {
-                findKey = Fk.ToString();
+                findKey = cellValue.ToString();
             }
             
             string[] words = findKey.Split(' ');

@@ -261,15 +261,15 @@ namespace DorviRen.Forms.P3
         private void SearchBook()
         {
             string book = "";
-            object olb = gv_1.IsEditing ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
-            if (olb == null)
+            object cellValue = gv_1.IsEditing ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
+            if (cellValue == null)
             {
-                olb = "";
-                book = olb.ToString();
+                cellValue = "";
+                book = cellValue.ToString();
             }
             else
             {
-                book = olb.ToString();
+                book = cellValue.ToString();
             }
             string[] word = book.Split(' ');
             string name = "";
@@ -294,11 +294,11 @@ namespace DorviRen.Forms.P3
             List<BOOKCD> cdList;
             if (writer != "")
             {
-                cdList = Manager.Func.FindBookcdListSql(olb.ToString(), out msg, where);
+                cdList = Manager.Func.FindBookcdListSql(cellValue.ToString(), out msg, where);
             }
             else
             {
-                cdList = Manager.Func.FindBookcdList(olb.ToString(), out msg, "BK_CD,BAR_CD,SUBJECT");
+                cdList = Manager.Func.FindBookcdList(cellValue.ToString(), out msg, "BK_CD,BAR_CD,SUBJECT");
             }
             if (msg != "")
             {
