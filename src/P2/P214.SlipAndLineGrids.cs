@@ -708,7 +708,7 @@ namespace DorviRen.Forms.P2
             {
                 ftp_address = dr["FTP_PATH"].ToString();
                 string fileName = dr["BARCODE"].ToString();
-                string ftVar = dr["FULL_PATH"].ToString();
+                string fullPath = dr["FULL_PATH"].ToString();
 
                 if (ftp_address == null || ftp_address == "" || fileName == null || fileName == "")
                 {
@@ -723,7 +723,7 @@ namespace DorviRen.Forms.P2
                         WebClient client = new WebClient();
  
                         client.Credentials = new NetworkCredential(ftp_id, ftp_pw);
-                        client.DownloadFile(new Uri(ftp_uri+ftVar), downFileName);
+                        client.DownloadFile(new Uri(ftp_uri+fullPath), downFileName);
                         FileInfo fi = new FileInfo(downFileName);
                     }
                     catch

@@ -106,29 +106,29 @@ namespace DorviRen.Forms.P2
         private void gv_1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             object chkGb = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHK_GB"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHK_GB"]);
-            string ibsaNm = chkGb.ToString();
+            string chkGbCode = chkGb.ToString();
             // Only the CHK_NM cell is coloured, by CHK_GB. Codes 3 and 4 share a colour because
             // both count as shipped, and any other non-empty code gets light blue.
-            if (!ibsaNm.Equals("") && e.Column.Name.Equals("CHK_NM"))
+            if (!chkGbCode.Equals("") && e.Column.Name.Equals("CHK_NM"))
             {
                 e.Appearance.ForeColor = System.Drawing.Color.Black;
-                if (ibsaNm == "9")
+                if (chkGbCode == "9")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 138, 138);
                 }
-                else if (ibsaNm == "0")
+                else if (chkGbCode == "0")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSeaGreen;
                 }
-                else if (ibsaNm == "1")
+                else if (chkGbCode == "1")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightPink;
                 }
-                else if (ibsaNm == "2")
+                else if (chkGbCode == "2")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSalmon;
                 }
-                else if (ibsaNm == "3" || ibsaNm == "4")
+                else if (chkGbCode == "3" || chkGbCode == "4")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightGoldenrodYellow;
                 }
@@ -384,18 +384,18 @@ namespace DorviRen.Forms.P2
             string printToday = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
 
             string strTraderTopOrder = LoginInfo.Default.SalesNm;
-            string orderss = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + EscapeSql(strTaxNo) + "' ", out rtMsg);
+            string orderBy = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + EscapeSql(strTaxNo) + "' ", out rtMsg);
 
             // The sort order from PMSCONFIG goes into the SQL as raw text, so the stored value
             // must be a valid ORDER BY list. With no value, the order falls back to SUBL_SEQ.
-            if (orderss == "")
-                orderss = " SUBL_SEQ  ";
+            if (orderBy == "")
+                orderBy = " SUBL_SEQ  ";
 
             strQry.Clear();
-            strQry.AppendLine("SELECT Z.*, ROW_NUMBER() OVER( order by " + orderss + ") SUBL_SEQ_DISP, ");
-            strQry.AppendLine(" ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderss + ") SEQ, ");
+            strQry.AppendLine("SELECT Z.*, ROW_NUMBER() OVER( order by " + orderBy + ") SUBL_SEQ_DISP, ");
+            strQry.AppendLine(" ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderBy + ") SEQ, ");
             // Fifteen lines make one page. SEQ 16 gives CUR_PAGE 2, and 31 lines give TOT_PAGE 3.
-            strQry.AppendLine(" CEIL(ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderss + ")/15) CUR_PAGE, ");
+            strQry.AppendLine(" CEIL(ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderBy + ")/15) CUR_PAGE, ");
             // Reads SUBL_DATE as YYYYMMDD, using characters 1-4, 5-6 and 7-8.
             strQry.AppendLine(" SUBSTR(SUBL_DATE,1,4)||'년 '||SUBSTR(SUBL_DATE,5,2)||'월 '||SUBSTR(SUBL_DATE,7,2)||'일 - '||SUBL_NO  SUBL_DATE1, '" + EscapeSql(strTraderTopOrder) + "' PRTEMP_NM, '" + EscapeSql(printToday) + "' PRT_TODAY ");
           
@@ -428,7 +428,7 @@ namespace DorviRen.Forms.P2
             // statement can have fewer lines than the grid.
             strQry.AppendLine("  GROUP BY A.TAX_NO, A.METAX_NO, A.SUBL_DATE, A.SUBL_NO, BAR_CD, A.OUT_DANGA, A.OUT_RATE ");
             strQry.AppendLine(" ) Z ");
-            strQry.AppendLine("ORDER BY " + orderss);
+            strQry.AppendLine("ORDER BY " + orderBy);
 
             DataTable dt = Manager.DB.SelectQryDataTable(strQry.ToString(), out rtMsg);
             if (dt == null || dt.Rows.Count <= 0)

@@ -456,7 +456,7 @@ namespace DorviRen.Forms.P2
             string eDate = txt_SublDate2.DateTime.ToString("yyyyMMdd");
             string BkCd = txt_BkCd.Text?.Replace("'", "''");
             string MetaxNo = txt_MetaxNo.Text?.Replace("'", "''");
-            string Davan = lue_BesongGb.EditValue.ToString();
+            string besongGb = lue_BesongGb.EditValue.ToString();
             string ChkGb = rdo_ChkGb.EditValue.ToString();
             string MeGb = lue_MeGb.EditValue.ToString();
             string SublGb = lue_SublGb.EditValue.ToString();
@@ -503,9 +503,9 @@ namespace DorviRen.Forms.P2
             }
 
             //배송구분
-            if (Davan != "")
+            if (besongGb != "")
             {
-                sb.AppendLine("  AND a.BESONG_GB  = '" + Davan + "'  ");
+                sb.AppendLine("  AND a.BESONG_GB  = '" + besongGb + "'  ");
             }
 
             //수불구분
