@@ -1173,7 +1173,7 @@ namespace DorviRen.Forms.P2
 
             DevExpress.XtraGrid.Columns.GridColumn col = gv_P211.FocusedColumn;
 
-            int FPFLHandle = gv_P211.FocusedRowHandle;
+            int focusedRowHandle = gv_P211.FocusedRowHandle;
 
             string chkGb = lue_chkGb.EditValue.ToString() == "" ? "-1" : lue_chkGb.EditValue.ToString();
 
@@ -1184,7 +1184,7 @@ namespace DorviRen.Forms.P2
             {
                 e.Cancel = true;
             }
-            else if (colVal.ToString() != "" && col == colBK_NM && FPFLHandle > -1)
+            else if (colVal.ToString() != "" && col == colBK_NM && focusedRowHandle > -1)
             {
                 e.Cancel = true;
             }
@@ -1192,7 +1192,7 @@ namespace DorviRen.Forms.P2
             {
                 gv_P211.FocusedColumn = colBK_NM;
             }
-            else if (col == colBK_NM && FPFLHandle < -1)
+            else if (col == colBK_NM && focusedRowHandle < -1)
             {
 
             }

@@ -13,20 +13,20 @@ namespace DorviRen.Forms.P3
 {
     public partial class P313 : DevExpress.XtraEditors.XtraForm    {
         private void SearchBook(string txt = "", string gb="") {
-            Models.BOOKCD book = Manager.Func.FindBookcd(txt, out string temp, false, "");
+            Models.BOOKCD book = Manager.Func.FindBookcd(txt, out string msg, false, "");
 
             // A message mentioning "도서" goes to the top label instead of a dialog; any other
             // non-empty message is shown in a message box and the fields are still filled.
-            if (temp.Contains("도서"))
-                lbl_topMsg.Text = temp;
+            if (msg.Contains("도서"))
+                lbl_topMsg.Text = msg;
             else {
-                if (temp != "")
-                    MessageBox.Show(temp);
+                if (msg != "")
+                    MessageBox.Show(msg);
 
                 // No message and an empty book code means nothing was found, so the label is
                 // cleared and no field changes.
-                if (temp == "" && book.BK_CD == "")
-                    lbl_topMsg.Text = temp;
+                if (msg == "" && book.BK_CD == "")
+                    lbl_topMsg.Text = msg;
                 else if (xtraTabControl1.SelectedTabPageIndex == 0) {
                     txt_BkNm11.Text = book.BK_NM;
                     txt_BkCd1.Text = book.BK_CD;
@@ -56,12 +56,12 @@ namespace DorviRen.Forms.P3
         }
         private string SearchOkQty(string bkCd, string jgGb = "00") {
             StringBuilder sb = new StringBuilder();
-            string temp = "", taxNo = LoginInfo.Default.TaxNo;
+            string msg = "", taxNo = LoginInfo.Default.TaxNo;
             string okQty = "0";
             sb.Clear();
             // This location lookup always runs, but its result is used only when jgGb is "10".
             sb.AppendLine("SELECT FLD_NAME FROM GNCODE WHERE FLD_ID='jloc_cd' AND FLD_CODE IS NOT NULL ");
-            string reaCdTmp = Manager.DB.SelectQryString(sb.ToString(), out temp, "");
+            string locCd = Manager.DB.SelectQryString(sb.ToString(), out msg, "");
             sb.Clear();
             // Sellable stock is total in minus total out; for example, 120 in and 45 out gives 75.
             // NVL treats missing quantities as zero.
@@ -69,14 +69,14 @@ namespace DorviRen.Forms.P3
             sb.AppendLine("WHERE BK_CD = '" + SqlText(bkCd) + "' ");
             sb.AppendLine("  AND TAX_NO = '" + SqlText(taxNo) + "' ");
             sb.AppendLine("  AND JG_GB = '" + SqlText(jgGb) + "' ");
-            if (jgGb == "10") sb.AppendLine("  AND LOC_CD = '" + SqlText(reaCdTmp) + "' ");
+            if (jgGb == "10") sb.AppendLine("  AND LOC_CD = '" + SqlText(locCd) + "' ");
             else sb.AppendLine("  AND LOC_CD = '" + SqlText(LoginInfo.Default.PLocCd) + "' ");
-            okQty = Manager.DB.SelectQryString(sb.ToString(), out temp, "");
+            okQty = Manager.DB.SelectQryString(sb.ToString(), out msg, "");
             
             // On any query error the caller gets "0", so the field shows no stock rather than a
             // stale value.
-            if (temp != "") {
-                MessageBox.Show("가능부수 확인 중 오류- " + temp);
+            if (msg != "") {
+                MessageBox.Show("가능부수 확인 중 오류- " + msg);
                 okQty = "0";
                 return okQty;
             }
@@ -85,21 +85,21 @@ namespace DorviRen.Forms.P3
         }
         private string SearchOutDanga(string bkCd) {
             StringBuilder sb = new StringBuilder();
-            string temp = "", taxNo = LoginInfo.Default.TaxNo;
-            string okQty = "0";
+            string msg = "", taxNo = LoginInfo.Default.TaxNo;
+            string outDanga = "0";
             sb.Clear();
             sb.AppendLine("SELECT OUT_DANGA FROM BOOKCD ");
             sb.AppendLine("WHERE BK_CD = '" + SqlText(bkCd) + "' ");
             sb.AppendLine("  AND TAX_NO = '" + SqlText(taxNo) + "' ");
-            okQty = Manager.DB.SelectQryString(sb.ToString(), out temp, "");
+            outDanga = Manager.DB.SelectQryString(sb.ToString(), out msg, "");
 
-            if (temp != "") {
-                MessageBox.Show("정가 확인 중 오류- " + temp);
-                okQty = "0";
-                return okQty;
+            if (msg != "") {
+                MessageBox.Show("정가 확인 중 오류- " + msg);
+                outDanga = "0";
+                return outDanga;
             }
             else
-                return okQty;
+                return outDanga;
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {

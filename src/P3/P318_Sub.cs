@@ -277,8 +277,8 @@ namespace DorviRen.Forms.P3
             {
                 if (e.Column == SUBL_GB || e.Column == SUBL_GBNM)
                 {
-                    string risk_slip = gv_1.GetRowCellValue(e.RowHandle, SUBL_GB) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, SUBL_GB).ToString();
-                    if (risk_slip == "11")
+                    string sublGb = gv_1.GetRowCellValue(e.RowHandle, SUBL_GB) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, SUBL_GB).ToString();
+                    if (sublGb == "11")
                     {
                         e.Appearance.BackColor = Color.FromArgb(225, 236, 200);
                         e.Appearance.ForeColor = Color.Black;
