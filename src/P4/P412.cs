@@ -274,32 +274,32 @@ namespace DorviRen.Forms.P4
                     string sMsg = "";
 
                     string TaxNo = EscapeSql(LoginInfo.Default.TaxNo);
-                    string stgetha_dt1 = txt_SublDate1.DateTime.ToString("yyyyMMdd");
-                    string stgetha_dt2 = txt_SublDate2.DateTime.ToString("yyyyMMdd");
-                    string stgetha_dt3 = stgetha_dt1;
-                    string stgetha_dt4 = string.Empty;
+                    string sublDate1 = txt_SublDate1.DateTime.ToString("yyyyMMdd");
+                    string sublDate2 = txt_SublDate2.DateTime.ToString("yyyyMMdd");
+                    string baseDate1 = sublDate1;
+                    string baseDate2 = string.Empty;
                     // Opening stock = that month's carried-in balance plus movements from the 1st
                     // up to the day before the start date. When the start date is the 1st, the
-                    // window steps back to the previous whole month, e.g. start 20240301 gives dt3
-                    // = 20240201 and dt4 = 20240229.
-                    if (stgetha_dt1.Substring(6, 2) == "01")
+                    // window steps back to the previous whole month, e.g. start 20240301 gives baseDate1
+                    // = 20240201 and baseDate2 = 20240229.
+                    if (sublDate1.Substring(6, 2) == "01")
                     {
-                        stgetha_dt3 = stgetha_dt1.Substring(0, 4) + "-" + stgetha_dt1.Substring(4, 2) + "-01";
-                        DateTime dt1 = Convert.ToDateTime(stgetha_dt3);
+                        baseDate1 = sublDate1.Substring(0, 4) + "-" + sublDate1.Substring(4, 2) + "-01";
+                        DateTime dt1 = Convert.ToDateTime(baseDate1);
 
                         dt1 = dt1.AddDays(-1);
-                        stgetha_dt3 = dt1.ToString("yyyyMM") + "01";
-                        stgetha_dt4 = dt1.ToString("yyyyMMdd");
+                        baseDate1 = dt1.ToString("yyyyMM") + "01";
+                        baseDate2 = dt1.ToString("yyyyMMdd");
                     }
                     else
                     {
-                        // Mid-month start: dt3 is the 1st of the same month and dt4 the day before
-                        // the start, e.g. start 20240315 gives dt3 = 20240301 and dt4 = 20240314.
-                        stgetha_dt3 = stgetha_dt1.Substring(0, 6) + "01";
-                        stgetha_dt4 = stgetha_dt1.Substring(0, 4) + "-" + stgetha_dt1.Substring(4, 2) + "-" + stgetha_dt1.Substring(6, 2);
-                        DateTime dt1 = Convert.ToDateTime(stgetha_dt4);
+                        // Mid-month start: baseDate1 is the 1st of the same month and baseDate2 the day before
+                        // the start, e.g. start 20240315 gives baseDate1 = 20240301 and baseDate2 = 20240314.
+                        baseDate1 = sublDate1.Substring(0, 6) + "01";
+                        baseDate2 = sublDate1.Substring(0, 4) + "-" + sublDate1.Substring(4, 2) + "-" + sublDate1.Substring(6, 2);
+                        DateTime dt1 = Convert.ToDateTime(baseDate2);
                         dt1 = dt1.AddDays(-1);
-                        stgetha_dt4 = dt1.ToString("yyyyMMdd");
+                        baseDate2 = dt1.ToString("yyyyMMdd");
                     }
 
 
@@ -333,7 +333,7 @@ namespace DorviRen.Forms.P4
                     sbQry.AppendLine("                SELECT BK_CD, TAX_NO, JG_GB, SUM(UP_QTY) UP_QTY, SUM(DOWN_QTY) DOWN_QTY ,SUM(NVL(UP_QTY, 0)-NVL(DOWN_QTY,0)) BASE_QTY ");
                     sbQry.AppendLine("                  FROM V_JG_PUB");
                     sbQry.AppendLine("                 WHERE TAX_NO = '" + TaxNo + "'");
-                    sbQry.AppendLine("                   AND SUBL_DATE BETWEEN '" + stgetha_dt1 + "' AND '" + stgetha_dt2 + "'");
+                    sbQry.AppendLine("                   AND SUBL_DATE BETWEEN '" + sublDate1 + "' AND '" + sublDate2 + "'");
                     sbQry.AppendLine("                 GROUP BY BK_CD, TAX_NO, JG_GB");
                     sbQry.AppendLine("               ) A,");
                     sbQry.AppendLine("               (");
@@ -349,7 +349,7 @@ namespace DorviRen.Forms.P4
                     sbQry.AppendLine("                SELECT BK_CD, TAX_NO, JG_GB, SUM(NVL(UP_QTY, 0)-NVL(DOWN_QTY,0)) BASE_QTY");
                     sbQry.AppendLine("                  FROM V_BKJG_PUB");
                     sbQry.AppendLine("                 WHERE TAX_NO = '" + TaxNo + "'");
-                    sbQry.AppendLine("                   AND SUBL_DATE BETWEEN '" + stgetha_dt3 + "' AND '" + stgetha_dt4 + "'");
+                    sbQry.AppendLine("                   AND SUBL_DATE BETWEEN '" + baseDate1 + "' AND '" + baseDate2 + "'");
                     sbQry.AppendLine("                 GROUP BY BK_CD, TAX_NO, JG_GB");
                     sbQry.AppendLine("               ) C,");
                     sbQry.AppendLine("               (");
@@ -358,7 +358,7 @@ namespace DorviRen.Forms.P4
                     sbQry.AppendLine("                 WHERE TAX_NO = '" + TaxNo + "'");
                     // The carried-in balance is read for the month of dt3, so it always matches
                     // the month the movement window in C starts in.
-                    sbQry.AppendLine("                   AND SUBL_YYMM = '" + stgetha_dt3.Substring(0, 6) + "'");
+                    sbQry.AppendLine("                   AND SUBL_YYMM = '" + baseDate1.Substring(0, 6) + "'");
                     sbQry.AppendLine("               ) D");
                     sbQry.AppendLine("         WHERE A.BK_CD(+) = B.BK_CD");
                     sbQry.AppendLine("           AND A.JG_GB(+) = B.JG_GB");
