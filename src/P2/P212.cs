@@ -233,10 +233,10 @@ namespace DorviRen.Forms.P2
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            Models.BOOKCD mData;
+            Models.BOOKCD bookcd;
             string msg;
 
-            mData = Manager.Func.FindBookcd(txt, out msg, false, "");
+            bookcd = Manager.Func.FindBookcd(txt, out msg, false, "");
 
             if (msg.Contains("도서"))
             {
@@ -251,14 +251,14 @@ namespace DorviRen.Forms.P2
 
                 // An empty message with an empty code means nothing was chosen, and the book
                 // fields are left as typed.
-                if (msg == "" && mData.BK_CD == "")
+                if (msg == "" && bookcd.BK_CD == "")
                 {
                     lbl_topMsg.Text = msg;
                 }
                 else
                 {
-                    txt_BkNm.Text = mData.BK_NM;
-                    txt_BkCd.Text = mData.BK_CD;
+                    txt_BkNm.Text = bookcd.BK_NM;
+                    txt_BkCd.Text = bookcd.BK_CD;
                 }
             }
         }

@@ -530,10 +530,10 @@ namespace DorviRen.Forms.P3
         private void SearchBook(string txt = "", string gb = "")
         {
             //도서 검색창 오픈
-            Models.BOOKCD dr;
+            Models.BOOKCD bookcd;
             string strErr;
 
-            dr = Manager.Func.FindBookcd(txt, out strErr, false, "");
+            bookcd = Manager.Func.FindBookcd(txt, out strErr, false, "");
             if (strErr.Contains("도서") == true)
             {
                 lbl_topMsg.Text = strErr;
@@ -541,18 +541,18 @@ namespace DorviRen.Forms.P3
             else
             {
                 if (strErr != "") { MessageBox.Show(strErr); }
-                if (strErr == "" && dr.BK_CD == "") { lbl_topMsg.Text = strErr; }
+                if (strErr == "" && bookcd.BK_CD == "") { lbl_topMsg.Text = strErr; }
                 else if (xtraTabControl1.SelectedTabPageIndex == 0)
                 {
-                    txt_BkNm1.Text = dr.BK_NM;
-                    txt_BkCd1.Text = dr.BK_CD;
-                    txt_OutDanga1.Text = dr.OUT_DANGA.ToString();
+                    txt_BkNm1.Text = bookcd.BK_NM;
+                    txt_BkCd1.Text = bookcd.BK_CD;
+                    txt_OutDanga1.Text = bookcd.OUT_DANGA.ToString();
                     SearchOkQty();
                 }
                 else if (xtraTabControl1.SelectedTabPageIndex == 1)
-                { txt_BkNm2.Text = dr.BK_NM; txt_BkCd2.Text = dr.BK_CD; }
+                { txt_BkNm2.Text = bookcd.BK_NM; txt_BkCd2.Text = bookcd.BK_CD; }
                 else if (xtraTabControl1.SelectedTabPageIndex == 2)
-                { txt_BkNm3.Text = dr.BK_NM; txt_BkCd3.Text = dr.BK_CD; }
+                { txt_BkNm3.Text = bookcd.BK_NM; txt_BkCd3.Text = bookcd.BK_CD; }
             }
         }
 

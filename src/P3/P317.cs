@@ -842,10 +842,10 @@ namespace DorviRen.Forms.P3
         /// <param name="gb"></param>
         private void SearchBook(string txt = "", string gb = "")
         {
-            BOOKCD def;
+            BOOKCD bookcd;
             string errMsg;
 
-            def = Manager.Func.FindBookcd(txt, out errMsg);
+            bookcd = Manager.Func.FindBookcd(txt, out errMsg);
 
             if ( errMsg.Contains("도서") )
             {
@@ -858,22 +858,22 @@ namespace DorviRen.Forms.P3
                 System.Windows.Forms.MessageBox.Show(errMsg);
             }
 
-            if ( errMsg == "" && def.BK_CD == "" )
+            if ( errMsg == "" && bookcd.BK_CD == "" )
             {
                 lbl_topMsg.Text = errMsg;
                 return;
             }
             else if ( xtraTabControl1.SelectedTabPageIndex == 0 )
             {
-                txt_BkNm1.Text = def.BK_NM;
-                txt_BkCd1.Text = def.BK_CD;
-                txt_OutDanga1.Text = def.OUT_DANGA.ToString();
+                txt_BkNm1.Text = bookcd.BK_NM;
+                txt_BkCd1.Text = bookcd.BK_CD;
+                txt_OutDanga1.Text = bookcd.OUT_DANGA.ToString();
                 txt_OkQty1.Text = SearchOkQty(txt_BkCd1.Text);
             }
             else if ( xtraTabControl1.SelectedTabPageIndex == 1 )
             {
-                txt_BkNm2.Text = def.BK_NM;
-                txt_BkCd2.Text = def.BK_CD;
+                txt_BkNm2.Text = bookcd.BK_NM;
+                txt_BkCd2.Text = bookcd.BK_CD;
             }
         }
 

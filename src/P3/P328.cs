@@ -234,9 +234,9 @@ namespace DorviRen.Forms.P3
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            Models.BOOKCD rtnVals;
+            Models.BOOKCD bookcd;
             string rtnMsg;
-            rtnVals = Manager.Func.FindBookcd(txt, out rtnMsg);
+            bookcd = Manager.Func.FindBookcd(txt, out rtnMsg);
 
             // A message containing "도서" is treated as a lookup notice and shown on the label. Any
             // other non-empty message pops a box.
@@ -254,14 +254,14 @@ namespace DorviRen.Forms.P3
 
                 // When the lookup returns no error and no code, the current name and code are left
                 // as they were.
-                if (rtnMsg == "" && rtnVals.BK_CD == "")
+                if (rtnMsg == "" && bookcd.BK_CD == "")
                 {
                     lbl_topMsg.Text = rtnMsg;
                 }
                 else
                 {
-                    txt_BkNm.Text = rtnVals.BK_NM;
-                    txt_BkCd.Text = rtnVals.BK_CD;
+                    txt_BkNm.Text = bookcd.BK_NM;
+                    txt_BkCd.Text = bookcd.BK_CD;
                 }
             }
         }

@@ -360,10 +360,10 @@ namespace DorviRen.Forms.P4
         }
         private void SearchBook(string txt = "", string gb = "")
         {
-            Models.BOOKCD f_book = new Models.BOOKCD();
+            Models.BOOKCD bookcd = new Models.BOOKCD();
             string msgStr = "";
 
-            f_book = Manager.Func.FindBookcd(txt, out msgStr);
+            bookcd = Manager.Func.FindBookcd(txt, out msgStr);
             // Messages that mention a book go to the status label instead of a dialog. Any other
             // non-empty message is shown as a dialog.
             if (msgStr.Contains("도서"))
@@ -376,14 +376,14 @@ namespace DorviRen.Forms.P4
 
                 // No message and an empty code means nothing was found. The boxes are left as
                 // typed.
-                if (msgStr == "" && f_book.BK_CD == "")
+                if (msgStr == "" && bookcd.BK_CD == "")
                 {
                     lbl_topMsg.Text = msgStr;
                 }
                 else
                 {
-                    txt_BkNm.Text = f_book.BK_NM;
-                    txt_BkCd.Text = f_book.BK_CD;
+                    txt_BkNm.Text = bookcd.BK_NM;
+                    txt_BkCd.Text = bookcd.BK_CD;
                 }
             }
         }

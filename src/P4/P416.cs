@@ -339,9 +339,9 @@ namespace DorviRen.Forms.P4
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            Models.BOOKCD ret_bc;
+            Models.BOOKCD bookcd;
 
-            ret_bc = Manager.Func.FindBookcd(txt, out string rtn, false, "");
+            bookcd = Manager.Func.FindBookcd(txt, out string rtn, false, "");
 
             // Messages containing "도서" are shown in the label rather than a dialog, and the fields
             // are left unchanged.
@@ -357,14 +357,14 @@ namespace DorviRen.Forms.P4
                 }
                 // An empty result with no error means nothing was picked, so the current book
                 // fields are kept.
-                if (rtn == "" && ret_bc.BK_CD == "")
+                if (rtn == "" && bookcd.BK_CD == "")
                 {
                     lbl_topMsg.Text = rtn;
                 }
                 else
                 {
-                    txt_BkNm.Text = ret_bc.BK_NM;
-                    txt_BkCd.Text = ret_bc.BK_CD;
+                    txt_BkNm.Text = bookcd.BK_NM;
+                    txt_BkCd.Text = bookcd.BK_CD;
                 } 
             }
         }
