@@ -225,7 +225,7 @@ namespace DorviRen.Forms.P2
                 string strSalesNo = LoginInfo.Default.SalesNo;
                 List<string> saveQry = new List<string>();
 
-                string strPapye = gv_2.GetFocusedRowCellValue(this.SUBL_SEQ).ToString();
+                string strSublSeq = gv_2.GetFocusedRowCellValue(this.SUBL_SEQ).ToString();
                 string strUpdRate = gv_2.GetFocusedRowCellValue(this.UPD_RATE).ToString();
 
                 int editValue = 0;
@@ -269,7 +269,7 @@ namespace DorviRen.Forms.P2
                 updQry.AppendLine(" WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' ");
                 updQry.AppendLine(" AND TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                 updQry.AppendLine(" AND SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
-                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strPapye) + "' ");
+                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strSublSeq) + "' ");
                 saveQry.Add(updQry.ToString());
 
                 updQry.Clear();
@@ -280,7 +280,7 @@ namespace DorviRen.Forms.P2
                 updQry.AppendLine(" WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' ");
                 updQry.AppendLine(" AND TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                 updQry.AppendLine(" AND SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
-                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strPapye) + "' ");
+                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strSublSeq) + "' ");
                 saveQry.Add(updQry.ToString());
 
                 updQry.Clear();
@@ -290,7 +290,7 @@ namespace DorviRen.Forms.P2
                 updQry.AppendLine(" WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' ");
                 updQry.AppendLine(" AND TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                 updQry.AppendLine(" AND SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
-                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strPapye) + "' ");
+                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strSublSeq) + "' ");
                 saveQry.Add(updQry.ToString());
 
 
@@ -352,10 +352,10 @@ namespace DorviRen.Forms.P2
             StringBuilder strQry = new StringBuilder();
 
             string strTaxNo = LoginInfo.Default.TaxNo;
-            // This variable holds CHK_GB. Only shipped slips (3 or 4) print.
-            string strSublDate = gv_1.GetFocusedRowCellValue(CHK_GB).ToString();
+            // Only shipped slips (3 or 4) print.
+            string strChkGb = gv_1.GetFocusedRowCellValue(CHK_GB).ToString();
 
-            if (strSublDate != "3" && strSublDate != "4")
+            if (strChkGb != "3" && strChkGb != "4")
             {
                 MessageBox.Show("출고완료 전표만 출력가능 !! ");
                 return;
@@ -376,14 +376,12 @@ namespace DorviRen.Forms.P2
                 return;
             }
 
-            // strSublNo holds SUBL_DATE and strSubApyeGb holds SUBL_NO, and the query below uses
-            // them that way.
-            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
-            string strSubApyeGb = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
+            string strSublDate = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
+            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
 
             string printToday = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
 
-            string strTraderTopOrder = LoginInfo.Default.SalesNm;
+            string strSalesNm = LoginInfo.Default.SalesNm;
             string orderBy = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + EscapeSql(strTaxNo) + "' ", out rtMsg);
 
             // The sort order from PMSCONFIG goes into the SQL as raw text, so the stored value
@@ -397,7 +395,7 @@ namespace DorviRen.Forms.P2
             // Fifteen lines make one page. SEQ 16 gives CUR_PAGE 2, and 31 lines give TOT_PAGE 3.
             strQry.AppendLine(" CEIL(ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderBy + ")/15) CUR_PAGE, ");
             // Reads SUBL_DATE as YYYYMMDD, using characters 1-4, 5-6 and 7-8.
-            strQry.AppendLine(" SUBSTR(SUBL_DATE,1,4)||'년 '||SUBSTR(SUBL_DATE,5,2)||'월 '||SUBSTR(SUBL_DATE,7,2)||'일 - '||SUBL_NO  SUBL_DATE1, '" + EscapeSql(strTraderTopOrder) + "' PRTEMP_NM, '" + EscapeSql(printToday) + "' PRT_TODAY ");
+            strQry.AppendLine(" SUBSTR(SUBL_DATE,1,4)||'년 '||SUBSTR(SUBL_DATE,5,2)||'월 '||SUBSTR(SUBL_DATE,7,2)||'일 - '||SUBL_NO  SUBL_DATE1, '" + EscapeSql(strSalesNm) + "' PRTEMP_NM, '" + EscapeSql(printToday) + "' PRT_TODAY ");
           
             strQry.AppendLine(" FROM ( ");
             strQry.AppendLine(" SELECT A.TAX_NO, A.SUBL_DATE, A.SUBL_NO, MAX(B.PM_REMK) PM_REMK, '거래명세서'||'（'||F_GNCODE('me_gb',MAX(B.ME_GB))||'）' TITLE,  ");
@@ -423,7 +421,7 @@ namespace DorviRen.Forms.P2
             strQry.AppendLine("  AND A.TAX_NO = E.TAX_NO AND A.BK_CD = E.BK_CD ");
             strQry.AppendLine("  AND B.TAX_NO = F.TAX_NO AND B.SUBL_DATE = F.SUBL_DATE AND B.SUBL_NO = F.SUBL_NO ");
             strQry.AppendLine(" AND A.TAX_NO = F.TAX_NO AND A.SUBL_NO = F.SUBL_NO AND A.SUBL_DATE = F.SUBL_DATE AND A.SUBL_SEQ = F.SUBL_SEQ ");
-            strQry.AppendLine("  AND A.SUBL_DATE = '" + EscapeSql(strSublNo) + "' AND A.SUBL_NO = '" + EscapeSql(strSubApyeGb) + "' AND A.TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
+            strQry.AppendLine("  AND A.SUBL_DATE = '" + EscapeSql(strSublDate) + "' AND A.SUBL_NO = '" + EscapeSql(strSublNo) + "' AND A.TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
             // Lines with the same barcode, price and rate are summed into one printed line, so the
             // statement can have fewer lines than the grid.
             strQry.AppendLine("  GROUP BY A.TAX_NO, A.METAX_NO, A.SUBL_DATE, A.SUBL_NO, BAR_CD, A.OUT_DANGA, A.OUT_RATE ");
@@ -467,17 +465,17 @@ namespace DorviRen.Forms.P2
                         if (k == 0)
                         {
                             report = new RP121(newDt);
-                            RP121 secrivce = new RP121(newDt);
+                            RP121 tempReport = new RP121(newDt);
 
                             report.CreateDocument();
 
-                            report.ModifyDocument(x => x.AddPages(secrivce.Pages));
+                            report.ModifyDocument(x => x.AddPages(tempReport.Pages));
                         }
                         else
                         {
-                            RP121 secrivce = new RP121(newDt);
-                            secrivce.CreateDocument();
-                            report.ModifyDocument(x => x.AddPages(secrivce.Pages));
+                            RP121 tempReport = new RP121(newDt);
+                            tempReport.CreateDocument();
+                            report.ModifyDocument(x => x.AddPages(tempReport.Pages));
                         }
 
                         startPage += 15;
