@@ -511,9 +511,8 @@ namespace DorviRen.Forms.P2
 
             string rtMsg = "";
             string strTaxNo = LoginInfo.Default.TaxNo;
-            // strSublNo holds SUBL_DATE and strSublDate holds SUBL_NO.
-            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
-            string strSublDate = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
+            string strSublDate = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
+            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
 
             string saveFile;
             string id = "YOUR_FTP_USER";
@@ -530,7 +529,7 @@ namespace DorviRen.Forms.P2
 
             // LPAD zero-fills SUBL_NO to four characters, so 7 matches '0007'. Oracle LPAD also
             // cuts longer values down to four characters.
-            strQry.AppendLine(" SELECT FTP_PATH, BARCODE, '/KPD'||REPLACE(FTP_PATH,'','/')||REPLACE(BARCODE,'','/') FULL_PATH FROM TB_BILL_DOCU  WHERE SUBL_DATE = '" + EscapeSql(strSublNo) + "' AND TAX_NO = '" + EscapeSql(strTaxNo) + "'  AND SUBL_NO = LPAD('" + EscapeSql(strSublDate) + "',4,'0') ");
+            strQry.AppendLine(" SELECT FTP_PATH, BARCODE, '/KPD'||REPLACE(FTP_PATH,'','/')||REPLACE(BARCODE,'','/') FULL_PATH FROM TB_BILL_DOCU  WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' AND TAX_NO = '" + EscapeSql(strTaxNo) + "'  AND SUBL_NO = LPAD('" + EscapeSql(strSublNo) + "',4,'0') ");
 
             DataRow dr = Manager.DB.SelectQryDtDataRow(strQry.ToString(), out rtMsg);
             if (rtMsg != "")

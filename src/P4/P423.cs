@@ -789,11 +789,10 @@ namespace DorviRen.Forms.P4
 
             try
             {
-                // Despite its name, gvSalesNo holds the focused row's ZONE_GB. An empty value
-                // skips the query the same way the salesperson detail does.
-                string gvSalesNo = tab2_gv_1.GetFocusedRowCellValue(T2ZONE_GB) == null ? "" : tab2_gv_1.GetFocusedRowCellValue(T2ZONE_GB).ToString();
+                // An empty value skips the query the same way the salesperson detail does.
+                string gvZoneGb = tab2_gv_1.GetFocusedRowCellValue(T2ZONE_GB) == null ? "" : tab2_gv_1.GetFocusedRowCellValue(T2ZONE_GB).ToString();
 
-                if (gvSalesNo == "")
+                if (gvZoneGb == "")
                     throw new Exception("");
 
 
@@ -861,7 +860,7 @@ namespace DorviRen.Forms.P4
                 sb.AppendLine("   and A.METAX_NO = C.METAX_NO(+)");
                 // Stores are filtered by CUSTME.zone_cd of each store, matched against the region
                 // code of the focused row.
-                sb.AppendLine("   AND D.zone_cd  = '" + gvSalesNo.Replace("'", "''") + "'");
+                sb.AppendLine("   AND D.zone_cd  = '" + gvZoneGb.Replace("'", "''") + "'");
 
                 sb.AppendLine(" GROUP BY A.ZONE_GB, A.METAX_NO ");
 
