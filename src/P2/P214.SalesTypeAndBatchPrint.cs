@@ -87,7 +87,7 @@ namespace DorviRen.Forms.P2
             StringBuilder sbSqlLang = new StringBuilder();
             string sTaxNo = LoginInfo.Default.TaxNo;
 
-            string sVepGb = "";
+            string sErrMsg = "";
 
             string chkGb = gv_1.GetFocusedRowCellValue(CHK_GB).ToString();
 
@@ -113,7 +113,7 @@ namespace DorviRen.Forms.P2
                 sbSqlLang.AppendLine(" SELECT fld_name FROM GNCODE WHERE FLD_ID = 'smart_cd' and fld_code is not null ");
                 // This value picks the layout for the whole batch. GetSql2 reads the same setting,
                 // so the columns it returns match the report class chosen here.
-                string releaseGubn = Manager.DB.SelectQryString(sbSqlLang.ToString(), out sVepGb, "");
+                string releaseGubn = Manager.DB.SelectQryString(sbSqlLang.ToString(), out sErrMsg, "");
 
                 Reports.P1.RP121 report = null;
                 Reports.P1.RP121_IXSAVIK report2 = null;
@@ -130,13 +130,12 @@ namespace DorviRen.Forms.P2
                     if (sbSqlLang.Length == 0)
                         return;
 
-                    // sVepGb is reused as the error output. A query error or an empty result on
-                    // any statement stops the whole batch, so nothing prints, including statements
-                    // already built.
-                    DataTable dtPrint = Manager.DB.SelectQryDataTable(sbSqlLang.ToString(), out sVepGb, "");
-                    if (sVepGb != "")
+                    // A query error or an empty result on any statement stops the whole batch, so nothing
+                    // prints, including statements already built.
+                    DataTable dtPrint = Manager.DB.SelectQryDataTable(sbSqlLang.ToString(), out sErrMsg, "");
+                    if (sErrMsg != "")
                     {
-                        MessageBox.Show("조회 중 오류- " + sVepGb);
+                        MessageBox.Show("조회 중 오류- " + sErrMsg);
                         return;
                     }
                     if (dtPrint.Rows.Count <= 0 || dtPrint == null)

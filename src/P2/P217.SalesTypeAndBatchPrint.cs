@@ -24,16 +24,16 @@ namespace DorviRen.Forms.P2
                 System.Text.StringBuilder sql = new System.Text.StringBuilder();
                 string taxNo = EscapeSqlLiteral(LoginInfo.Default.TaxNo);
                 string id = EscapeSqlLiteral(LoginInfo.Default.SalesNo);
-                string ChkNo = EscapeSqlLiteral(gv_1.GetFocusedRowCellValue(SUBL_NO).ToString());
-                string UpGb = EscapeSqlLiteral(gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString());
+                string sublNo = EscapeSqlLiteral(gv_1.GetFocusedRowCellValue(SUBL_NO).ToString());
+                string sublDate = EscapeSqlLiteral(gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString());
                 sql.Clear();
                 sql.AppendLine("UPDATE CHULMT");
                 sql.AppendLine("SET");
                 sql.AppendLine("ME_GB = '" + EscapeSqlLiteral(new_gb) + "' ,");
                 sql.AppendLine(" UPD_EMP = '" + id + "' , UPD_DATE = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
-                sql.AppendLine(" WHERE SUBL_DATE = '" + UpGb + "' ");
+                sql.AppendLine(" WHERE SUBL_DATE = '" + sublDate + "' ");
                 sql.AppendLine(" AND TAX_NO = '" + taxNo + "' ");
-                sql.AppendLine(" AND SUBL_NO = '" + ChkNo + "' ");
+                sql.AppendLine(" AND SUBL_NO = '" + sublNo + "' ");
                 string s_msg;
                 Manager.DB.ExecuteQry(sql.ToString(), out s_msg, "");
 
@@ -72,8 +72,8 @@ namespace DorviRen.Forms.P2
                 return;
             }
 
-            Comm.AlertPrint fd = new Comm.AlertPrint();
-            DialogResult result = fd.ShowEasyDialog();
+            Comm.AlertPrint alertPrint = new Comm.AlertPrint();
+            DialogResult result = alertPrint.ShowEasyDialog();
             if (result == DialogResult.Cancel)
             {
                 return;
@@ -241,7 +241,7 @@ namespace DorviRen.Forms.P2
             string taxNo = EscapeSqlLiteral(LoginInfo.Default.TaxNo);
             string prDate = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
             string prtempNm = EscapeSqlLiteral(LoginInfo.Default.SalesNm);
-            string heaederGb = lue_JgGb.EditValue.ToString();
+            string jgGb = lue_JgGb.EditValue.ToString();
             string r_msg1 = "";
             sublDate = EscapeSqlLiteral(sublDate);
             sublNo = EscapeSqlLiteral(sublNo);
@@ -255,7 +255,7 @@ namespace DorviRen.Forms.P2
             string orderBy = "ORDER BY BK_NM, OUT_RATE";
             if (gb_Smart == "IXSAVIK")
             {
-                if (heaederGb == "10")
+                if (jgGb == "10")
                 {
                     sql.Clear();
                     sql.AppendLine(" select a.tax_no tax_no,    ");
