@@ -196,8 +196,8 @@ namespace DorviRen.Forms.P4
                     // The net amount column for month m is N(6m); for July that is N42. The month
                     // comes from today's date, not from the selected year.
                     int iMonth = System.DateTime.Today.Month;
-                    GridColumn coll = gv_1.Columns.ColumnByName("N" + (iMonth * 6));
-                    gv_1.FocusedColumn = coll;
+                    GridColumn netAmtColumn = gv_1.Columns.ColumnByName("N" + (iMonth * 6));
+                    gv_1.FocusedColumn = netAmtColumn;
                 }
                 catch (System.Exception)
                 {

@@ -229,8 +229,8 @@ namespace DorviRen.Forms.P4
                     // This focuses the net-amount column for the current calendar month, using t2N
                     // plus six times the month. In April it is t2N24. The month comes from today's
                     // date, not from the selected year.
-                    DevExpress.XtraGrid.Columns.GridColumn YourColumn = gv_2.Columns.ColumnByName("t2N" + (month * 6).ToString());
-                    gv_2.FocusedColumn = YourColumn;
+                    DevExpress.XtraGrid.Columns.GridColumn netAmtColumn = gv_2.Columns.ColumnByName("t2N" + (month * 6).ToString());
+                    gv_2.FocusedColumn = netAmtColumn;
                 }
                 catch (Exception)
                 {

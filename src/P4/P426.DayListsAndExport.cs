@@ -144,7 +144,7 @@ namespace DorviRen.Forms.P4 {
                     string selectedDate = hitInfo.Cell.Date.ToString("yyyyMMdd");
                     if (selectedDate != "") {
                         // 로딩폼 생성.
-                        DevExpress.XtraSplashScreen.SplashScreenManager DshowMdi = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(DorviRen.Forms.Comm.LoadingForm), true, true);
+                        DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(DorviRen.Forms.Comm.LoadingForm), true, true);
                         // BeginInvoke queues the queries to run on the UI thread after this
                         // MouseUp handler returns. The wait form is shown and closed inside that
                         // queued call.
@@ -152,10 +152,10 @@ namespace DorviRen.Forms.P4 {
                             int nowSelIndexRow = gv_1.FocusedRowHandle;
                             try {
                                 // 로딩폼 시작
-                                DshowMdi.ShowWaitForm();
+                                splashScreenManager.ShowWaitForm();
                                 // 로딩폼 Show 후 Description 설명 변경은 캡션을 먼저 변경해줘야한다.
-                                DshowMdi.SetWaitFormCaption("Please wait");
-                                DshowMdi.SetWaitFormDescription("조회중입니다.");
+                                splashScreenManager.SetWaitFormCaption("Please wait");
+                                splashScreenManager.SetWaitFormDescription("조회중입니다.");
                                 // Each search shown here moves focus when it finishes, so the last
                                 // one decides where focus ends up. If gv_7 has rows, focus lands
                                 // on gc_7, its Enter event fires, and ActiveGrid becomes 7. If it
@@ -171,7 +171,7 @@ namespace DorviRen.Forms.P4 {
                             } catch (Exception) {
                             } finally {
                                 // 로딩폼 종료
-                                DshowMdi.CloseWaitForm();
+                                splashScreenManager.CloseWaitForm();
                             }
                         }));
                     }
