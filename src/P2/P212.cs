@@ -450,9 +450,9 @@ namespace DorviRen.Forms.P2
             {
                 // REORDER_YN is bound but not visible. It must stay in the query, or this lookup
                 // has no column to read.
-                string strDc = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
 
-                if (strDc == "Y")
+                if (reorderYn == "Y")
                 {
                     // SaddleBrown matches the 재주문전표 legend label's background.
                     e.Appearance.BackColor = Color.SaddleBrown;

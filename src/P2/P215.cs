@@ -551,8 +551,8 @@ namespace DorviRen.Forms.P2    //도매출고조회
             if (e.RowHandle >= 0)
             {
                 // REORDER_YN = "Y" marks the row in plum.
-                string phoneString = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
-                if (phoneString == "Y")
+                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                if (reorderYn == "Y")
                 {
                     e.Appearance.BackColor = Color.Plum;
                 }

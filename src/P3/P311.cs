@@ -218,15 +218,15 @@ namespace DorviRen.Forms.P3
         private void SearchBook()
         {
             string bkwNm = "";
-            object chk_Editing = gv_1.IsEditing == true ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
-            if (chk_Editing == null)
+            object cellValue = gv_1.IsEditing == true ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
+            if (cellValue == null)
             {
-                chk_Editing = "";
-                bkwNm = chk_Editing.ToString();
+                cellValue = "";
+                bkwNm = cellValue.ToString();
             }
             else
             {
-                bkwNm = chk_Editing.ToString();
+                bkwNm = cellValue.ToString();
             }
 
 
