@@ -522,7 +522,7 @@ namespace DorviRen.Forms.P2
                         continue;
                     }
 
-                    string me_gb = txt_MetaxNo.Text;
+                    string METAX_NO = txt_MetaxNo.Text;
                     string MeGb = lue_MeGb.EditValue.ToString();
 
                     int OUT_RATE = 0;
@@ -531,7 +531,7 @@ namespace DorviRen.Forms.P2
                     //선택한 서점의 도매율 가져오기
                     if (BK_CD != "")
                     {
-                        mesel.AppendLine("SELECT F_MERATE('" + SqlText(TAX_NO) + "','" + SqlText(BK_CD) + "', '" + SqlText(me_gb) + "', '" + SqlText(MeGb) + "') FROM DUAL ");
+                        mesel.AppendLine("SELECT F_MERATE('" + SqlText(TAX_NO) + "','" + SqlText(BK_CD) + "', '" + SqlText(METAX_NO) + "', '" + SqlText(MeGb) + "') FROM DUAL ");
                         // The store's rate is looked up per book. A result that is not a number
                         // leaves the rate at 0.
                         int.TryParse(Manager.DB.SelectQryString(mesel.ToString(), out retStr, ""), out OUT_RATE);
@@ -864,9 +864,9 @@ namespace DorviRen.Forms.P2
                       
                         string INS_GB = "22";
                         string SUBL_GB = lue_SublGb.EditValue.ToString();
-                        string ME_GB = "00";
+                        string JG_GB = "00";
 
-                        string me_gb = txt_MetaxNo.Text;//서점코드
+                        string METAX_NO = txt_MetaxNo.Text;//서점코드
 
                         string MeGb = lue_MeGb.EditValue.ToString();
 
@@ -905,7 +905,7 @@ namespace DorviRen.Forms.P2
                         string PReMk = txt_PmRemk.Text.Replace("'", "''");
 
 
-                        if (me_gb == "") throw new Exception("서점은(는) 필수항목입니다.");
+                        if (METAX_NO == "") throw new Exception("서점은(는) 필수항목입니다.");
                         if (BESONG_GB == "") throw new Exception("배송구분은 필수항목입니다.");
 
                         sql.Clear();
@@ -925,7 +925,7 @@ namespace DorviRen.Forms.P2
                         // status 3, below the edit lock at 4, with zero totals.
                         sql.AppendLine("     '" + sublDate + "', '" + taxNo + "', '" + Subl_No.ToString() + "', '" + INS_GB + "', '" + Subl_No.ToString() + "', '" + areaGb + "', ");
                         sql.AppendLine("     '" + SqlText(SUBL_GB) + "','" + SqlText(exGb1) + "','" + SqlText(exGb2) + "','" + zipNo + "','" + zipDiv + "', ");
-                        sql.AppendLine("     '" + SqlText(MeGb) + "','" + SqlText(BESONG_GB) + "','" + SqlText(BESONG_CD) + "','" + SqlText(me_gb) + "',  (SELECT JPTAX_NO FROM CUSTCL WHERE METAX_NO = '" + SqlText(me_gb) + "' AND TAX_NO = '" + taxNo + "' ), '3','" + ME_GB + "', ");
+                        sql.AppendLine("     '" + SqlText(MeGb) + "','" + SqlText(BESONG_GB) + "','" + SqlText(BESONG_CD) + "','" + SqlText(METAX_NO) + "',  (SELECT JPTAX_NO FROM CUSTCL WHERE METAX_NO = '" + SqlText(METAX_NO) + "' AND TAX_NO = '" + taxNo + "' ), '3','" + JG_GB + "', ");
                         // Oracle treats '' as NULL, so NVL takes the bookstore name whenever
                         // mecust_nm was left empty.
                         sql.AppendLine("     '" + TelNo + "','" + HandNo + "','" + PReMk2 + "','" + Addr1 + "','" + Addr2 + "', NVL('" + mecust_nm + "','" + txt_MecustNm.Text.Replace("'", "'||CHR(39)||'") + "'), ");
@@ -1047,8 +1047,8 @@ namespace DorviRen.Forms.P2
 
                 SetSublSeq = Subl_Seq;
                    
-                string me_gb = txt_MetaxNo.Text;//서점코드
-                string ME_GB = "00";
+                string METAX_NO = txt_MetaxNo.Text;//서점코드
+                string JG_GB = "00";
 
                 string BK_CD = gv_P211.GetFocusedRowCellValue(colBK_CD).ToString();
                 string OUT_RATE = gv_P211.GetFocusedRowCellValue(colOUT_RATE).ToString();
@@ -1071,11 +1071,11 @@ namespace DorviRen.Forms.P2
                 // SUBL_SEQ2 is always '1' and SUBL_GB '51'. The order number and sequence repeat
                 // the slip number and sequence.
                 sql.AppendLine(" '" + sublDate + "', '" + taxNo + "','" + Subl_No.ToString() + "', '" + Subl_Seq.ToString() + "',  '1', '51' ,'" + Subl_No.ToString() + "', '" + Subl_Seq.ToString() + "', ");
-                sql.AppendLine("  '" + SqlText(me_gb) + "', (SELECT JPTAX_NO FROM CUSTCL WHERE TAX_NO = '" + taxNo + "' AND METAX_NO = '" + SqlText(me_gb) + "'), ");
+                sql.AppendLine("  '" + SqlText(METAX_NO) + "', (SELECT JPTAX_NO FROM CUSTCL WHERE TAX_NO = '" + taxNo + "' AND METAX_NO = '" + SqlText(METAX_NO) + "'), ");
                 sql.AppendLine(" '" + SqlText(BK_CD) + "', '" + SqlText(OUT_DANGA) + "', '" + SqlText(OUT_RATE) + "', ");
                 // An empty location code becomes NULL in Oracle, so NVL supplies the default
                 // location.
-                sql.AppendLine(" NVL('" + LoginInfo.Default.PLocCd + "','AZ00000000'),  '" + ME_GB + "', ");
+                sql.AppendLine(" NVL('" + LoginInfo.Default.PLocCd + "','AZ00000000'),  '" + JG_GB + "', ");
                 // At entry, order quantity and amount equal the slip quantity and amount.
                 sql.AppendLine(" '" + SqlText(B_QTY) + "', '" + SqlText(B_AMT) + "', '" + SqlText(B_QTY) + "', '" + SqlText(B_AMT) + "',  ");
                 sql.AppendLine("'" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS') ,'" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS') ");
@@ -1117,8 +1117,8 @@ namespace DorviRen.Forms.P2
 
             SetSublSeq = Subl_Seq;
 
-            string me_gb = txt_MetaxNo.Text;//서점코드
-            string ME_GB = "00";
+            string METAX_NO = txt_MetaxNo.Text;//서점코드
+            string JG_GB = "00";
 
             string BK_CD = gv_P211.GetFocusedRowCellValue(colBK_CD).ToString();
             string OUT_RATE = gv_P211.GetFocusedRowCellValue(colOUT_RATE).ToString();

@@ -351,7 +351,7 @@ namespace DorviRen.Forms.P2
 
         private StringBuilder GetSql()
         {
-            string argCHAIN_CD = LoginInfo.Default.TaxNo;
+            string argTAX_NO = LoginInfo.Default.TaxNo;
             // Both dates are yyyyMMdd strings, so BETWEEN compares them as text and includes both
             // end days.
             string argSUBL_DATE = txt_SublDate1.DateTime.ToString("yyyyMMdd");
@@ -394,7 +394,7 @@ namespace DorviRen.Forms.P2
             sb.AppendLine("                AND NVL(b.JU_QTY,0) != NVL(b.B_QTY,0)              ");
             sb.AppendLine("                and a.JG_GB = '10'             ");
             sb.AppendLine("                and a.chk_gb in ('3','4') ");
-            sb.AppendLine("    AND a.TAX_NO = '" + SqlText(argCHAIN_CD) + "' ");
+            sb.AppendLine("    AND a.TAX_NO = '" + SqlText(argTAX_NO) + "' ");
             sb.AppendLine(" and a.SUBL_date BETWEEN '" + argSUBL_DATE + "' AND '" + argSUBL_DATE2 + "' ");
             sb.AppendLine("  ");
 

@@ -244,13 +244,13 @@ namespace DorviRen.Forms.P2 {
         private void LookUpEditSetting() {
 
             string remsg;
-            string proSql = LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             StringBuilder sbSql = new StringBuilder();
             List<LueModel> lueList = new List<LueModel>();
 
             sbSql.Clear();
             sbSql.AppendLine("SELECT PUB_CD VALUE, PUB_NM NAME, PUB_CD||'-'||PUB_NM DISPLAY FROM CUSTCH ");
-            sbSql.AppendLine("WHERE TAX_NO = '" + proSql + "' ");
+            sbSql.AppendLine("WHERE TAX_NO = '" + taxNo + "' ");
 
             lueList = Manager.DB.SelectQryObjList<LueModel>(sbSql.ToString(), out remsg);
 

@@ -392,7 +392,7 @@ namespace DorviRen.Forms.P3
                             StringBuilder s = new StringBuilder();
 
                             string outDt = txt_SublDate.DateTime.ToString("yyyyMMdd");
-                            string txtNo = LoginInfo.Default.TaxNo;
+                            string taxNo = LoginInfo.Default.TaxNo;
                             string outNo = txt_SublNo.Text;
                             string SublSeq = gv_1.GetRowCellValue(i, SUBL_SEQ).ToString();
 
@@ -401,7 +401,7 @@ namespace DorviRen.Forms.P3
 
                             s.AppendLine("UPDATE BKSUBL ");
                             s.AppendLine("SET B_QTY = '" + cal_Qty.ToString() + "' ");
-                            s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND TAX_NO = '" + txtNo + "' AND SUBL_NO = '" + outNo + "' AND SUBL_SEQ = '" + SublSeq + "' ");
+                            s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND TAX_NO = '" + taxNo + "' AND SUBL_NO = '" + outNo + "' AND SUBL_SEQ = '" + SublSeq + "' ");
                             s.AppendLine("  AND JG_GB = '00' ");
 
                             Manager.DB.ExecuteQry(s.ToString(), out val);
@@ -473,7 +473,7 @@ namespace DorviRen.Forms.P3
             string pm_remk = txt_PmRemk.Text;
             string SublGb = rb_SublGb.EditValue.ToString();
 
-            string txtNo = LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             string empNo = LoginInfo.Default.EmpNo;
             int outNo = 0;
             int outSeq = 0;
@@ -514,7 +514,7 @@ namespace DorviRen.Forms.P3
                         {
                             s.Clear();
                             s.AppendLine("SELECT MAX(SUBL_NO) SUBL_NO FROM BKSUBL ");
-                            s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND  TAX_NO = '" + txtNo + "' ");
+                            s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND  TAX_NO = '" + taxNo + "' ");
                             int sublNum = Manager.DB.SelectQryInt(s.ToString(), out msg);
                             if (msg != "")
                             {
@@ -621,7 +621,7 @@ namespace DorviRen.Forms.P3
                 string pm_remk = txt_PmRemk.Text.Replace("'", "''");
                 string SublGb = rb_SublGb.EditValue.ToString();
 
-                string txtNo = LoginInfo.Default.TaxNo;
+                string taxNo = LoginInfo.Default.TaxNo;
                 string empNo = LoginInfo.Default.EmpNo;
 
                 string bk_cd = gv_1.GetFocusedRowCellValue(BK_CD).ToString();
@@ -633,7 +633,7 @@ namespace DorviRen.Forms.P3
 
                 s.Clear();
                 s.AppendLine("SELECT MAX(SUBL_SEQ) FROM BKSUBL ");
-                s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND SUBL_NO = '" + sublNo.ToString() + "' AND TAX_NO = '" + txtNo + "' ");
+                s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND SUBL_NO = '" + sublNo.ToString() + "' AND TAX_NO = '" + taxNo + "' ");
                 sublSeq = Manager.DB.SelectQryInt(s.ToString(), out msg);
                 if (msg != "")
                     throw new Exception("전표 순번부여중 오류- " + msg);
@@ -652,9 +652,9 @@ namespace DorviRen.Forms.P3
                 s.AppendLine(") ");
                 s.AppendLine("VALUES ");
                 s.AppendLine("( ");
-                s.AppendLine(" '" + outDt + "', '" + SublGb + "', '" + txtNo + "', '" + cust_cd + "', F_IPGOCD( '" + cust_cd + "') , '" + sublNo.ToString() + "', '" + sublSeq.ToString() + "', ");
+                s.AppendLine(" '" + outDt + "', '" + SublGb + "', '" + taxNo + "', '" + cust_cd + "', F_IPGOCD( '" + cust_cd + "') , '" + sublNo.ToString() + "', '" + sublSeq.ToString() + "', ");
                 s.AppendLine(" '" + bk_cd + "', '" + LoginInfo.Default.PLocCd + "', '00', '" + out_danga.ToString() + "', '" + b_qty.ToString() + "', ");
-                s.AppendLine(" '" + txtNo + "', '" + pm_remk + "', '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
+                s.AppendLine(" '" + taxNo + "', '" + pm_remk + "', '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 s.AppendLine(") ");
 
 
@@ -688,7 +688,7 @@ namespace DorviRen.Forms.P3
                 string outDt = txt_SublDate.DateTime.ToString("yyyyMMdd");
                 string outNo = txt_SublNo.Text;
 
-                string txtNo = LoginInfo.Default.TaxNo;
+                string taxNo = LoginInfo.Default.TaxNo;
                 string empNo = LoginInfo.Default.EmpNo;
                 int b_qty = 0;
                 int.TryParse(gv_1.GetFocusedRowCellValue(B_QTY).ToString(), out b_qty);
@@ -702,7 +702,7 @@ namespace DorviRen.Forms.P3
                 s.AppendLine("UPD_EMP = '" + empNo + "', ");
                 s.AppendLine("UPD_DATE = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' ");
-                s.AppendLine("  AND TAX_NO = '" + txtNo + "' ");
+                s.AppendLine("  AND TAX_NO = '" + taxNo + "' ");
                 s.AppendLine("  AND SUBL_NO = '" + outNo + "' ");
                 s.AppendLine("  AND SUBL_SEQ = '" + sublSeq.ToString() + "' ");
                 s.AppendLine("  AND JG_GB = '00' ");
@@ -782,7 +782,7 @@ namespace DorviRen.Forms.P3
                 try
                 {
                     string errMsg = "";
-                    string txtNo = LoginInfo.Default.TaxNo;
+                    string taxNo = LoginInfo.Default.TaxNo;
                     string empNo = LoginInfo.Default.EmpNo;
                     string outDt = txt_SublDate.DateTime.ToString("yyyyMMdd");
                     int outNo = 0;
@@ -801,7 +801,7 @@ namespace DorviRen.Forms.P3
 
                     s.Clear();
                     s.AppendLine("DELETE BKSUBL   ");
-                    s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND TAX_NO = '" + txtNo + "' AND SUBL_NO = '" + outNo.ToString() + "' AND SUBL_SEQ = '" + outSeq.ToString() + "' ");
+                    s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND TAX_NO = '" + taxNo + "' AND SUBL_NO = '" + outNo.ToString() + "' AND SUBL_SEQ = '" + outSeq.ToString() + "' ");
                     s.AppendLine("  AND JG_GB = '00' ");
                     qryList.Add(s.ToString());
                     Manager.DB.ExecuteQryList(qryList, out errMsg);
@@ -880,7 +880,7 @@ namespace DorviRen.Forms.P3
             StringBuilder qry = new StringBuilder();
 
             string outDt = txt_SublDate.DateTime.ToString("yyyyMMdd");
-            string txtNo = LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             string outNo = txt_SublNo.Text;
 
             string msg = "";
@@ -908,7 +908,7 @@ namespace DorviRen.Forms.P3
 
                 qry.AppendLine("DELETE FROM BKSUBL ");
                 qry.AppendLine("WHERE SUBL_DATE = '" + outDt + "' ");
-                qry.AppendLine("  AND TAX_NO = '" + txtNo + "' ");
+                qry.AppendLine("  AND TAX_NO = '" + taxNo + "' ");
                 qry.AppendLine("  AND SUBL_NO = '" + outNo + "' ");
                 qry.AppendLine("  AND JG_GB = '00' ");
 
@@ -982,7 +982,7 @@ namespace DorviRen.Forms.P3
         private void SearchBksublDetail()
         {
             string outDt = txt_SublDate.DateTime.ToString("yyyyMMdd");
-            string txtNo = LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             string outNo = txt_SublNo.Text;
 
 
@@ -1000,7 +1000,7 @@ namespace DorviRen.Forms.P3
             qry.AppendLine("FROM BKSUBL A, BOOKCD B ");
             qry.AppendLine("WHERE A.BK_CD = B.BK_CD AND A.TAX_NO = B.TAX_NO ");
             qry.AppendLine("  AND A.SUBL_DATE = '" + outDt + "' ");
-            qry.AppendLine("  AND A.TAX_NO = '" + txtNo + "' ");
+            qry.AppendLine("  AND A.TAX_NO = '" + taxNo + "' ");
             qry.AppendLine("  AND A.SUBL_NO = '" + outNo + "' ");
             qry.AppendLine("  AND A.JG_GB = '00' ");
             qry.AppendLine("ORDER BY SUBL_SEQ ");
@@ -1381,7 +1381,7 @@ namespace DorviRen.Forms.P3
             DataTable dt1 = new DataTable();
 
             string outDt = txt_SublDate.DateTime.ToString("yyyyMMdd");
-            string txtNo = LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             string empNo = LoginInfo.Default.EmpNo;
             string cust_cd = txt_IpgoCd.Text;
             string pm_remk = txt_PmRemk.Text.Replace("'", "''");
@@ -1400,7 +1400,7 @@ namespace DorviRen.Forms.P3
             {
                 s.Clear();
                 s.AppendLine("SELECT MAX(SUBL_NO) SUBL_NO FROM BKSUBL ");
-                s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND  TAX_NO = '" + txtNo + "' ");
+                s.AppendLine("WHERE SUBL_DATE = '" + outDt + "' AND  TAX_NO = '" + taxNo + "' ");
                 int sublNum = Manager.DB.SelectQryInt(s.ToString(), out msg);
                 if (msg != "")
                 {
@@ -1449,7 +1449,7 @@ namespace DorviRen.Forms.P3
                 if (rdo_MatchGb.SelectedIndex == 0)
                 {
                     s.Clear();
-                    s.AppendLine("SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA FROM BOOKCD WHERE TAX_NO = '" + txtNo + "' AND  BK_CD = '" + bk_cd.Replace("'", "''") + "' AND NVL(USE_YN,'N') !='Y' ");
+                    s.AppendLine("SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA FROM BOOKCD WHERE TAX_NO = '" + taxNo + "' AND  BK_CD = '" + bk_cd.Replace("'", "''") + "' AND NVL(USE_YN,'N') !='Y' ");
                     dt1 = Manager.DB.SelectQryDataTable(s.ToString(), out msg);
 
                     if (dt1.Rows.Count == 0)
@@ -1470,7 +1470,7 @@ namespace DorviRen.Forms.P3
                 else
                 {
                     s.Clear();
-                    s.AppendLine("SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA FROM BOOKCD WHERE TAX_NO = '" + txtNo + "' AND  CUSTBK_CD = '" + bk_cd.Replace("'", "''") + "' AND NVL(USE_YN,'N') !='Y' ");
+                    s.AppendLine("SELECT BK_CD, BK_NM, BAR_CD, WRITER, OUT_DANGA FROM BOOKCD WHERE TAX_NO = '" + taxNo + "' AND  CUSTBK_CD = '" + bk_cd.Replace("'", "''") + "' AND NVL(USE_YN,'N') !='Y' ");
                     dt1 = Manager.DB.SelectQryDataTable(s.ToString(), out msg);
 
                     if (dt1.Rows.Count == 1)
@@ -1513,9 +1513,9 @@ namespace DorviRen.Forms.P3
                 s.AppendLine(") ");
                 s.AppendLine("VALUES ");
                 s.AppendLine("( ");
-                s.AppendLine(" '" + outDt + "', '" + SublGb + "', '" + txtNo + "', '" + cust_cd + "', F_IPGOCD('" + cust_cd + "') , '" + outNo.ToString() + "', '" + outSeq.ToString() + "', ");
+                s.AppendLine(" '" + outDt + "', '" + SublGb + "', '" + taxNo + "', '" + cust_cd + "', F_IPGOCD('" + cust_cd + "') , '" + outNo.ToString() + "', '" + outSeq.ToString() + "', ");
                 s.AppendLine(" '" + bk_cd.Replace("'", "''") + "', '" + LoginInfo.Default.PLocCd + "', '00', '" + out_danga.ToString() + "', '" + b_qty.ToString() + "', ");
-                s.AppendLine(" '" + txtNo + "', '" + pm_remk + "', '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
+                s.AppendLine(" '" + taxNo + "', '" + pm_remk + "', '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + empNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 s.AppendLine(") ");
 
 

@@ -338,14 +338,14 @@ namespace DorviRen.Forms.P3
                     }
                     int gOUT_RATE = 0;
 
-                    string mTAX_ADD = txt_MetaxNo.Text;
+                    string mMETAX_NO = txt_MetaxNo.Text;
 
                     
                     StringBuilder sb = new StringBuilder();
 
                     if (gBK_CD != "")
                     {
-                        sb.AppendLine("SELECT F_MERATE('"+gTAX_NO+"','" + gBK_CD + "', '"+mTAX_ADD+"', '01') FROM DUAL ");
+                        sb.AppendLine("SELECT F_MERATE('"+gTAX_NO+"','" + gBK_CD + "', '"+mMETAX_NO+"', '01') FROM DUAL ");
                         int.TryParse(Manager.DB.SelectQryString(sb.ToString(), out msg),out gOUT_RATE);
                     }
 

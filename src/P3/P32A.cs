@@ -586,7 +586,6 @@ namespace DorviRen.Forms.P3
             {
                 if (txt_MetaxNo.Text == "") throw new Exception("서점을 입력하세요 !!");
 
-                string jgGb = txt_MetaxNo.Text;
                 List<string> sqlList = new List<string>();
                 StringBuilder sb = new StringBuilder();
 
