@@ -456,16 +456,16 @@ namespace DorviRen.Forms.P2
             object besongGb = lue_BesongGb.EditValue;
             object besongCd = lue_BesongCd.EditValue;
 
-            P211_Copy copyClass = new P211_Copy();
-            copyClass.SetSublDate = sublDate;
-            copyClass.SetSublNo = sublNo;
-            copyClass.SetMecustNm = mecustNm;
-            copyClass.SetMetaxNo = metaxNo;
-            copyClass.SetMeGb = meGb;
-            copyClass.SetBesongGb = besongGb;
-            copyClass.SetBesongCd = besongCd;
+            P211_Copy p211Copy = new P211_Copy();
+            p211Copy.SetSublDate = sublDate;
+            p211Copy.SetSublNo = sublNo;
+            p211Copy.SetMecustNm = mecustNm;
+            p211Copy.SetMetaxNo = metaxNo;
+            p211Copy.SetMeGb = meGb;
+            p211Copy.SetBesongGb = besongGb;
+            p211Copy.SetBesongCd = besongCd;
 
-            System.Windows.Forms.DialogResult dr = copyClass.ShowEasyDialog();
+            System.Windows.Forms.DialogResult dr = p211Copy.ShowEasyDialog();
 
             if (dr == DialogResult.OK)
             {
@@ -473,8 +473,8 @@ namespace DorviRen.Forms.P2
                 // ClearText runs before the copy's date and number are set, so the new key is not
                 // wiped before LoadMechDetail reads it.
                 ClearText();
-                txt_SublDate.DateTime = copyClass.GetSublDate;
-                txt_sublNo.EditValue = copyClass.GetNewSublNo;
+                txt_SublDate.DateTime = p211Copy.GetSublDate;
+                txt_sublNo.EditValue = p211Copy.GetNewSublNo;
 
                 LoadMechDetail();
             }

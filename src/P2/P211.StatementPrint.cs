@@ -27,12 +27,12 @@ namespace DorviRen.Forms.P2
             string SqlTaxNo = SqlEscape(LoginInfo.Default.TaxNo);         //사업자번호
             string SqlSublNo = SqlEscape(txt_sublNo.EditValue.ToString()); //출고번호
 
-            string vMax = "";
+            string errMsg = "";
 
             sb.Clear();
             sb.AppendLine("SELECT NVL(CHK_GB,'0') CHK_GB FROM CHULMT WHERE TAX_NO = '" + SqlTaxNo + "' AND SUBL_NO = '" + SqlSublNo + "'  AND SUBL_DATE ='" + PrtSublDate + "'  ");
 
-            string Prt_CheckGb = Manager.DB.SelectQryString(sb.ToString(), out vMax);
+            string Prt_CheckGb = Manager.DB.SelectQryString(sb.ToString(), out errMsg);
 
             if (Prt_CheckGb != "3" && Prt_CheckGb != "4")
             {
@@ -58,7 +58,7 @@ namespace DorviRen.Forms.P2
                 string PrtEmpNm = SqlEscape(LoginInfo.Default.SalesNm);
 
                 //행순서 기준
-                string SqlOrderBy = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + SqlTaxNo + "' ", out vMax);
+                string SqlOrderBy = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + SqlTaxNo + "' ", out errMsg);
 
                 if (SqlOrderBy == "")
                 {
@@ -111,27 +111,27 @@ namespace DorviRen.Forms.P2
 
                 #region [- 데이터 불러오기 -]
 
-                DataTable dr = Manager.DB.SelectQryDataTable(sb.ToString(), out vMax);
+                DataTable dtPrint = Manager.DB.SelectQryDataTable(sb.ToString(), out errMsg);
 
                 #endregion
                 #region [- 리포트 출력 -]
 
-                if (dr.Rows.Count <= 0 || dr == null)
+                if (dtPrint.Rows.Count <= 0 || dtPrint == null)
                 {
                     MessageBox.Show("출력할 데이터가 없습니다 !!");
                 }
-                else if (vMax != "")
+                else if (errMsg != "")
                 {
-                    MessageBox.Show("조회 중 오류- " + vMax);
+                    MessageBox.Show("조회 중 오류- " + errMsg);
                 }
                 else
                 {
-                    dsReport.Tables.Add(dr);
+                    dsReport.Tables.Add(dtPrint);
 
                     RP121 rp = null;
-                    if (dr.Rows.Count > 15)
+                    if (dtPrint.Rows.Count > 15)
                     {
-                        double rowCnt = dr.Rows.Count;
+                        double rowCnt = dtPrint.Rows.Count;
                         int pagingCnt = (int)Math.Ceiling(rowCnt / 15D); // 15개 단위로 나눈 페이지 개수
 
                         int rowFrom = 1; // 15개에 해당하는 row의 시작 SEQ
@@ -139,7 +139,7 @@ namespace DorviRen.Forms.P2
                         for (int i = 0; i < pagingCnt; i++)
                         {
                             DataTable dt = new DataTable();
-                            dt = dr.Select("SEQ >= " + rowFrom + " AND SEQ <= " + rowTo + " ")
+                            dt = dtPrint.Select("SEQ >= " + rowFrom + " AND SEQ <= " + rowTo + " ")
                                 .CopyToDataTable();
 
                             if (i == 0) // 첫 페이지 출력시 리포트 생성
@@ -165,7 +165,7 @@ namespace DorviRen.Forms.P2
                     }
                     else //RP121 리포트에 15개 또는 이하 일 경우 기존 방식으로 출력
                     {
-                        rp = new RP121(dr);
+                        rp = new RP121(dtPrint);
                         rp.CreateDocument();
                     }
 
