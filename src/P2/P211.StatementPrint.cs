@@ -215,12 +215,12 @@ namespace DorviRen.Forms.P2
                 sb.AppendLine("   SET PM_REMK = '" + SqlEscape(txt_CustPmRemk.Text) + "' ");
                 sb.AppendLine("WHERE TAX_NO = '" + SqlTaxNo + "' AND METAX_NO = '" + SqlEscape(txt_MetaxNo.Text) + "' ");
 
-                string vMax;
-                Manager.DB.ExecuteQry(sb.ToString(), out vMax);
+                string errMsg;
+                Manager.DB.ExecuteQry(sb.ToString(), out errMsg);
 
-                if (vMax != "")
+                if (errMsg != "")
                 {
-                    throw new Exception("수정 중 오류" + vMax);
+                    throw new Exception("수정 중 오류" + errMsg);
                 }
                 lbl_topMsg.Text = "서점비고 수정 완료";
             }

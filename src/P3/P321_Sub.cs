@@ -67,7 +67,7 @@ namespace DorviRen.Forms.P3
             StringBuilder QryA = new StringBuilder();
             DataTable dt = new DataTable();
             string TAX_NO = LoginInfo.Default.TaxNo;
-            string queryString;
+            string errMsg;
             // "S" searches by the return-processing date (SUBL_DATE); any other value, including
             // the designer default "N", searches by the statement date (TAX_DATE).
             string billGBType = rb_BansearchGb.EditValue.ToString() == "S" ? "SUBL_DATE" : "TAX_DATE";
@@ -95,9 +95,9 @@ namespace DorviRen.Forms.P3
                 if (txt_MetaxNo.Text != "") QryA.AppendLine("  AND METAX_NO = '" + txt_MetaxNo.Text.Replace("'", "''") + "' ");
                 QryA.AppendLine("ORDER BY SUBL_DATE, SUBL_NO ");
 
-                dt = Manager.DB.SelectQryDataTable(QryA.ToString(),out queryString);
-                // A non-empty queryString from the select means the query failed.
-                if (queryString != "") throw new Exception("조회중 오류- " + queryString);
+                dt = Manager.DB.SelectQryDataTable(QryA.ToString(),out errMsg);
+                // A non-empty errMsg from the select means the query failed.
+                if (errMsg != "") throw new Exception("조회중 오류- " + errMsg);
                 // An empty-message exception jumps to the catch so that the grid is cleared. The
                 // catch then skips the message box because the message is empty, and the label
                 // text stays visible.
