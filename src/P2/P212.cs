@@ -233,11 +233,10 @@ namespace DorviRen.Forms.P2
 
         private void SearchBook(string txt = "", string gb = "")
         {
-            string keyword = txt;
-            Models.BOOKCD mData;
+            Models.BOOKCD bookcd;
             string msg;
 
-            mData = Manager.Func.FindBookcd(keyword, out msg, false, "");
+            bookcd = Manager.Func.FindBookcd(txt, out msg, false, "");
 
             if (msg.Contains("도서"))
             {
@@ -252,14 +251,14 @@ namespace DorviRen.Forms.P2
 
                 // An empty message with an empty code means nothing was chosen, and the book
                 // fields are left as typed.
-                if (msg == "" && mData.BK_CD == "")
+                if (msg == "" && bookcd.BK_CD == "")
                 {
                     lbl_topMsg.Text = msg;
                 }
                 else
                 {
-                    txt_BkNm.Text = mData.BK_NM;
-                    txt_BkCd.Text = mData.BK_CD;
+                    txt_BkNm.Text = bookcd.BK_NM;
+                    txt_BkCd.Text = bookcd.BK_CD;
                 }
             }
         }
@@ -352,7 +351,7 @@ namespace DorviRen.Forms.P2
 
         private StringBuilder GetSql()
         {
-            string argCHAIN_CD = LoginInfo.Default.TaxNo;
+            string argTAX_NO = LoginInfo.Default.TaxNo;
             // Both dates are yyyyMMdd strings, so BETWEEN compares them as text and includes both
             // end days.
             string argSUBL_DATE = txt_SublDate1.DateTime.ToString("yyyyMMdd");
@@ -395,7 +394,7 @@ namespace DorviRen.Forms.P2
             sb.AppendLine("                AND NVL(b.JU_QTY,0) != NVL(b.B_QTY,0)              ");
             sb.AppendLine("                and a.JG_GB = '10'             ");
             sb.AppendLine("                and a.chk_gb in ('3','4') ");
-            sb.AppendLine("    AND a.TAX_NO = '" + SqlText(argCHAIN_CD) + "' ");
+            sb.AppendLine("    AND a.TAX_NO = '" + SqlText(argTAX_NO) + "' ");
             sb.AppendLine(" and a.SUBL_date BETWEEN '" + argSUBL_DATE + "' AND '" + argSUBL_DATE2 + "' ");
             sb.AppendLine("  ");
 
@@ -451,9 +450,9 @@ namespace DorviRen.Forms.P2
             {
                 // REORDER_YN is bound but not visible. It must stay in the query, or this lookup
                 // has no column to read.
-                string strDc = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
 
-                if (strDc == "Y")
+                if (reorderYn == "Y")
                 {
                     // SaddleBrown matches the 재주문전표 legend label's background.
                     e.Appearance.BackColor = Color.SaddleBrown;

@@ -244,13 +244,13 @@ namespace DorviRen.Forms.P2 {
         private void LookUpEditSetting() {
 
             string remsg;
-            string proSql = LoginInfo.Default.TaxNo;
+            string taxNo = LoginInfo.Default.TaxNo;
             StringBuilder sbSql = new StringBuilder();
             List<LueModel> lueList = new List<LueModel>();
 
             sbSql.Clear();
             sbSql.AppendLine("SELECT PUB_CD VALUE, PUB_NM NAME, PUB_CD||'-'||PUB_NM DISPLAY FROM CUSTCH ");
-            sbSql.AppendLine("WHERE TAX_NO = '" + proSql + "' ");
+            sbSql.AppendLine("WHERE TAX_NO = '" + taxNo + "' ");
 
             lueList = Manager.DB.SelectQryObjList<LueModel>(sbSql.ToString(), out remsg);
 
@@ -420,12 +420,10 @@ namespace DorviRen.Forms.P2 {
         // 도서 조회 팝업창 호출
         private void SearchBook(string txt = "", string gb = "") {
 
-            string findbook = txt;
-
             Models.BOOKCD objBookcd;
             string remsg;
 
-            objBookcd = Manager.Func.FindBookcd(findbook, out remsg);
+            objBookcd = Manager.Func.FindBookcd(txt, out remsg);
 
             if(remsg.Contains("도서")) {
                 lbl_topMsg.Text = remsg;

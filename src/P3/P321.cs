@@ -261,15 +261,15 @@ namespace DorviRen.Forms.P3
         private void SearchBook()
         {
             string book = "";
-            object olb = gv_1.IsEditing ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
-            if (olb == null)
+            object cellValue = gv_1.IsEditing ? gv_1.EditingValue : gv_1.GetFocusedRowCellValue(BK_NM);
+            if (cellValue == null)
             {
-                olb = "";
-                book = olb.ToString();
+                cellValue = "";
+                book = cellValue.ToString();
             }
             else
             {
-                book = olb.ToString();
+                book = cellValue.ToString();
             }
             string[] word = book.Split(' ');
             string name = "";
@@ -294,11 +294,11 @@ namespace DorviRen.Forms.P3
             List<BOOKCD> cdList;
             if (writer != "")
             {
-                cdList = Manager.Func.FindBookcdListSql(olb.ToString(), out msg, where);
+                cdList = Manager.Func.FindBookcdListSql(cellValue.ToString(), out msg, where);
             }
             else
             {
-                cdList = Manager.Func.FindBookcdList(olb.ToString(), out msg, "BK_CD,BAR_CD,SUBJECT");
+                cdList = Manager.Func.FindBookcdList(cellValue.ToString(), out msg, "BK_CD,BAR_CD,SUBJECT");
             }
             if (msg != "")
             {
@@ -338,14 +338,14 @@ namespace DorviRen.Forms.P3
                     }
                     int gOUT_RATE = 0;
 
-                    string mTAX_ADD = txt_MetaxNo.Text;
+                    string mMETAX_NO = txt_MetaxNo.Text;
 
                     
                     StringBuilder sb = new StringBuilder();
 
                     if (gBK_CD != "")
                     {
-                        sb.AppendLine("SELECT F_MERATE('"+gTAX_NO+"','" + gBK_CD + "', '"+mTAX_ADD+"', '01') FROM DUAL ");
+                        sb.AppendLine("SELECT F_MERATE('"+gTAX_NO+"','" + gBK_CD + "', '"+mMETAX_NO+"', '01') FROM DUAL ");
                         int.TryParse(Manager.DB.SelectQryString(sb.ToString(), out msg),out gOUT_RATE);
                     }
 
@@ -1090,12 +1090,12 @@ namespace DorviRen.Forms.P3
         private void SearchBanp()
         {
             lbl_topMsg.Text = "";
-            var test = new P321_Sub();
-            DialogResult result = Extension.ShowEasyDialog(test);
+            var p321Sub = new P321_Sub();
+            DialogResult result = Extension.ShowEasyDialog(p321Sub);
 
             if (result == DialogResult.OK)
             {
-                BANPMT mst = test.SetBanpmtInfo();
+                BANPMT mst = p321Sub.SetBanpmtInfo();
                 string mSUBL_DATE = mst.SUBL_DATE;
                 string mSUBL_NO = mst.SUBL_NO;
                 string mTAX_NO = mst.TAX_NO;
@@ -1171,10 +1171,10 @@ namespace DorviRen.Forms.P3
                 return;
             }
 
-            var test = new Forms.P3.P321_Mst();
-            test.SetSublDate = txt_SublDate.DateTime.ToString("yyyyMMdd");
-            test.SetSublNo = txt_SublNo.Text;
-            DialogResult result = Extension.ShowEasyDialog(test);
+            var p321Mst = new Forms.P3.P321_Mst();
+            p321Mst.SetSublDate = txt_SublDate.DateTime.ToString("yyyyMMdd");
+            p321Mst.SetSublNo = txt_SublNo.Text;
+            DialogResult result = Extension.ShowEasyDialog(p321Mst);
             if (result == DialogResult.OK)
             {
                 SearchBanpdt();
@@ -1191,20 +1191,20 @@ namespace DorviRen.Forms.P3
                 return;
             }
 
-            var test = new Forms.P3.P321_Copy();
-            test.SetSublDate = txt_SublDate.DateTime;
-            test.SetSublNo = txt_SublNo.Text;
-            test.SetMetaxNo = txt_MetaxNo.Text;
-            test.SetMecustNm = txt_MecustNm.Text;
-            test.SetTaxDate = txt_TaxDate.DateTime;
-            test.SetDungQty = txt_DungQty.Text;
-            DialogResult result = Extension.ShowEasyDialog(test);
+            var p321Copy = new Forms.P3.P321_Copy();
+            p321Copy.SetSublDate = txt_SublDate.DateTime;
+            p321Copy.SetSublNo = txt_SublNo.Text;
+            p321Copy.SetMetaxNo = txt_MetaxNo.Text;
+            p321Copy.SetMecustNm = txt_MecustNm.Text;
+            p321Copy.SetTaxDate = txt_TaxDate.DateTime;
+            p321Copy.SetDungQty = txt_DungQty.Text;
+            DialogResult result = Extension.ShowEasyDialog(p321Copy);
             if (result == DialogResult.OK)
             {
                 lbl_topMsg.Text = "복사 완료";
                 ClearText();
-                txt_SublDate.DateTime = test.GetSublDate;
-                txt_SublNo.EditValue = test.GetNewSublNo;
+                txt_SublDate.DateTime = p321Copy.GetSublDate;
+                txt_SublNo.EditValue = p321Copy.GetNewSublNo;
                 SearchBanpdt();
             }
         }

@@ -106,29 +106,29 @@ namespace DorviRen.Forms.P2
         private void gv_1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             object chkGb = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHK_GB"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHK_GB"]);
-            string ibsaNm = chkGb.ToString();
+            string chkGbCode = chkGb.ToString();
             // Only the CHK_NM cell is coloured, by CHK_GB. Codes 3 and 4 share a colour because
             // both count as shipped, and any other non-empty code gets light blue.
-            if (!ibsaNm.Equals("") && e.Column.Name.Equals("CHK_NM"))
+            if (!chkGbCode.Equals("") && e.Column.Name.Equals("CHK_NM"))
             {
                 e.Appearance.ForeColor = System.Drawing.Color.Black;
-                if (ibsaNm == "9")
+                if (chkGbCode == "9")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.FromArgb(255, 138, 138);
                 }
-                else if (ibsaNm == "0")
+                else if (chkGbCode == "0")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSeaGreen;
                 }
-                else if (ibsaNm == "1")
+                else if (chkGbCode == "1")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightPink;
                 }
-                else if (ibsaNm == "2")
+                else if (chkGbCode == "2")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightSalmon;
                 }
-                else if (ibsaNm == "3" || ibsaNm == "4")
+                else if (chkGbCode == "3" || chkGbCode == "4")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.LightGoldenrodYellow;
                 }
@@ -146,9 +146,9 @@ namespace DorviRen.Forms.P2
             // Negative handles are not data rows, so they get no REORDER_YN colouring.
             if (e.RowHandle >= 0)
             {
-                string category = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
 
-                if (category == "Y")
+                if (reorderYn == "Y")
                 {
                     e.Appearance.BackColor = System.Drawing.Color.Plum;
 
@@ -225,7 +225,7 @@ namespace DorviRen.Forms.P2
                 string strSalesNo = LoginInfo.Default.SalesNo;
                 List<string> saveQry = new List<string>();
 
-                string strPapye = gv_2.GetFocusedRowCellValue(this.SUBL_SEQ).ToString();
+                string strSublSeq = gv_2.GetFocusedRowCellValue(this.SUBL_SEQ).ToString();
                 string strUpdRate = gv_2.GetFocusedRowCellValue(this.UPD_RATE).ToString();
 
                 int editValue = 0;
@@ -269,7 +269,7 @@ namespace DorviRen.Forms.P2
                 updQry.AppendLine(" WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' ");
                 updQry.AppendLine(" AND TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                 updQry.AppendLine(" AND SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
-                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strPapye) + "' ");
+                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strSublSeq) + "' ");
                 saveQry.Add(updQry.ToString());
 
                 updQry.Clear();
@@ -280,7 +280,7 @@ namespace DorviRen.Forms.P2
                 updQry.AppendLine(" WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' ");
                 updQry.AppendLine(" AND TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                 updQry.AppendLine(" AND SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
-                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strPapye) + "' ");
+                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strSublSeq) + "' ");
                 saveQry.Add(updQry.ToString());
 
                 updQry.Clear();
@@ -290,7 +290,7 @@ namespace DorviRen.Forms.P2
                 updQry.AppendLine(" WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' ");
                 updQry.AppendLine(" AND TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                 updQry.AppendLine(" AND SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
-                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strPapye) + "' ");
+                updQry.AppendLine(" AND SUBL_SEQ = '" + EscapeSql(strSublSeq) + "' ");
                 saveQry.Add(updQry.ToString());
 
 
@@ -352,10 +352,10 @@ namespace DorviRen.Forms.P2
             StringBuilder strQry = new StringBuilder();
 
             string strTaxNo = LoginInfo.Default.TaxNo;
-            // This variable holds CHK_GB. Only shipped slips (3 or 4) print.
-            string strSublDate = gv_1.GetFocusedRowCellValue(CHK_GB).ToString();
+            // Only shipped slips (3 or 4) print.
+            string strChkGb = gv_1.GetFocusedRowCellValue(CHK_GB).ToString();
 
-            if (strSublDate != "3" && strSublDate != "4")
+            if (strChkGb != "3" && strChkGb != "4")
             {
                 MessageBox.Show("출고완료 전표만 출력가능 !! ");
                 return;
@@ -376,28 +376,26 @@ namespace DorviRen.Forms.P2
                 return;
             }
 
-            // strSublNo holds SUBL_DATE and strSubApyeGb holds SUBL_NO, and the query below uses
-            // them that way.
-            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
-            string strSubApyeGb = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
+            string strSublDate = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
+            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
 
             string printToday = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
 
-            string strTraderTopOrder = LoginInfo.Default.SalesNm;
-            string orderss = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + EscapeSql(strTaxNo) + "' ", out rtMsg);
+            string strSalesNm = LoginInfo.Default.SalesNm;
+            string orderBy = Manager.DB.SelectQryString("SELECT F_GNCODE_REMK('trade_sort',TRADE_SORT) FROM PMSCONFIG WHERE TAX_NO = '" + EscapeSql(strTaxNo) + "' ", out rtMsg);
 
             // The sort order from PMSCONFIG goes into the SQL as raw text, so the stored value
             // must be a valid ORDER BY list. With no value, the order falls back to SUBL_SEQ.
-            if (orderss == "")
-                orderss = " SUBL_SEQ  ";
+            if (orderBy == "")
+                orderBy = " SUBL_SEQ  ";
 
             strQry.Clear();
-            strQry.AppendLine("SELECT Z.*, ROW_NUMBER() OVER( order by " + orderss + ") SUBL_SEQ_DISP, ");
-            strQry.AppendLine(" ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderss + ") SEQ, ");
+            strQry.AppendLine("SELECT Z.*, ROW_NUMBER() OVER( order by " + orderBy + ") SUBL_SEQ_DISP, ");
+            strQry.AppendLine(" ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderBy + ") SEQ, ");
             // Fifteen lines make one page. SEQ 16 gives CUR_PAGE 2, and 31 lines give TOT_PAGE 3.
-            strQry.AppendLine(" CEIL(ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderss + ")/15) CUR_PAGE, ");
+            strQry.AppendLine(" CEIL(ROW_NUMBER() OVER(PARTITION BY SUBL_DATE,TAX_NO,SUBL_NO order by " + orderBy + ")/15) CUR_PAGE, ");
             // Reads SUBL_DATE as YYYYMMDD, using characters 1-4, 5-6 and 7-8.
-            strQry.AppendLine(" SUBSTR(SUBL_DATE,1,4)||'년 '||SUBSTR(SUBL_DATE,5,2)||'월 '||SUBSTR(SUBL_DATE,7,2)||'일 - '||SUBL_NO  SUBL_DATE1, '" + EscapeSql(strTraderTopOrder) + "' PRTEMP_NM, '" + EscapeSql(printToday) + "' PRT_TODAY ");
+            strQry.AppendLine(" SUBSTR(SUBL_DATE,1,4)||'년 '||SUBSTR(SUBL_DATE,5,2)||'월 '||SUBSTR(SUBL_DATE,7,2)||'일 - '||SUBL_NO  SUBL_DATE1, '" + EscapeSql(strSalesNm) + "' PRTEMP_NM, '" + EscapeSql(printToday) + "' PRT_TODAY ");
           
             strQry.AppendLine(" FROM ( ");
             strQry.AppendLine(" SELECT A.TAX_NO, A.SUBL_DATE, A.SUBL_NO, MAX(B.PM_REMK) PM_REMK, '거래명세서'||'（'||F_GNCODE('me_gb',MAX(B.ME_GB))||'）' TITLE,  ");
@@ -423,12 +421,12 @@ namespace DorviRen.Forms.P2
             strQry.AppendLine("  AND A.TAX_NO = E.TAX_NO AND A.BK_CD = E.BK_CD ");
             strQry.AppendLine("  AND B.TAX_NO = F.TAX_NO AND B.SUBL_DATE = F.SUBL_DATE AND B.SUBL_NO = F.SUBL_NO ");
             strQry.AppendLine(" AND A.TAX_NO = F.TAX_NO AND A.SUBL_NO = F.SUBL_NO AND A.SUBL_DATE = F.SUBL_DATE AND A.SUBL_SEQ = F.SUBL_SEQ ");
-            strQry.AppendLine("  AND A.SUBL_DATE = '" + EscapeSql(strSublNo) + "' AND A.SUBL_NO = '" + EscapeSql(strSubApyeGb) + "' AND A.TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
+            strQry.AppendLine("  AND A.SUBL_DATE = '" + EscapeSql(strSublDate) + "' AND A.SUBL_NO = '" + EscapeSql(strSublNo) + "' AND A.TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
             // Lines with the same barcode, price and rate are summed into one printed line, so the
             // statement can have fewer lines than the grid.
             strQry.AppendLine("  GROUP BY A.TAX_NO, A.METAX_NO, A.SUBL_DATE, A.SUBL_NO, BAR_CD, A.OUT_DANGA, A.OUT_RATE ");
             strQry.AppendLine(" ) Z ");
-            strQry.AppendLine("ORDER BY " + orderss);
+            strQry.AppendLine("ORDER BY " + orderBy);
 
             DataTable dt = Manager.DB.SelectQryDataTable(strQry.ToString(), out rtMsg);
             if (dt == null || dt.Rows.Count <= 0)
@@ -467,17 +465,17 @@ namespace DorviRen.Forms.P2
                         if (k == 0)
                         {
                             report = new RP121(newDt);
-                            RP121 secrivce = new RP121(newDt);
+                            RP121 tempReport = new RP121(newDt);
 
                             report.CreateDocument();
 
-                            report.ModifyDocument(x => x.AddPages(secrivce.Pages));
+                            report.ModifyDocument(x => x.AddPages(tempReport.Pages));
                         }
                         else
                         {
-                            RP121 secrivce = new RP121(newDt);
-                            secrivce.CreateDocument();
-                            report.ModifyDocument(x => x.AddPages(secrivce.Pages));
+                            RP121 tempReport = new RP121(newDt);
+                            tempReport.CreateDocument();
+                            report.ModifyDocument(x => x.AddPages(tempReport.Pages));
                         }
 
                         startPage += 15;
@@ -513,9 +511,8 @@ namespace DorviRen.Forms.P2
 
             string rtMsg = "";
             string strTaxNo = LoginInfo.Default.TaxNo;
-            // strSublNo holds SUBL_DATE and strSublDate holds SUBL_NO.
-            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
-            string strSublDate = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
+            string strSublDate = gv_1.GetFocusedRowCellValue(SUBL_DATE).ToString();
+            string strSublNo = gv_1.GetFocusedRowCellValue(SUBL_NO).ToString();
 
             string saveFile;
             string id = "YOUR_FTP_USER";
@@ -532,7 +529,7 @@ namespace DorviRen.Forms.P2
 
             // LPAD zero-fills SUBL_NO to four characters, so 7 matches '0007'. Oracle LPAD also
             // cuts longer values down to four characters.
-            strQry.AppendLine(" SELECT FTP_PATH, BARCODE, '/KPD'||REPLACE(FTP_PATH,'','/')||REPLACE(BARCODE,'','/') FULL_PATH FROM TB_BILL_DOCU  WHERE SUBL_DATE = '" + EscapeSql(strSublNo) + "' AND TAX_NO = '" + EscapeSql(strTaxNo) + "'  AND SUBL_NO = LPAD('" + EscapeSql(strSublDate) + "',4,'0') ");
+            strQry.AppendLine(" SELECT FTP_PATH, BARCODE, '/KPD'||REPLACE(FTP_PATH,'','/')||REPLACE(BARCODE,'','/') FULL_PATH FROM TB_BILL_DOCU  WHERE SUBL_DATE = '" + EscapeSql(strSublDate) + "' AND TAX_NO = '" + EscapeSql(strTaxNo) + "'  AND SUBL_NO = LPAD('" + EscapeSql(strSublNo) + "',4,'0') ");
 
             DataRow dr = Manager.DB.SelectQryDtDataRow(strQry.ToString(), out rtMsg);
             if (rtMsg != "")
