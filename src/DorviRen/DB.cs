@@ -26,24 +26,24 @@ namespace DorviRen {
         public DB() {
             try {
                 OracleCommand cmd = new OracleCommand();
-                string XX = "Data Source=(DESCRIPTION=(ADDRESS_LIST=(ADDRESS=(PROTOCOL=TCP)(HOST=203.0.113.10)(PORT=1521)))(CONNECT_DATA=(SERVER=DEDICATED)(SERVICE_NAME=ORCL)));User Id=CUSTADMIN;Password=<custadmin-password>;Connection Timeout=1";
-                string sXX = "Data Source=(DESCRIPTION=(ADDRESS_LIST=(ADDRESS=(PROTOCOL=TCP)(HOST=203.0.113.11)(PORT=1521)))(CONNECT_DATA=(SERVER=DEDICATED)(SERVICE_NAME=ORCL)));User Id=CUSTADMIN;Password=<custadmin-password>;Connection Timeout=1";
+                string primaryAdminCon = "Data Source=(DESCRIPTION=(ADDRESS_LIST=(ADDRESS=(PROTOCOL=TCP)(HOST=203.0.113.10)(PORT=1521)))(CONNECT_DATA=(SERVER=DEDICATED)(SERVICE_NAME=ORCL)));User Id=CUSTADMIN;Password=<custadmin-password>;Connection Timeout=1";
+                string secondaryAdminCon = "Data Source=(DESCRIPTION=(ADDRESS_LIST=(ADDRESS=(PROTOCOL=TCP)(HOST=203.0.113.11)(PORT=1521)))(CONNECT_DATA=(SERVER=DEDICATED)(SERVICE_NAME=ORCL)));User Id=CUSTADMIN;Password=<custadmin-password>;Connection Timeout=1";
                 DataTable dt = new DataTable();
 
                 // The first admin host is tried with a one-second timeout, and any failure there
                 // moves on to the second host. If the second host also fails, its exception
                 // reaches the outer catch and the constructor throws.
                 try {
-                    cmd.Connection = new OracleConnection(XX);
+                    cmd.Connection = new OracleConnection(primaryAdminCon);
                     if (cmd.Connection.State != ConnectionState.Open) { cmd.Connection.Open(); }
                 } catch (Exception) {
-                    cmd.Connection = new OracleConnection(sXX);
+                    cmd.Connection = new OracleConnection(secondaryAdminCon);
                     if (cmd.Connection.State != ConnectionState.Open) { cmd.Connection.Open(); }
                 }
 
-                string carrGb = Services.ConfigService.Get().Inis.CUST_CD;
+                string custCd = Services.ConfigService.Get().Inis.CUST_CD;
                 cmd.CommandText = "SELECT * FROM CUSTADMIN WHERE CUST_CD = :CUST_CD ";
-                cmd.Parameters.Add(new OracleParameter("CUST_CD", carrGb));
+                cmd.Parameters.Add(new OracleParameter("CUST_CD", custCd));
                 var adapter = new OracleDataAdapter(cmd);
                 adapter.Fill(dt);
                 // Exactly one CUSTADMIN row must match the configured CUST_CD. Both zero rows and
