@@ -157,10 +157,10 @@ namespace DorviRen
             queryString.Clear();
             queryString.AppendLine(" SELECT CUST_NM ");
             queryString.AppendLine(" FROM MYINFO ");
-            string takeData = Manager.DB.SelectQryString(queryString.ToString(), out d);
+            string myCustNm = Manager.DB.SelectQryString(queryString.ToString(), out d);
             #endregion
 
-            this.Text = "E a s y O M S - " + takeData + " - " + LoginInfo.Default.CustNm + (!bRealServer ? " [개발서버]" : "");
+            this.Text = "E a s y O M S - " + myCustNm + " - " + LoginInfo.Default.CustNm + (!bRealServer ? " [개발서버]" : "");
 
             this.Tag = "HOME";
             FrmInfo Info = new FrmInfo();
