@@ -294,7 +294,7 @@ namespace DorviRen.Forms.P6
             StringBuilder sb = new StringBuilder();
 
             // 검색 조건들 미리 저장
-            String wChain = EscapeSql(LoginInfo.Default.TaxNo);
+            String taxNo = EscapeSql(LoginInfo.Default.TaxNo);
             // Dates go into the SQL as 'yyyyMMdd' strings and are compared as text against JP_DATE
             // and similar columns.
             String sDate = txt_SublDate1.DateTime.ToString("yyyyMMdd");
@@ -303,7 +303,7 @@ namespace DorviRen.Forms.P6
             String CustNm = txt_MecustNm.Text.Replace("'", "'||CHR(39)||'");
             String myCustNm = EscapeSql(LoginInfo.Default.CustNm);
             String toDay = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss");
-            String myEmp = "[" + wChain + "] " + myCustNm;
+            String myEmp = "[" + taxNo + "] " + myCustNm;
             string sDate1 = txt_SublDate1.DateTime.ToString("yyyy.MM.dd");
             string sDate2 = txt_SublDate2.DateTime.ToString("yyyy.MM.dd");
 
@@ -368,16 +368,16 @@ namespace DorviRen.Forms.P6
                     // With representative consolidation checked, the opening balance comes from
                     // the _TOP function, keyed by the representative code that METAX_NO holds in
                     // that mode.
-                    sb.AppendLine("  F_IWMISU_PUB_TOP('" + sDate + "', '" + wChain + "', METAX_NO) IWMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB_TOP('" + sDate + "', '" + taxNo + "', METAX_NO) IWMISU_AMT, ");
                     // CURMISU_AMT is the balance as of the day after the end date, which is the
                     // closing balance of the period. Only this slip-mode query selects it, and the
                     // zero-balance exclusion in SearchData reads it.
-                    sb.AppendLine("  F_IWMISU_PUB_TOP(TO_CHAR(TO_DATE('" + eDate + "','YYYYMMDD') + 1,'YYYYMMDD'), '" + wChain + "', METAX_NO) CURMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB_TOP(TO_CHAR(TO_DATE('" + eDate + "','YYYYMMDD') + 1,'YYYYMMDD'), '" + taxNo + "', METAX_NO) CURMISU_AMT, ");
                 }
                 else
                 {
-                    sb.AppendLine("  F_IWMISU_PUB('" + sDate + "', '" + wChain + "', METAX_NO) IWMISU_AMT, ");
-                    sb.AppendLine("  F_IWMISU_PUB(TO_CHAR(TO_DATE('" + eDate + "','YYYYMMDD') + 1,'YYYYMMDD'), '" + wChain + "', METAX_NO) CURMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB('" + sDate + "', '" + taxNo + "', METAX_NO) IWMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB(TO_CHAR(TO_DATE('" + eDate + "','YYYYMMDD') + 1,'YYYYMMDD'), '" + taxNo + "', METAX_NO) CURMISU_AMT, ");
                 }
                 sb.AppendLine("  MAX(MECUST_NM) MECUST_NM, MAX(TEL_NO) TEL_NO, MAX(FAX_NO) FAX_NO, SUM(JP_QTY) JP_QTY, SUM(JP_AMT) JP_AMT, ");
                 sb.AppendLine("  MAX(ME_GB) ME_GB, MAX(ME_GBNM) ME_GBNM, ");
@@ -409,9 +409,9 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("    DECODE(SUBSTRB(A.JP_ACCT, 1, 2), '12', A.JP_AMT) AMT2, --반입 ");
                 sb.AppendLine("    DECODE(SUBSTRB(A.JP_ACCT, 1, 2), '22', A.JP_AMT) CHG_AMT, --조정 ");
                 sb.AppendLine("    DECODE(SUBSTRB(A.JP_ACCT, 1, 2), '21', A.JP_AMT) AMT3--수금 ");
-                sb.AppendLine("   FROM JPDATE A, (SELECT * FROM BOOKCD WHERE TAX_NO = '" + wChain + "') B ");
+                sb.AppendLine("   FROM JPDATE A, (SELECT * FROM BOOKCD WHERE TAX_NO = '" + taxNo + "') B ");
                 sb.AppendLine("   WHERE A.JP_DATE BETWEEN '" + sDate + "' AND '" + eDate + "' ");
-                sb.AppendLine("     AND A.TAX_NO = '" + wChain + "' ");
+                sb.AppendLine("     AND A.TAX_NO = '" + taxNo + "' ");
                 sb.AppendLine("     AND A.BK_CD = B.BK_CD(+) ");
                 sb.AppendLine("     AND A.TAX_NO = B.TAX_NO(+) ");
                 // Adjustment (2200) and reconciliation (2300) entries are kept even when both
@@ -419,9 +419,9 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("     AND(A.JP_ACCT IN ('2200','2300') OR NVL(A.JP_AMT, 0) != 0 OR NVL(A.JP_QTY, 0) != 0) ");
                 sb.AppendLine("  ) X, ");
                 if (chk_UseYn.Checked)
-                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + wChain + "' AND NVL(B.USE_YN,'Y') != 'N') Y ");
+                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + taxNo + "' AND NVL(B.USE_YN,'Y') != 'N') Y ");
                 else
-                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + wChain + "') Y ");
+                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + taxNo + "') Y ");
                 // This is an outer join on Y. Every registered bookstore appears, even with no
                 // transactions in the period; chk_Yn removes those by requiring a SUBL_DATE.
                 sb.AppendLine("  WHERE  X.METAX_NO(+) = Y.METAX_NO ");
@@ -430,7 +430,7 @@ namespace DorviRen.Forms.P6
                     // In consolidated mode, the chosen bookstore is first mapped to its
                     // representative code, so all of that representative's branches are returned.
                     if (chk_TopYn.Checked)
-                        sb.AppendLine("    AND NVL(Y.TOPTAX_NO,Y.METAX_NO) = (SELECT NVL(TOPTAX_NO,METAX_NO) FROM CUSTCL WHERE METAX_NO = '" + CustNo + "' AND TAX_NO = '" + wChain + "' )  ");
+                        sb.AppendLine("    AND NVL(Y.TOPTAX_NO,Y.METAX_NO) = (SELECT NVL(TOPTAX_NO,METAX_NO) FROM CUSTCL WHERE METAX_NO = '" + CustNo + "' AND TAX_NO = '" + taxNo + "' )  ");
                     else
                         sb.AppendLine("    AND Y.METAX_NO = '" + CustNo + "' ");
                 }
@@ -494,9 +494,9 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("  TO_NUMBER(DECODE(GROUPING(METAX_NO) + GROUPING(SUBSTR(SUBL_DATE, 1, 6)) + GROUPING(SUBL_DATE) + GROUPING(JP_ACCT) + GROUPING(SUBL_NO) + GROUPING(SUBL_SEQ), 5, '', SUM(AMT3))) AMT3, ");
                 sb.AppendLine("  TO_NUMBER(DECODE(GROUPING(METAX_NO) + GROUPING(SUBSTR(SUBL_DATE, 1, 6)) + GROUPING(SUBL_DATE) + GROUPING(JP_ACCT) + GROUPING(SUBL_NO) + GROUPING(SUBL_SEQ), 4, '', 5, '', NVL(SUM(AMT1), 0) + NVL(SUM(CHG_AMT), 0) - NVL(SUM(AMT2), 0) - NVL(SUM(AMT3), 0))) JG_AMT, ");
                 if (chk_TopYn.Checked)
-                    sb.AppendLine("  F_IWMISU_PUB_TOP('" + sDate + "', '" + wChain + "', METAX_NO) IWMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB_TOP('" + sDate + "', '" + taxNo + "', METAX_NO) IWMISU_AMT, ");
                 else
-                    sb.AppendLine("  F_IWMISU_PUB('" + sDate + "', '" + wChain + "', METAX_NO) IWMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB('" + sDate + "', '" + taxNo + "', METAX_NO) IWMISU_AMT, ");
                 sb.AppendLine("  MAX(MECUST_NM) MECUST_NM, MAX(TEL_NO) TEL_NO, MAX(FAX_NO) FAX_NO, SUM(JP_QTY) JP_QTY, SUM(JP_AMT) JP_AMT, ");
                 sb.AppendLine("  MAX(ME_GB) ME_GB, MAX(ME_GBNM) ME_GBNM, ");
                 sb.AppendLine("  DECODE(GROUPING(METAX_NO) + GROUPING(SUBSTR(SUBL_DATE, 1, 6)) + GROUPING(SUBL_DATE) + GROUPING(JP_ACCT) + GROUPING(SUBL_NO) + GROUPING(SUBL_SEQ), 4, '', 5, '', MAX(ME_NM)) ME_NM ");
@@ -521,34 +521,34 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("    0 QTY1, 0 AMT1, 0 QTY2, 0 AMT2, DECODE(SUBSTRB(A.JP_ACCT, 1, 2), '22', A.JP_AMT,0) CHG_AMT, DECODE(SUBSTRB(A.JP_ACCT, 1, 2), '21', A.JP_AMT,0) AMT3, 0 OUT_RATE ");
                 sb.AppendLine("   FROM JPDATE A ");
                 sb.AppendLine("  WHERE JP_DATE BETWEEN '" + sDate + "' AND '" + eDate + "' ");
-                sb.AppendLine("    AND TAX_NO = '" + wChain + "' ");
+                sb.AppendLine("    AND TAX_NO = '" + taxNo + "' ");
                 sb.AppendLine("    AND SUBSTR(JP_ACCT,1,2) IN ('21','22') ");
                 sb.AppendLine(" UNION ALL ");
                 // Sale lines are given account '1300' and return lines '1200', so they fall into
                 // the same ME_GB and column logic as the slip view.
-                sb.AppendLine("   SELECT NVL(A.JPTAX_NO,A.METAX_NO) METAX_NO, A.SUBL_DATE, A.TAX_NO, A.SUBL_NO, SUBL_SEQ, '' JP_DESC, '1300' JP_ACCT, A.METAX_NO MYTAX_NO, A.B_QTY JP_QTY, A.B_AMT JP_AMT, PM_REMK, F_BOOKCD(BK_CD, '" + wChain + "') BK_NM, A.UPD_DATE, ");
+                sb.AppendLine("   SELECT NVL(A.JPTAX_NO,A.METAX_NO) METAX_NO, A.SUBL_DATE, A.TAX_NO, A.SUBL_NO, SUBL_SEQ, '' JP_DESC, '1300' JP_ACCT, A.METAX_NO MYTAX_NO, A.B_QTY JP_QTY, A.B_AMT JP_AMT, PM_REMK, F_BOOKCD(BK_CD, '" + taxNo + "') BK_NM, A.UPD_DATE, ");
                 sb.AppendLine("    ME_GB, A.B_QTY QTY1, A.B_AMT AMT1, 0 QTY2, 0 AMT2, 0 CHG_AMT, 0 AMT3, A.OUT_RATE ");
                 sb.AppendLine("   FROM BKMECH A, CHULMT B ");
                 sb.AppendLine("  WHERE A.SUBL_DATE = B.SUBL_DATE AND A.TAX_NO = B.TAX_NO AND A.SUBL_NO = B.SUBL_NO ");
                 sb.AppendLine("    AND A.SUBL_DATE BETWEEN '" + sDate + "' AND '" + eDate + "' ");
-                sb.AppendLine("    AND A.TAX_NO = '" + wChain + "' ");
+                sb.AppendLine("    AND A.TAX_NO = '" + taxNo + "' ");
                 sb.AppendLine("    AND NVL(A.B_QTY,0) <> 0 ");
                 sb.AppendLine(" UNION ALL ");
-                sb.AppendLine("   SELECT NVL(JPTAX_NO,METAX_NO) METAX_NO, TAX_DATE SUBL_DATE, TAX_NO, TSUBL_NO SUBL_NO, SUBL_SEQ, '' JP_DESC, '1200' JP_ACCT, METAX_NO MYTAX_NO, B_QTY JP_QTY, B_AMT JP_AMT, PM_REMK, F_BOOKCD(BK_CD, '" + wChain + "') BK_NM, UPD_DATE, ");
+                sb.AppendLine("   SELECT NVL(JPTAX_NO,METAX_NO) METAX_NO, TAX_DATE SUBL_DATE, TAX_NO, TSUBL_NO SUBL_NO, SUBL_SEQ, '' JP_DESC, '1200' JP_ACCT, METAX_NO MYTAX_NO, B_QTY JP_QTY, B_AMT JP_AMT, PM_REMK, F_BOOKCD(BK_CD, '" + taxNo + "') BK_NM, UPD_DATE, ");
                 sb.AppendLine("    '30' ME_GB, 0 QTY1, 0 AMT1, B_QTY QTY2, B_AMT AMT2, 0 CHG_AMT, 0 AMT3, OUT_RATE ");
                 sb.AppendLine("   FROM BANPDT ");
                 sb.AppendLine("  WHERE TAX_DATE BETWEEN '" + sDate + "' AND '" + eDate + "' ");
-                sb.AppendLine("    AND TAX_NO = '" + wChain + "' ");
+                sb.AppendLine("    AND TAX_NO = '" + taxNo + "' ");
                 sb.AppendLine("  ) X, ");
                 if (chk_UseYn.Checked)
-                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + wChain + "' AND NVL(B.USE_YN,'Y') != 'N') Y ");
+                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + taxNo + "' AND NVL(B.USE_YN,'Y') != 'N') Y ");
                 else
-                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + wChain + "') Y ");
+                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + taxNo + "') Y ");
                 sb.AppendLine("  WHERE  X.METAX_NO(+) = Y.METAX_NO ");
                 if (CustNo != "")
                 {
                     if (chk_TopYn.Checked)
-                        sb.AppendLine("    AND NVL(Y.TOPTAX_NO,Y.METAX_NO) = (SELECT NVL(TOPTAX_NO,METAX_NO) FROM CUSTCL WHERE METAX_NO = '" + CustNo + "' AND TAX_NO = '" + wChain + "' )  ");
+                        sb.AppendLine("    AND NVL(Y.TOPTAX_NO,Y.METAX_NO) = (SELECT NVL(TOPTAX_NO,METAX_NO) FROM CUSTCL WHERE METAX_NO = '" + CustNo + "' AND TAX_NO = '" + taxNo + "' )  ");
                     else
                         sb.AppendLine("    AND Y.METAX_NO = '" + CustNo + "' ");
                 }
@@ -604,9 +604,9 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("  TO_NUMBER(DECODE(GROUPING(METAX_NO) + GROUPING(SUBSTR(SUBL_DATE, 1, 6)) + GROUPING(SUBL_DATE), 2, '', SUM(AMT3))) AMT3, ");
                 sb.AppendLine("  TO_NUMBER(DECODE(GROUPING(METAX_NO) + GROUPING(SUBSTR(SUBL_DATE, 1, 6)) + GROUPING(SUBL_DATE), 1, '', 2, '', NVL(SUM(AMT1), 0) + NVL(SUM(CHG_AMT), 0) - NVL(SUM(AMT2), 0) - NVL(SUM(AMT3), 0))) JG_AMT, ");
                 if (chk_TopYn.Checked)
-                    sb.AppendLine("  F_IWMISU_PUB_TOP('" + sDate + "', '" + wChain + "', METAX_NO) IWMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB_TOP('" + sDate + "', '" + taxNo + "', METAX_NO) IWMISU_AMT, ");
                 else
-                    sb.AppendLine("  F_IWMISU_PUB('" + sDate + "', '" + wChain + "', METAX_NO) IWMISU_AMT, ");
+                    sb.AppendLine("  F_IWMISU_PUB('" + sDate + "', '" + taxNo + "', METAX_NO) IWMISU_AMT, ");
                 sb.AppendLine("  MAX(MECUST_NM) MECUST_NM, MAX(TEL_NO) TEL_NO, MAX(FAX_NO) FAX_NO, SUM(JP_QTY) JP_QTY, SUM(JP_AMT) JP_AMT, ");
                 sb.AppendLine("  MAX(ME_GB) ME_GB, MAX(ME_GBNM) ME_GBNM, ");
                 sb.AppendLine("  DECODE(GROUPING(METAX_NO) + GROUPING(SUBSTR(SUBL_DATE, 1, 6)) + GROUPING(SUBL_DATE), 1, '', 3, '', MAX(ME_NM)) ME_NM ");
@@ -634,21 +634,21 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine("    SUM(DECODE(SUBSTR(JP_ACCT,1,2),'12',JP_AMT*-1,'13',JP_AMT,'21',JP_AMT*-1,'22',JP_AMT)) JP_AMT ");
                 sb.AppendLine("   FROM JPDATE ");
                 sb.AppendLine("  WHERE JP_DATE BETWEEN '" + sDate + "' AND '" + eDate + "' ");
-                sb.AppendLine("    AND TAX_NO = '" + wChain + "' ");
+                sb.AppendLine("    AND TAX_NO = '" + taxNo + "' ");
                 // Days where quantity plus amount nets to zero are skipped. A row with qty 5 and
                 // amount -5 would be dropped as well.
                 sb.AppendLine("    AND NVL(JP_QTY,0) + NVL(JP_AMT,0) != 0     ");
                 sb.AppendLine("    GROUP BY JP_DATE, TAX_NO, METAX_NO, MYTAX_NO   ");
                 sb.AppendLine("  ) X, ");
                 if (chk_UseYn.Checked)
-                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + wChain + "' AND NVL(B.USE_YN,'Y') != 'N') Y ");
+                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + taxNo + "' AND NVL(B.USE_YN,'Y') != 'N') Y ");
                 else
-                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + wChain + "') Y ");
+                    sb.AppendLine(" (SELECT A.METAX_NO, NVL(B.TEL_NO, A.TEL_NO) TEL_NO, NVL(B.FAX_NO, A.FAX_NO) FAX_NO, B.JPTAX_NO, B.TOPTAX_NO FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND TAX_NO = '" + taxNo + "') Y ");
                 sb.AppendLine("  WHERE  X.METAX_NO(+) = Y.METAX_NO ");
                 if (CustNo != "")
                 {
                     if (chk_TopYn.Checked)
-                        sb.AppendLine("    AND NVL(Y.TOPTAX_NO,Y.METAX_NO) = (SELECT NVL(TOPTAX_NO,METAX_NO) FROM CUSTCL WHERE METAX_NO = '" + CustNo + "' AND TAX_NO = '" + wChain + "' )  ");
+                        sb.AppendLine("    AND NVL(Y.TOPTAX_NO,Y.METAX_NO) = (SELECT NVL(TOPTAX_NO,METAX_NO) FROM CUSTCL WHERE METAX_NO = '" + CustNo + "' AND TAX_NO = '" + taxNo + "' )  ");
                     else
                         sb.AppendLine("    AND Y.METAX_NO = '" + CustNo + "' ");
                 }
@@ -714,13 +714,13 @@ namespace DorviRen.Forms.P6
                         {
                             if (ME_GB != "21" && ME_GB != "40" && ME_GB != "60") // 전표의 출고/반품 거래구분 만 조사
                             {
-                                P612_SUB ds = new P612_SUB();
-                                ds.setSublDate = SUBL_DATE;     //일자
-                                ds.setSublNo = SUBL_NO;         //전표번호
-                                ds.setMetaxNo = METAX_NO;       //지점코드
-                                ds.setMecustNm = MECUST_NM;     //지점명
-                                ds.setMeGb = ME_GB;             //거래구분
-                                ds.ShowEasyDialog();
+                                P612_SUB subForm = new P612_SUB();
+                                subForm.setSublDate = SUBL_DATE;     //일자
+                                subForm.setSublNo = SUBL_NO;         //전표번호
+                                subForm.setMetaxNo = METAX_NO;       //지점코드
+                                subForm.setMecustNm = MECUST_NM;     //지점명
+                                subForm.setMeGb = ME_GB;             //거래구분
+                                subForm.ShowEasyDialog();
                             }
                         }
                     }
