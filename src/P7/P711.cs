@@ -257,7 +257,7 @@ namespace DorviRen.Forms.P7
         private void SearchData()
         {
             lbl_topMsg.Text = "";
-            System.Text.StringBuilder Commander = new StringBuilder();
+            System.Text.StringBuilder sb = new StringBuilder();
             System.Data.DataTable dt = new DataTable();
 
             string rtMsg = "";
@@ -270,37 +270,37 @@ namespace DorviRen.Forms.P7
                 //저자 코드 체크 
                 if (txt_SMecustNm.Text != "")
                 {
-                    Commander.Clear();
-                    Commander.AppendLine("SELECT COUNT(*) CNT FROM CUSTCL");
-                    Commander.AppendLine("WHERE TAX_NO = '" + TaxNo + "' ");
-                    Commander.AppendLine("  AND METAX_NO = '" + ToSqlText(txt_SMecustNm.Text) + "' ");
-                    CNT1 = Manager.DB.SelectQryInt(Commander.ToString(), out rtMsg);
+                    sb.Clear();
+                    sb.AppendLine("SELECT COUNT(*) CNT FROM CUSTCL");
+                    sb.AppendLine("WHERE TAX_NO = '" + TaxNo + "' ");
+                    sb.AppendLine("  AND METAX_NO = '" + ToSqlText(txt_SMecustNm.Text) + "' ");
+                    CNT1 = Manager.DB.SelectQryInt(sb.ToString(), out rtMsg);
                 }
 
                 #region ▶ Sql문 : 1 ◀
-                Commander.Clear();
-                Commander.AppendLine("SELECT A.TAX_NO, A.METAX_NO, B.MECUST_NM,B.ZONE_NM, B.OWNER, B.TAX_NO1, B.TEL_NO, B.HAND_NO,B.FAX_NO, B.E_MAIL,F_SALESM(A.TAX_NO,A.SALES_NO) SALES_NM, ");
-                Commander.AppendLine(" F_GNCODE('besong_gb', B.BESONG_GB) BESONG_NM, A.JPTAX_NO, F_CUSTME(A.JPTAX_NO) JPCUST_NM, A.EBSTAX_NO, B.PM_REMK,B.ADDR1||' '||B.ADDR2 ADDR, ");
-                Commander.AppendLine(" NVL(A.USE_YN,'Y') USE_YN, DECODE(NVL(A.USE_YN,'Y'),'Y','정상','종료') USE_YNNM, B.CUST_GB, F_GNCODE('cust_gb',B.CUST_GB) CUST_GBNM, A.PASSWD, F_GNCODE('income_gb',A.INCOME_GB) INCOME_GBNM ");
-                Commander.AppendLine("FROM CUSTCL A, CUSTME B ");
-                Commander.AppendLine("WHERE A.METAX_NO = B.METAX_NO ");
-                Commander.AppendLine("  AND A.TAX_NO = '" + TaxNo + "' ");
-                Commander.AppendLine("  AND B.CUST_GB LIKE '3%' ");
+                sb.Clear();
+                sb.AppendLine("SELECT A.TAX_NO, A.METAX_NO, B.MECUST_NM,B.ZONE_NM, B.OWNER, B.TAX_NO1, B.TEL_NO, B.HAND_NO,B.FAX_NO, B.E_MAIL,F_SALESM(A.TAX_NO,A.SALES_NO) SALES_NM, ");
+                sb.AppendLine(" F_GNCODE('besong_gb', B.BESONG_GB) BESONG_NM, A.JPTAX_NO, F_CUSTME(A.JPTAX_NO) JPCUST_NM, A.EBSTAX_NO, B.PM_REMK,B.ADDR1||' '||B.ADDR2 ADDR, ");
+                sb.AppendLine(" NVL(A.USE_YN,'Y') USE_YN, DECODE(NVL(A.USE_YN,'Y'),'Y','정상','종료') USE_YNNM, B.CUST_GB, F_GNCODE('cust_gb',B.CUST_GB) CUST_GBNM, A.PASSWD, F_GNCODE('income_gb',A.INCOME_GB) INCOME_GBNM ");
+                sb.AppendLine("FROM CUSTCL A, CUSTME B ");
+                sb.AppendLine("WHERE A.METAX_NO = B.METAX_NO ");
+                sb.AppendLine("  AND A.TAX_NO = '" + TaxNo + "' ");
+                sb.AppendLine("  AND B.CUST_GB LIKE '3%' ");
                 if (txt_SMecustNm.Text != "")
                 {
                     if (CNT1 > 0)
                     {
-                        Commander.AppendLine("  AND A.METAX_NO = '" + ToSqlText(txt_SMecustNm.Text) + "' ");
+                        sb.AppendLine("  AND A.METAX_NO = '" + ToSqlText(txt_SMecustNm.Text) + "' ");
                     } else
                     {
-                        Commander.AppendLine("  AND REPLACE(UPPER(B.MECUST_NM),' ','') LIKE '%" + ToSqlText(txt_SMecustNm.Text.Replace(" ", "").ToUpper()) + "%' ");
+                        sb.AppendLine("  AND REPLACE(UPPER(B.MECUST_NM),' ','') LIKE '%" + ToSqlText(txt_SMecustNm.Text.Replace(" ", "").ToUpper()) + "%' ");
                     }
                     
                 }
-                if (chk_SUseYn.Checked) Commander.AppendLine("  AND NVL(A.USE_YN,'Y') != 'N' ");
-                Commander.AppendLine("ORDER BY B.METAX_NO desc ");
+                if (chk_SUseYn.Checked) sb.AppendLine("  AND NVL(A.USE_YN,'Y') != 'N' ");
+                sb.AppendLine("ORDER BY B.METAX_NO desc ");
 
-                dt = Manager.DB.SelectQryDataTable(Commander.ToString(), out rtMsg);
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out rtMsg);
                 if (rtMsg != "")
                 {
                     throw new Exception("조회 중 오류 !!- " + rtMsg);
@@ -340,7 +340,7 @@ namespace DorviRen.Forms.P7
         private void QueData()
         {
 
-            System.Text.StringBuilder Commander = new StringBuilder();
+            System.Text.StringBuilder sb = new StringBuilder();
             System.Data.DataTable dt = new DataTable();
 
             string rtMsg = "";
@@ -351,18 +351,18 @@ namespace DorviRen.Forms.P7
             {
                 if (MetaxNo == "") throw new Exception("");
                 #region ▶ Sql문 : 1 ◀
-                Commander.Clear();
-                Commander.AppendLine("SELECT A.TAX_NO, A.METAX_NO, B.MECUST_NM, B.CUST_GB,A.PASSWD, ");
-                Commander.AppendLine(" B.TAX_NO1, A.EBSTAX_NO, B.OWNER, B.JUMIN_NO, B.TEL_NO, B.FAX_NO, B.HAND_NO, B.E_MAIL, ");
-                Commander.AppendLine(" B.CUST_TYPE, B.CUST_ITEM, B.MAIL_NO, B.ADDR1, B.ADDR2, B.PM_REMK MPM_REMK,F_SALESM(A.TAX_NO,A.SALES_NO) SALES_NM, ");
-                Commander.AppendLine(" NVL(A.USE_YN,'Y') USE_YN, A.SALES_NO,A.K_NO,  ");
-                Commander.AppendLine(" A.OUT_RATE1, A.OUT_RATE2, A.OUT_RATE3, A.INCOME_GB ");
-                Commander.AppendLine("FROM CUSTCL A, CUSTME B ");
-                Commander.AppendLine("WHERE A.METAX_NO = B.METAX_NO ");
-                Commander.AppendLine("  AND A.TAX_NO = '" + TaxNo + "' ");
-                Commander.AppendLine("  AND A.METAX_NO = '" + ToSqlText(MetaxNo) + "' ");
+                sb.Clear();
+                sb.AppendLine("SELECT A.TAX_NO, A.METAX_NO, B.MECUST_NM, B.CUST_GB,A.PASSWD, ");
+                sb.AppendLine(" B.TAX_NO1, A.EBSTAX_NO, B.OWNER, B.JUMIN_NO, B.TEL_NO, B.FAX_NO, B.HAND_NO, B.E_MAIL, ");
+                sb.AppendLine(" B.CUST_TYPE, B.CUST_ITEM, B.MAIL_NO, B.ADDR1, B.ADDR2, B.PM_REMK MPM_REMK,F_SALESM(A.TAX_NO,A.SALES_NO) SALES_NM, ");
+                sb.AppendLine(" NVL(A.USE_YN,'Y') USE_YN, A.SALES_NO,A.K_NO,  ");
+                sb.AppendLine(" A.OUT_RATE1, A.OUT_RATE2, A.OUT_RATE3, A.INCOME_GB ");
+                sb.AppendLine("FROM CUSTCL A, CUSTME B ");
+                sb.AppendLine("WHERE A.METAX_NO = B.METAX_NO ");
+                sb.AppendLine("  AND A.TAX_NO = '" + TaxNo + "' ");
+                sb.AppendLine("  AND A.METAX_NO = '" + ToSqlText(MetaxNo) + "' ");
 
-                dt = Manager.DB.SelectQryDataTable(Commander.ToString(), out rtMsg);
+                dt = Manager.DB.SelectQryDataTable(sb.ToString(), out rtMsg);
                 if (rtMsg != "")
                 {
                     throw new Exception("저자 상세조회중 오류- " + rtMsg);
@@ -466,7 +466,7 @@ namespace DorviRen.Forms.P7
                 }
 
                 #region ▶ TRAN ◀ 
-                System.Text.StringBuilder Commander = new System.Text.StringBuilder();
+                System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 List<string> tranList = new List<string>();
                 string rtMsg = "";
 
@@ -476,59 +476,59 @@ namespace DorviRen.Forms.P7
                 string TaxNo1 = txt_TaxNo1.Text;
 
                 //저자명이 있는지 확인한다.
-                Commander.Clear();
-                Commander.AppendLine("SELECT COUNT(*) CNT");
-                Commander.AppendLine("  FROM CUSTME ");
-                Commander.AppendLine(" WHERE REPLACE(UPPER(MECUST_NM),' ','') = '" + ToSqlText(MecustNm.Replace(" ","").ToUpper()) + "' AND CUST_GB LIKE '3%' ");
+                sb.Clear();
+                sb.AppendLine("SELECT COUNT(*) CNT");
+                sb.AppendLine("  FROM CUSTME ");
+                sb.AppendLine(" WHERE REPLACE(UPPER(MECUST_NM),' ','') = '" + ToSqlText(MecustNm.Replace(" ","").ToUpper()) + "' AND CUST_GB LIKE '3%' ");
 
 
-                int CNT1 = Manager.DB.SelectQryInt(Commander.ToString(), out rtMsg);
+                int CNT1 = Manager.DB.SelectQryInt(sb.ToString(), out rtMsg);
 
                 //저자 코드 가져오기.
-                Commander.Clear();
-                Commander.AppendLine("SELECT LPAD( TO_NUMBER(NVL(MAX(SUBSTR(METAX_NO,5,4)),0))+1 ,4,'0') METAX_NO FROM CUSTME WHERE SUBSTR(METAX_NO,1,4)  LIKE '" + TaxNo + "%' AND CUST_GB NOT LIKE '1%' ");
+                sb.Clear();
+                sb.AppendLine("SELECT LPAD( TO_NUMBER(NVL(MAX(SUBSTR(METAX_NO,5,4)),0))+1 ,4,'0') METAX_NO FROM CUSTME WHERE SUBSTR(METAX_NO,1,4)  LIKE '" + TaxNo + "%' AND CUST_GB NOT LIKE '1%' ");
 
 
-                string METAX_NO = Manager.DB.SelectQryString(Commander.ToString(), out rtMsg);
+                string METAX_NO = Manager.DB.SelectQryString(sb.ToString(), out rtMsg);
                 if (rtMsg != "") throw new Exception("* 저자코드 부여중 오류- " + rtMsg);
 
                 //저자코드 완성시킴
                 METAX_NO = TaxNo + METAX_NO;
 
 
-                Commander.Clear();
-                Commander.AppendLine("INSERT INTO CUSTME ");
-                Commander.AppendLine("( ");
-                Commander.AppendLine(" METAX_NO, MECUST_NM, CUST_GB, TAX_NO1, ");
-                Commander.AppendLine(" OWNER, JUMIN_NO, TEL_NO, FAX_NO, HAND_NO, E_MAIL, ");
-                Commander.AppendLine(" CUST_TYPE, CUST_ITEM, MAIL_NO, ADDR1, ADDR2, PM_REMK, ");
-                Commander.AppendLine(" AREA_GB, ZONE_CD, BESONG_GB, RBESONG_GB, COURSE_CD, BESONG_CD, SORTER_DIV, ");
-                Commander.AppendLine(" INS_EMP, INS_DATE, UPD_EMP, UPD_DATE ");
-                Commander.AppendLine(") ");
-                Commander.AppendLine("VALUES ");
-                Commander.AppendLine("( ");
-                Commander.AppendLine(" '" + METAX_NO + "', '" + ToSqlText(MecustNm) + "', '" + ToSqlText(lue_CustGb.EditValue.ToString()) + "', '" + ToSqlText(TaxNo1) + "', ");
-                Commander.AppendLine(" '" + ToSqlText(txt_Owner.Text) + "', '" + ToSqlText(txt_JuminNo.Text) + "', '" + ToSqlText(txt_TelNo.Text) + "', '" + ToSqlText(txt_FaxNo.Text) + "', '" + ToSqlText(txt_HandNo.Text) + "', '" + ToSqlText(txt_EMail.Text) + "', ");
-                Commander.AppendLine(" '" + ToSqlText(txt_CustType.Text) + "', '" + ToSqlText(txt_CustItem.Text) + "', '" + ToSqlText(txt_MailNo.Text) + "', '" + ToSqlText(txt_Addr1.Text) + "', '" + txt_Addr2.Text.Replace("'","'||CHR(39)||'") + "','" + ToSqlText(txt_PmRemk.Text) + "',  ");
-                Commander.AppendLine(" '100', '810000', '21', '21', '901', '211', '7', ");
-                Commander.AppendLine(" '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
-                Commander.AppendLine(") ");
-                tranList.Add(Commander.ToString());
+                sb.Clear();
+                sb.AppendLine("INSERT INTO CUSTME ");
+                sb.AppendLine("( ");
+                sb.AppendLine(" METAX_NO, MECUST_NM, CUST_GB, TAX_NO1, ");
+                sb.AppendLine(" OWNER, JUMIN_NO, TEL_NO, FAX_NO, HAND_NO, E_MAIL, ");
+                sb.AppendLine(" CUST_TYPE, CUST_ITEM, MAIL_NO, ADDR1, ADDR2, PM_REMK, ");
+                sb.AppendLine(" AREA_GB, ZONE_CD, BESONG_GB, RBESONG_GB, COURSE_CD, BESONG_CD, SORTER_DIV, ");
+                sb.AppendLine(" INS_EMP, INS_DATE, UPD_EMP, UPD_DATE ");
+                sb.AppendLine(") ");
+                sb.AppendLine("VALUES ");
+                sb.AppendLine("( ");
+                sb.AppendLine(" '" + METAX_NO + "', '" + ToSqlText(MecustNm) + "', '" + ToSqlText(lue_CustGb.EditValue.ToString()) + "', '" + ToSqlText(TaxNo1) + "', ");
+                sb.AppendLine(" '" + ToSqlText(txt_Owner.Text) + "', '" + ToSqlText(txt_JuminNo.Text) + "', '" + ToSqlText(txt_TelNo.Text) + "', '" + ToSqlText(txt_FaxNo.Text) + "', '" + ToSqlText(txt_HandNo.Text) + "', '" + ToSqlText(txt_EMail.Text) + "', ");
+                sb.AppendLine(" '" + ToSqlText(txt_CustType.Text) + "', '" + ToSqlText(txt_CustItem.Text) + "', '" + ToSqlText(txt_MailNo.Text) + "', '" + ToSqlText(txt_Addr1.Text) + "', '" + txt_Addr2.Text.Replace("'","'||CHR(39)||'") + "','" + ToSqlText(txt_PmRemk.Text) + "',  ");
+                sb.AppendLine(" '100', '810000', '21', '21', '901', '211', '7', ");
+                sb.AppendLine(" '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
+                sb.AppendLine(") ");
+                tranList.Add(sb.ToString());
 
-                Commander.Clear();
-                Commander.AppendLine("INSERT INTO CUSTCL ");
-                Commander.AppendLine("( ");
-                Commander.AppendLine(" TAX_NO, METAX_NO, EBSTAX_NO, SALES_NO, USE_YN,K_NO, ");
-                Commander.AppendLine(" OUT_RATE1, OUT_RATE2, OUT_RATE3, PASSWD, INCOME_GB, ");
-                Commander.AppendLine(" INS_EMP, INS_DATE, UPD_EMP, UPD_DATE ");
-                Commander.AppendLine(") ");
-                Commander.AppendLine("VALUES ");
-                Commander.AppendLine("( ");
-                Commander.AppendLine(" '" + TaxNo + "', '" + METAX_NO + "', '" + ToSqlText(txt_EbstaxNo.Text) + "', '" + ToSqlText(txt_SalesNo.Text) + "', 'Y', '" + ToSqlText(txt_Kno.Text) + "' , ");
-                Commander.AppendLine(" '" + ToSqlText(txt_OutRate1.Text) + "', '" + ToSqlText(txt_OutRate2.Text) + "', '" + ToSqlText(txt_OutRate3.Text) + "', '" + METAX_NO + "', '" + ToSqlText(lue_IncomeGb.EditValue.ToString()) + "',");
-                Commander.AppendLine(" '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
-                Commander.AppendLine(") ");
-                tranList.Add(Commander.ToString());
+                sb.Clear();
+                sb.AppendLine("INSERT INTO CUSTCL ");
+                sb.AppendLine("( ");
+                sb.AppendLine(" TAX_NO, METAX_NO, EBSTAX_NO, SALES_NO, USE_YN,K_NO, ");
+                sb.AppendLine(" OUT_RATE1, OUT_RATE2, OUT_RATE3, PASSWD, INCOME_GB, ");
+                sb.AppendLine(" INS_EMP, INS_DATE, UPD_EMP, UPD_DATE ");
+                sb.AppendLine(") ");
+                sb.AppendLine("VALUES ");
+                sb.AppendLine("( ");
+                sb.AppendLine(" '" + TaxNo + "', '" + METAX_NO + "', '" + ToSqlText(txt_EbstaxNo.Text) + "', '" + ToSqlText(txt_SalesNo.Text) + "', 'Y', '" + ToSqlText(txt_Kno.Text) + "' , ");
+                sb.AppendLine(" '" + ToSqlText(txt_OutRate1.Text) + "', '" + ToSqlText(txt_OutRate2.Text) + "', '" + ToSqlText(txt_OutRate3.Text) + "', '" + METAX_NO + "', '" + ToSqlText(lue_IncomeGb.EditValue.ToString()) + "',");
+                sb.AppendLine(" '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '" + EmpNo + "', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
+                sb.AppendLine(") ");
+                tranList.Add(sb.ToString());
 
                 #endregion
 
