@@ -96,7 +96,7 @@ namespace DorviRen.Forms.P8
             string meCustNm = txt_MecustNm.Text;
             string besongGb = rdo_besongGb.EditValue.ToString();
 
-            var lodingForm = new SplashScreenManager(this, typeof(Comm.LoadingForm), true, true);          //로딩폼을 향한 처리
+            var loadingForm = new SplashScreenManager(this, typeof(Comm.LoadingForm), true, true);          //로딩폼을 향한 처리
 
             BeginInvoke(new Action(() =>
             {
@@ -104,9 +104,9 @@ namespace DorviRen.Forms.P8
 
                 try
                 {
-                    lodingForm.ShowWaitForm();
-                    lodingForm.SetWaitFormCaption("Please wait");
-                    lodingForm.SetWaitFormDescription("조회중입니다.");
+                    loadingForm.ShowWaitForm();
+                    loadingForm.SetWaitFormCaption("Please wait");
+                    loadingForm.SetWaitFormDescription("조회중입니다.");
 
 
                     sb.Clear();
@@ -202,7 +202,7 @@ namespace DorviRen.Forms.P8
                 }
                 finally
                 {
-                    lodingForm.CloseWaitForm ();
+                    loadingForm.CloseWaitForm ();
                 }
             }));
         }
