@@ -141,7 +141,7 @@ namespace DorviRen.Forms.P9
             txt_PmRemk.Text = "";
 
             // 라벨프린터 설정
-            LoardPrintInfo();
+            LoadPrintInfo();
 
             txt_MecustNm.Focus();
         }
@@ -532,11 +532,11 @@ namespace DorviRen.Forms.P9
                         if (sublNo == 0) sublNo = 1;
 
                         // 지역코드 가져오기
-                        string areGb = "";
+                        string areaGb = "";
                         sb.Clear();
                         sb.AppendLine("SELECT AREA_GB FROM CUSTME ");
                         sb.AppendLine("WHERE METAX_NO = " + ConvertToSql(txt_MetaxNo.Text));
-                        areGb = Manager.DB.SelectQryString(sb.ToString(), out msg);
+                        areaGb = Manager.DB.SelectQryString(sb.ToString(), out msg);
                         if(msg != "")
                         {
                             MessageBox.Show("지역 검색 중 오류- " + msg);
@@ -554,7 +554,7 @@ namespace DorviRen.Forms.P9
                             sb.AppendLine("values");
                             sb.AppendLine("(");
                             sb.AppendLine(" " + ConvertToSql(taxNo) + ", " + ConvertToSql(sublDate) + ", " + sublNo + ", " + ConvertToSql(txt_MetaxNo.Text) + ", " + ConvertToSql(lue_BesongGb.EditValue.ToString()) + ", " + ConvertToSql(lue_BesongCd.EditValue.ToString()) + ",");
-                            sb.AppendLine(" " + ConvertToSql(areGb) + ", " + txt_DungQty.Text + ", " + txt_BQty.Text + ", " + ConvertToSql(txt_PmRemk.Text) + ", " + ConvertToSql(txt_BesongDesc.Text) + ",");
+                            sb.AppendLine(" " + ConvertToSql(areaGb) + ", " + txt_DungQty.Text + ", " + txt_BQty.Text + ", " + ConvertToSql(txt_PmRemk.Text) + ", " + ConvertToSql(txt_BesongDesc.Text) + ",");
                             // Insert and update times are stored as 14-character yyyyMMddhh24miss
                             // strings taken from the database clock.
                             sb.AppendLine(" " + ConvertToSql("01") + ", " + ConvertToSql("12") + ", " + ConvertToSql(LoginInfo.Default.SalesNo) + ", to_char(sysdate, 'yyyyMMddhh24miss'), " + ConvertToSql(LoginInfo.Default.SalesNo) + ", to_char(sysdate, 'yyyyMMddhh24miss')");
@@ -1094,7 +1094,7 @@ namespace DorviRen.Forms.P9
         #endregion
 
         #region 라벨출력프린터 불러오기
-        private void LoardPrintInfo()
+        private void LoadPrintInfo()
         {
             string msg = "";
 
