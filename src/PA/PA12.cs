@@ -200,10 +200,10 @@ namespace DorviRen.Forms.PA
         {
             object EditValue = gv_1.GetFocusedRowCellValue(BK_CD) == null ? "" : gv_1.GetFocusedRowCellValue(BK_CD);
             DevExpress.XtraGrid.Columns.GridColumn column = gv_1.FocusedColumn;
-            int handel = gv_1.FocusedRowHandle;
+            int rowHandle = gv_1.FocusedRowHandle;
 
             // 도서코드값이 존재하는 줄에서 도서명으로 포커스가 이동되는 경우 에디터 핸들링 취소.
-            if ( EditValue.ToString() != "" && column == BK_NM && handel > -1) {
+            if ( EditValue.ToString() != "" && column == BK_NM && rowHandle > -1) {
                 e.Cancel = true;
                 return;
             }
