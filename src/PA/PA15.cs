@@ -435,8 +435,8 @@ namespace DorviRen.Forms.PA
                     if (meip_cd == "") meip_cd = p;
                     else meip_cd = meip_cd + "," + p;
                 }
-                var method = new AlertPrint();
-                var resultForm = method.ShowDialog();
+                var alert = new AlertPrint();
+                var resultForm = alert.ShowDialog();
                 // Yes prints, No previews and Cancel stops before any query runs.
                 if (resultForm ==DialogResult.Cancel){return;}
 
