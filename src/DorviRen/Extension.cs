@@ -27,8 +27,7 @@ namespace DorviRen {
         /// </summary>
         public static Font GetFont(this Font font, string fontName, float fontSize, FontStyle fontStyle) {
             Design design = new Design();
-            Font returnFont = design.GetFont(fontName, fontSize, fontStyle);
-            return returnFont;
+            return design.GetFont(fontName, fontSize, fontStyle);
         }
 
     }
