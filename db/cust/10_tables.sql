@@ -1,5 +1,5 @@
 -- Customer database (Oracle user DORVIREN): the tables, views and sequences the program's SQL names.
--- Written from the program's own SQL (see shared notes sql.md): every date is text ('YYYYMMDD',
+-- Written from the program's own SQL: every date is text ('YYYYMMDD',
 -- 'YYYYMM', or a 'YYYYMMDDHH24MISS' stamp), quantities, amounts and rates are NUMBER, flags 'Y'/'N'.
 -- Loaded by the mariadb client in Oracle mode (sql_mode=ORACLE,EMPTY_STRING_IS_NULL).
 

@@ -1,5 +1,5 @@
--- Views over the movement tables, written from how the screens read them. Views the program names
--- and that are not here yet (V_BKSBJG_PUB, V_CHULBAN4, V_SUBL*, ...) are listed as open in db's report.
+-- Views over the movement tables, written from how the screens read them. The views of one folder's screens
+-- (V_BKSBJG_PUB, V_CHULBAN4, V_SUBL*, ...) are in that folder's 50_P*.sql.
 
 -- Stock movements per day, book and warehouse (JG_GB): receipts (BKSUBL) and store returns (BANPDT)
 -- raise stock, sales (BKMECH) and returns to suppliers (BKRETN) lower it, a disposal (JGSUBL '71')
