@@ -466,15 +466,15 @@ namespace DorviRen.Tests
             int ownBefore = own.DataRowCount;
 
             Run(() => samples.FocusedRowHandle = 0);
-            Assert.Empty(Click2(f, "rpbtnAdd_ButtonClick"));
+            Assert.Empty(ButtonClick(f, "rpbtnAdd_ButtonClick"));
             Assert.Equal("단행본", Db("SELECT FLD_NAME FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE = '11'"));
             Assert.Equal(ownBefore + 1, own.DataRowCount);
             Run(() => samples.FocusedRowHandle = 0);
-            Assert.Contains("이미 등록된 코드입니다.", Click2(f, "rpbtnAdd_ButtonClick"));
+            Assert.Contains("이미 등록된 코드입니다.", ButtonClick(f, "rpbtnAdd_ButtonClick"));
 
             int row = Enumerable.Range(0, own.DataRowCount).First(i => (string)own.GetRowCellValue(i, "FLD_CODE") == "11");
             Run(() => own.FocusedRowHandle = row);
-            Assert.Contains("상용코드 삭제 완료", Click2(f, "rpbtnDelete_ButtonClick"));
+            Assert.Contains("상용코드 삭제 완료", ButtonClick(f, "rpbtnDelete_ButtonClick"));
             Assert.Equal("0", Db("SELECT COUNT(*) FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE = '11'"));
 
             // the header button of the sample grid adds every sample code of the item
@@ -521,7 +521,7 @@ namespace DorviRen.Tests
             f.Close();
         }
 
-        static List<string> Click2(object form, string handler) => Run(() => TestEnv.Call(form, handler, form, null));
+        static List<string> ButtonClick(object form, string handler) => Run(() => TestEnv.Call(form, handler, form, null));
 
         // ---- P019 company info ----
 
