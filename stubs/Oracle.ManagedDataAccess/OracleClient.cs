@@ -117,10 +117,9 @@ namespace Oracle.ManagedDataAccess.Client {
                 string[] sql = OracleSql.Rewrite(CommandText, Parameters.List, BindByName, out var args);
                 if (sql.Length == 1) return Make(sql[0], args).ExecuteNonQuery();
                 // MERGE ... USING DUAL: update the matching row (then delete it if asked), else insert one
-                string[] merge = sql;
-                int n = Make(merge[0], args).ExecuteNonQuery();
-                if (merge[1] != null) Make(merge[1], args).ExecuteNonQuery();
-                return n > 0 ? n : Make(merge[2], args).ExecuteNonQuery();
+                int n = Make(sql[0], args).ExecuteNonQuery();
+                if (sql[1] != null) Make(sql[1], args).ExecuteNonQuery();
+                return n > 0 ? n : Make(sql[2], args).ExecuteNonQuery();
             } catch (Exception ex) { throw OracleException.Wrap(ex); }
         }
 
