@@ -224,7 +224,7 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic this[object RowIndex, object ColumnIndex = null]
         {
             get { return Item(RowIndex, ColumnIndex); }
-            set { Item(RowIndex, ColumnIndex).Value = (object)value; }
+            set { Item(RowIndex, ColumnIndex).Value = value; }
         }
 
         Range Item(object row, object col)
