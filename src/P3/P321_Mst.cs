@@ -177,16 +177,20 @@ namespace DorviRen.Forms.P3
 
                 //자금대표서점 ,  배송정보 확인
                 string jpTaxNo = "", beSonggb = "", beSongcd = "";
-                // Fund-representative and delivery lookups run here only when the bookstore changed.
-                // Otherwise beSonggb and beSongcd stay "", and none of the three are written.
-                if (jPaMeTaxNo != taxNo)
+                // The fund-representative is looked up when the bookstore or the remark changed (the
+                // remark's ledger row is the representative's); the delivery lookup runs only when
+                // the bookstore changed. Otherwise beSonggb and beSongcd stay "", and none of the
+                // three are written.
+                if (jPaMeTaxNo != taxNo || jPaPmRemk != jweRemk)
                 {
                     sb.Clear();
                     sb.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
                     sb.AppendLine("WHERE TAX_NO = '" + myTaxNo + "' AND METAX_NO = '" + SqlText(taxNo) + "' ");
                     jpTaxNo = Manager.DB.SelectQryString(sb.ToString(), out resultSql);
                     if (resultSql != "") throw new Exception("자금대표서점 확인중 오류- " + resultSql);
-
+                }
+                if (jPaMeTaxNo != taxNo)
+                {
                     sb.Clear();
                     sb.AppendLine("SELECT BESONG_GB, BESONG_CD FROM CUSTME ");
                     sb.AppendLine("WHERE METAX_NO = '" + SqlText(taxNo) + "' ");
@@ -266,14 +270,6 @@ namespace DorviRen.Forms.P3
                 // holds the new number if the slip was renumbered above.
                 if (jPaPmRemk != jweRemk)
                 {
-                    if (jPaMeTaxNo == taxNo)
-                    {
-                        sb.Clear();
-                        sb.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
-                        sb.AppendLine("WHERE TAX_NO = '" + myTaxNo + "' AND METAX_NO = '" + SqlText(taxNo) + "' ");
-                        jpTaxNo = Manager.DB.SelectQryString(sb.ToString(), out resultSql);
-                        if (resultSql != "") throw new Exception("자금대표서점 확인중 오류- " + resultSql);
-                    }
                     sb.Clear();
                     sb.AppendLine("UPDATE JPDATE ");
                     sb.AppendLine("SET PM_REMK = '" + SqlText(jweRemk) + "', ");

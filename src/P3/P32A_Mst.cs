@@ -219,7 +219,9 @@ namespace DorviRen.Forms.P3
                 string sJpTaxNo = "";
                 string sBesongGb = "";
                 string sBesongCd = "";
-                if (saveMetaxNo != sMetaxNo)
+                // The fund-representative is also looked up when the remark changed: the remark's
+                // ledger row is the representative's.
+                if (saveMetaxNo != sMetaxNo || savePmRemk != sPmRemk)
                 {
                     stbQryBld.Clear();
                     stbQryBld.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
@@ -227,7 +229,9 @@ namespace DorviRen.Forms.P3
                     sJpTaxNo = Manager.DB.SelectQryString(stbQryBld.ToString(), out sDBErrMsg, "");
                     if (sDBErrMsg != "")
                         throw new Exception("자금대표서점 확인중 오류- " + sDBErrMsg);
-
+                }
+                if (saveMetaxNo != sMetaxNo)
+                {
                     stbQryBld.Clear();
                     stbQryBld.AppendLine("SELECT BESONG_GB, BESONG_CD FROM CUSTME ");
                     stbQryBld.AppendLine("WHERE METAX_NO = '" + EscapeSql(sMetaxNo) + "' ");
@@ -305,15 +309,6 @@ namespace DorviRen.Forms.P3
                 // 비고를 변경했다면 매출원장에서도 처리함.
                 if (savePmRemk != sPmRemk)
                 {
-                    if (saveMetaxNo == sMetaxNo)
-                    {
-                        stbQryBld.Clear();
-                        stbQryBld.AppendLine("SELECT JPTAX_NO FROM CUSTCL ");
-                        stbQryBld.AppendLine("WHERE TAX_NO = '" + EscapeSql(sTaxNo) + "' AND METAX_NO = '" + EscapeSql(sMetaxNo) + "' ");
-                        sJpTaxNo = Manager.DB.SelectQryString(stbQryBld.ToString(), out sDBErrMsg, "");
-                        if (sDBErrMsg != "")
-                            throw new Exception("자금대표서점 확인중 오류- " + sDBErrMsg);
-                    }
                     stbQryBld.Clear();
                     stbQryBld.AppendLine("UPDATE JPDATE ");
                     stbQryBld.AppendLine("SET PM_REMK = '" + EscapeSql(sPmRemk) + "', ");
