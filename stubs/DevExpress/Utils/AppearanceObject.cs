@@ -2,7 +2,9 @@
 // a bag of look settings (colours, font, text alignment) that controls read when they paint.
 // Drawing members that need DevExpress.Utils.Drawing live in a partial file beside the grid stand-in.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
@@ -35,8 +37,20 @@ namespace DevExpress.Utils
         {
             var f = Font;
             if (FontStyleDelta != FontStyle.Regular && (f.Style & FontStyleDelta) != FontStyleDelta)
-                return new Font(f, f.Style | FontStyleDelta);
+                return Styled(f, f.Style | FontStyleDelta);
             return f;
+        }
+
+        static readonly ConditionalWeakTable<Font, Dictionary<FontStyle, Font>> styledFonts = new ConditionalWeakTable<Font, Dictionary<FontStyle, Font>>();
+
+        /// <summary>One copy of a font in a style, kept while the font lives, not a new font at each paint: Mono's
+        /// finalizer thread deletes fonts left to it while the UI thread draws text, and libgdiplus may then crash.</summary>
+        internal static Font Styled(Font f, FontStyle style)
+        {
+            var styled = styledFonts.GetOrCreateValue(f);
+            Font s;
+            if (!styled.TryGetValue(style, out s)) styled[style] = s = new Font(f, style);
+            return s;
         }
 
         public virtual void Assign(AppearanceObject source)

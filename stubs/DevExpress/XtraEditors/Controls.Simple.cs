@@ -199,7 +199,7 @@ namespace DevExpress.XtraEditors
                 var cr = new Rectangle(0, 0, Width, CaptionHeight);
                 Color back = AppearanceCaption.Options.UseBackColor && !AppearanceCaption.BackColor.IsEmpty ? AppearanceCaption.BackColor : (GroupStyle == GroupStyle.Light ? BackColor : SystemColors.ControlLight);
                 using (var b = new SolidBrush(back)) g.FillRectangle(b, cr);
-                var font = AppearanceCaption.IsFontSet ? AppearanceCaption.GetFont() : new Font(Font, FontStyle.Bold);
+                var font = AppearanceCaption.IsFontSet ? AppearanceCaption.GetFont() : AppearanceObject.Styled(Font, FontStyle.Bold);
                 Color fore = AppearanceCaption.Options.UseForeColor && !AppearanceCaption.ForeColor.IsEmpty ? AppearanceCaption.ForeColor : SystemColors.ControlText;
                 TextRenderer.DrawText(g, Text, font, Rectangle.Inflate(cr, -6, 0), fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis | TextFormatFlags.SingleLine);
                 using (var p = new Pen(border)) g.DrawLine(p, 0, cr.Bottom - 1, Width, cr.Bottom - 1);
