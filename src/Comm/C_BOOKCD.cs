@@ -363,6 +363,7 @@ namespace DorviRen.Forms.Comm
                 }
                 else
                 {
+                    gv_Bookcd.FocusedRowHandle = gv_Bookcd.GetSelectedRows()[0];
                     SetSelectedBookcd();
                     bookcdList.Add(bookcdInfo);
                 }
@@ -376,6 +377,11 @@ namespace DorviRen.Forms.Comm
 
         private void btn_MultiSelect_Click(object sender, EventArgs e)
         {
+            if (gv_Bookcd.SelectedRowsCount == 0)
+            {
+                return;
+            }
+
             SelectionMode("Y");
 
             this.DialogResult = DialogResult.OK;
