@@ -243,7 +243,7 @@ namespace DorviRen.Forms.Comm
         }
         private void SetSelectedCUSTCL()
         {
-            CUSTCLInfo.TAX_NO = gvCUSTCL.GetFocusedRowCellValue(colMETAX_NO).ToString();
+            CUSTCLInfo.TAX_NO = gvCUSTCL.GetFocusedRowCellValue("TAX_NO").ToString();
             CUSTCLInfo.METAX_NO = gvCUSTCL.GetFocusedRowCellValue(colMETAX_NO).ToString();
             CUSTCLInfo.MECUST_NM = gvCUSTCL.GetFocusedRowCellValue(colMECUST_NM).ToString();
             CUSTCLInfo.CUST_GB = gvCUSTCL.GetFocusedRowCellValue(colCUST_GB).ToString();
