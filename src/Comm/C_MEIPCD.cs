@@ -232,11 +232,11 @@ namespace DorviRen.Forms.Comm
         private void SelectRow()
         {
             //선택
-            string MEIP_CD = gv_1.GetFocusedRowCellValue(this.MEIP_CD).ToString();//코드
-            string MEIP_NM = gv_1.GetFocusedRowCellValue(this.MEIP_NM).ToString();//매입처명
-            string OWNER = gv_1.GetFocusedRowCellValue(this.OWNER).ToString();//대표자
-            string TAX_NO1 = gv_1.GetFocusedRowCellValue(this.TAX_NO1).ToString();//사업자번호
-            string TEL_NO = gv_1.GetFocusedRowCellValue(this.TEL_NO).ToString();//전화번호
+            string MEIP_CD = Convert.ToString(gv_1.GetFocusedRowCellValue(this.MEIP_CD));//코드
+            string MEIP_NM = Convert.ToString(gv_1.GetFocusedRowCellValue(this.MEIP_NM));//매입처명
+            string OWNER = Convert.ToString(gv_1.GetFocusedRowCellValue(this.OWNER));//대표자
+            string TAX_NO1 = Convert.ToString(gv_1.GetFocusedRowCellValue(this.TAX_NO1));//사업자번호
+            string TEL_NO = Convert.ToString(gv_1.GetFocusedRowCellValue(this.TEL_NO));//전화번호
 
             meipcdInfo.MEIP_CD = MEIP_CD;
             meipcdInfo.MEIP_NM = MEIP_NM;
