@@ -216,7 +216,7 @@ namespace DorviRen.Login
                            + ", NVL(A.END_YN2,'N') END_YN2, NVL(A.SPOOR_YN, 'N') SPOOR_YN ");
                     QrySB.AppendLine("FROM CUSTCD A, SALESM B ");
                     QrySB.AppendLine("WHERE A.TAX_NO = B.TAX_NO AND A.TAX_NO = '" + SqlText(taxNo) + "' AND B.SALES_NO = '" + SqlText(salesNo) + "'");
-                    if(!bEasyCheck) QrySB.AppendLine("AND B.PASSWD = '" + SqlText(passwd) + "' ");
+                    QrySB.AppendLine("AND B.PASSWD = '" + SqlText(passwd) + "' ");
                 }
                 else
                 {
@@ -224,7 +224,7 @@ namespace DorviRen.Login
                     QrySB.AppendLine(@"SELECT TAX_NO, CUST_NM, NVL(END_YN2, 'N') END_YN2, NVL(SPOOR_YN, 'N') SPOOR_YN ");
                     QrySB.AppendLine("FROM CUSTCD ");
                     QrySB.AppendLine("WHERE TAX_NO = '" + SqlText(taxNo) + "' ");
-                    if (!bEasyCheck) QrySB.AppendLine("AND PASSWD = '" + SqlText(passwd) + "' ");
+                    QrySB.AppendLine("AND PASSWD = '" + SqlText(passwd) + "' ");
                 }
 
                 var CustCdDr = Manager.DB.SelectQryObjList<LOGIN>(QrySB.ToString(), out ErrCode, LoginGB);
