@@ -209,7 +209,7 @@ namespace DorviRen.Reports
                         var summary = new XRSummary();
                         summary.Running = SummaryRunning.Report;
                         columnFooter.ExpressionBindings.AddRange(new ExpressionBinding[] {
-                                    new ExpressionBinding("BeforePrint", "Text", "sumCount([" + ct.caption + "])")});
+                                    new ExpressionBinding("BeforePrint", "Text", "sumCount([" + ct.columnName + "])")});
 
                         columnFooter.Summary = summary;
                         columnFooter.TextFormatString = @"건수 : {0:N0}";
@@ -240,7 +240,7 @@ namespace DorviRen.Reports
                                 var summary = new XRSummary();
                                 summary.Running = SummaryRunning.Report;
                                 columnFooter.ExpressionBindings.AddRange(new ExpressionBinding[] {
-                                    new ExpressionBinding("BeforePrint", "Text", "sumSum([" + ct.caption + "])")});
+                                    new ExpressionBinding("BeforePrint", "Text", "sumSum([" + ct.columnName + "])")});
 
                                 columnFooter.Summary = summary;
                                 columnFooter.TextFormatString = @"{0:N0}";
@@ -259,7 +259,7 @@ namespace DorviRen.Reports
                         var summary = new XRSummary();
                         summary.Running = SummaryRunning.Report;
                         columnFooter.ExpressionBindings.AddRange(new ExpressionBinding[] {
-                                    new ExpressionBinding("BeforePrint", "Text", "sumSum([" + ct.caption + "])")});
+                                    new ExpressionBinding("BeforePrint", "Text", "sumSum([" + ct.columnName + "])")});
 
                         columnFooter.Summary = summary;
                         columnFooter.TextFormatString = "{0:N0}";
