@@ -200,8 +200,7 @@ namespace DorviRen.Services
         public object IniRead(string section, string key, string filePath, string type = "String")
         {
             object value = null;
-            // Values longer than 31 characters are cut off, because the buffer also holds the
-            // terminating null.
+            // The buffer grows until the value and its terminating null fit.
             int bufferSize = 32;
             var sb = new StringBuilder(bufferSize);
 
@@ -211,10 +210,14 @@ namespace DorviRen.Services
             }
             else
             {
-                GetPrivateProfileString(section, key, "",
+                while (GetPrivateProfileString(section, key, "",
                                 sb,
                                 bufferSize,
-                                filePath);
+                                filePath) == bufferSize - 1)
+                {
+                    bufferSize *= 2;
+                    sb = new StringBuilder(bufferSize);
+                }
                 value = sb.ToString();
             }
 
@@ -243,9 +246,9 @@ namespace DorviRen.Services
                     dateFormat = "MMdd";
                     defaultdate = "0101";
                     // MMDD expects a full yyyyMMdd string and keeps the month and day, e.g.
-                    // "20240315" -> "0315". Input shorter than 8 characters throws here, and the
-                    // parsed year is the current year.
-                    strDate = strDate.Substring(4, 4);
+                    // "20240315" -> "0315". Non-blank input shorter than 8 characters throws here,
+                    // and the parsed year is the current year.
+                    if (strDate != "") strDate = strDate.Substring(4, 4);
                     break;
             }
 
@@ -628,7 +631,7 @@ namespace DorviRen.Services
                     columnNames[gc] = column.ColumnName;
 
                 }
-                for (int i = 0; i < gridView.RowCount; i++)
+                for (int i = 0; i < gridView.DataRowCount; i++)
                 {
                     if (gridView.IsDataRow(i) == true)
                     {
@@ -641,15 +644,17 @@ namespace DorviRen.Services
                             if (gc.ColumnType == typeof(short) || gc.ColumnType == typeof(int) ||
                                 gc.ColumnType == typeof(long) || gc.ColumnType == typeof(decimal))
                             {
-                                // Numeric nulls stay DBNull, while other nulls become "". A
-                                // non-string column type cannot store "" and would throw.
+                                // Numeric nulls stay DBNull; other nulls become "" where the
+                                // column can hold text, and DBNull otherwise.
                                 row[columnNames[gc]] = gridView.GetRowCellValue(i, gc) == DBNull.Value ?
                                         (object)DBNull.Value : gridView.GetRowCellValue(i, gc);
                             }
                             else
                             {
                                 row[columnNames[gc]] = gridView.GetRowCellValue(i, gc) == DBNull.Value ?
-                                        (object)"" : gridView.GetRowCellValue(i, gc);
+                                        ((tableForPrint.Columns[columnNames[gc]].DataType == typeof(string) ||
+                                          tableForPrint.Columns[columnNames[gc]].DataType == typeof(object)) ?
+                                            (object)"" : DBNull.Value) : gridView.GetRowCellValue(i, gc);
                             }
 
                         }
