@@ -77,9 +77,8 @@ namespace DorviRen.Services
 
                 foreach (string line in lines)
                 {
-                    // A value containing '=' splits into more than two parts and is then read as
-                    // empty.
-                    string[] parts = line.Split('=');
+                    // Only the first '=' separates the key, so a value may itself contain '='.
+                    string[] parts = line.Split(new[] { '=' }, 2);
                     if (parts.Length >= 1)
                     {
                         string key = parts[0].Trim(); // property 이름 가져오기
