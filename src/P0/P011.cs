@@ -440,7 +440,7 @@ namespace DorviRen.Forms.P0
                 {
                     sQuery.AppendLine("  AND A.BK_CD = '" + SqlText(txt_SBkCd.Text) + "' ");
                 }
-                if (lue_SPubCd.EditValue.ToString() != "")
+                if (lue_SPubCd.EditValue != null && lue_SPubCd.EditValue.ToString() != "")
                 {
                     sQuery.AppendLine("  AND A.PUB_CD = '" + SqlText(lue_SPubCd.EditValue.ToString()) + "' ");
                 }
