@@ -289,8 +289,7 @@ namespace DorviRen.Forms.P0
 
             txt_SBkNm.Text = "";
             txt_SBkCd.Text = "";
-            // SearchData calls ToString on this EditValue without a null check, so it is reset to
-            // an empty string and not to null.
+            // This EditValue is reset to an empty string and not to null.
             lue_SPubCd.EditValue = "";
 
             // An empty Text means an open bound in SearchData, so clearing the dates removes the
@@ -494,7 +493,7 @@ namespace DorviRen.Forms.P0
                 {
                     sb.AppendLine("  AND A.BK_CD = '" + txt_SBkCd.Text.Replace("'", "''") + "' ");
                 }
-                if (lue_SPubCd.EditValue.ToString() != "")
+                if (lue_SPubCd.EditValue != null && lue_SPubCd.EditValue.ToString() != "")
                 {
                     sb.AppendLine("  AND A.PUB_CD = '" + lue_SPubCd.EditValue.ToString().Replace("'", "''") + "' ");
                 }
