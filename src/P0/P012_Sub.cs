@@ -221,6 +221,8 @@ namespace DorviRen.Forms.P0
             txt_MHandNo.Text = "";
             txt_MEmail.Text = "";
             chk_InpSame.Checked = false;
+            chk_ChulBlockYn.Checked = false;
+            chk_BanBlockYn.Checked = false;
             
             txt_TopcustNm.Text = "";
             txt_ToptaxNo.Text = "";
