@@ -107,8 +107,8 @@ namespace DorviRen.Forms.P0
                 sSql.Clear();
                 sSql.AppendLine("MERGE INTO PUBCTL ");
                 sSql.AppendLine("USING DUAL ON( ");
-                sSql.AppendLine("PGM_ID = '" + menuId + "' AND ");
-                sSql.AppendLine("SALES_NO = '" + salesNo + "' AND TAX_NO = '" + TaxNo + "') ");
+                sSql.AppendLine("PGM_ID = '" + EscapeSql(menuId) + "' AND ");
+                sSql.AppendLine("SALES_NO = '" + EscapeSql(salesNo) + "' AND TAX_NO = '" + TaxNo + "') ");
                 sSql.AppendLine("WHEN MATCHED THEN ");
                 sSql.AppendLine("UPDATE SET ");
                 sSql.AppendLine(authGb + " = '" + yn + "', ");
@@ -118,7 +118,7 @@ namespace DorviRen.Forms.P0
                 sSql.AppendLine("PGM_ID, SALES_NO, TAX_NO, " + authGb + ", UPD_EMP, UPD_DATE ");
                 sSql.AppendLine(") ");
                 sSql.AppendLine("VALUES( ");
-                sSql.AppendLine("'" + menuId + "', '" + salesNo + "', '" + TaxNo + "', '"+yn+"', '" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS') ");
+                sSql.AppendLine("'" + EscapeSql(menuId) + "', '" + EscapeSql(salesNo) + "', '" + TaxNo + "', '"+yn+"', '" + empNo + "', TO_CHAR(SYSDATE, 'YYYYMMDDHH24MISS') ");
                 sSql.AppendLine(") ");
 
                 Manager.DB.ExecuteQry(sSql.ToString(), out dbret, "");
@@ -321,7 +321,7 @@ namespace DorviRen.Forms.P0
                 sSql.Clear();
                 sSql.AppendLine("SELECT ");
                 sSql.AppendLine("MENU_ID, PGM_ID, PGM_TITLE, PGM_CLASS, PGM_DESC, PGM_CD, PGM_SEQ, ");
-                sSql.AppendLine("NVL((SELECT JOB_YN FROM PUBCTL WHERE TAX_NO = '" + TaxNo + "' AND SALES_NO = '" + salesNo + "' AND PGM_ID = A.MENU_ID),'Y') VIEW_YN ");
+                sSql.AppendLine("NVL((SELECT JOB_YN FROM PUBCTL WHERE TAX_NO = '" + TaxNo + "' AND SALES_NO = '" + EscapeSql(salesNo) + "' AND PGM_ID = A.MENU_ID),'Y') VIEW_YN ");
                 sSql.AppendLine("FROM PGMWRT A ");
                 sSql.AppendLine("WHERE MENU_ID LIKE 'P%' ");
                 sSql.AppendLine("AND PGM_CLASS = 2 ");
@@ -350,7 +350,7 @@ namespace DorviRen.Forms.P0
             string dbret = "";
             try
             {
-                string gvP013Sales = this.gvP013Sales.GetFocusedRowCellValue(colSALES_NO).ToString();
+                string gvP013Sales = EscapeSql(this.gvP013Sales.GetFocusedRowCellValue(colSALES_NO).ToString());
                 sSql.Clear();
                 sSql.AppendLine("SELECT ");
                 sSql.AppendLine("MENU_ID, PGM_ID , PGM_TITLE, PGM_CLASS, PGM_DESC, PGM_CD, PGM_SEQ, ");
@@ -620,7 +620,7 @@ namespace DorviRen.Forms.P0
                 return;
             }
 
-            string sSql = "DELETE FROM SALESM WHERE TAX_NO = '" + TaxNo + "' AND SALES_NO = '" + gvP013Sales.GetFocusedRowCellValue(colSALES_NO) + "' ";
+            string sSql = "DELETE FROM SALESM WHERE TAX_NO = '" + TaxNo + "' AND SALES_NO = '" + EscapeSql(Convert.ToString(gvP013Sales.GetFocusedRowCellValue(colSALES_NO))) + "' ";
             string dbret = "";
 
             Manager.DB.ExecuteQry(sSql, out dbret, "");
