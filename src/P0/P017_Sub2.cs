@@ -172,14 +172,18 @@ namespace DorviRen.Forms.P0
                 string EmpNo = (LoginInfo.Default.EmpNo ?? "").Replace("'", "''");
                 string SrcBkCd = txt_BkCd.Text.Replace("'", "''");
                 string DstBkCd = txt_BkCd1.Text.Replace("'", "''");
+                if (SrcBkCd == DstBkCd)
+                {
+                    txt_BkNm1.Focus();
+                    throw new Exception("기존도서와 입력도서가 같습니다 !!");
+                }
 
                 DialogResult dr = MessageBox.Show("* [ " + txt_BkNm.Text + " ] 의 매출율 지정 정보를 \r\n  [ " + txt_BkNm1.Text + " ] 에 \r\n 동일하게 적용하시겠습니까?", "알림", MessageBoxButtons.YesNo);
                 // Nothing is written unless the user answers Yes.
                 if (dr != DialogResult.Yes) return;
 
-                // Runs before the insert so the target book holds only the copied rows. If source
-                // and target are the same book, this removes the rows the insert would copy, and
-                // the book ends with none.
+                // Runs before the insert so the target book holds only the copied rows. Source
+                // and target were checked to differ above, so the source rows stay for the insert.
                 qry.Clear();
                 qry.AppendLine("DELETE FROM MERATE ");
                 qry.AppendLine("WHERE TAX_NO = '" + Tax_No + "' ");
