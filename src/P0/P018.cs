@@ -264,6 +264,8 @@ namespace DorviRen.Forms.P0
         private void rpbtnDelete_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             var row = gvP018PubDtl.GetFocusedRow() as Models.GNCODEPUB;
+            if (row == null)
+                return;
 
             DeleteRows(row.FLD_ID, row.FLD_CODE);
         }
@@ -396,7 +398,7 @@ namespace DorviRen.Forms.P0
                 // Visible columns 0 to 2 are the editable fields and 3 is the delete button. Enter
                 // on the last field wraps to column 0 and commits the row.
                 int nextVisibleIndex = gvP018PubDtl.FocusedColumn.VisibleIndex + 1;
-                if (nextVisibleIndex == 3)
+                if (nextVisibleIndex >= 3)
                 {
                     nextVisibleIndex = 0;
                     gvP018PubDtl.UpdateCurrentRow();
