@@ -460,7 +460,7 @@ namespace DorviRen.Forms.P0
             // is zero or null. Otherwise the user is told to contact the logistics company.
             sb.AppendLine($"SELECT BK_NM FROM BOOKCD WHERE BK_CD = '{SqlText(bkCd)}' AND TAX_NO = '{taxNo}' AND INS_EMP ='PUB' AND LAST_INDT IS NULL AND NVL(BK_QTY,0) =0 ");
             string deleteChk = Manager.DB.SelectQryString(sb.ToString(), out Msg, "");
-            if (Msg != "") throw new Exception(Msg);
+            if (Msg != "") { MessageBox.Show(Msg); return; }
             if (deleteChk == "")
             {
                 MessageBox.Show("  * 삭제대상 도서가 아닙니다. 물류사에 문의하세요!!");
@@ -547,11 +547,11 @@ namespace DorviRen.Forms.P0
             // The next code is the numeric maximum plus one. NVL makes it 1 when this TAX_NO has
             // no books. Two users pressing this at once can get the same number; the later insert
             // then fails the existence check in InsData.
-            sb.AppendLine("SELECT TO_NUMBER(NVL(MAX( BK_CD ),0))+1   FROM BOOKCD ");
+            sb.AppendLine("SELECT NVL(MAX(TO_NUMBER( BK_CD )),0)+1   FROM BOOKCD ");
             sb.AppendLine($"WHERE TAX_NO =  '{taxNo}'  ");
             string Msg;
             string bkCd = Manager.DB.SelectQryString(sb.ToString(), out Msg, "");
-            if (Msg != "") throw new Exception("* 도서코드 부여중 오류- " + Msg);
+            if (Msg != "") { MessageBox.Show("* 도서코드 부여중 오류- " + Msg); return; }
             txt_BkCd.Text = bkCd;
         }
 
