@@ -262,7 +262,7 @@ namespace DorviRen.Forms.P1
                         sb.AppendLine($"NVL((SELECT SUM(JG_QTY) FROM BKSBJG WHERE TAX_NO = '{taxNo}' AND BK_CD = A.BK_CD AND JG_GB = '10' GROUP BY BK_CD, TAX_NO, JG_GB),0) JG_QTY10,  ");
                         sb.AppendLine($"NVL((SELECT SUM(JG_QTY) FROM BKSBJG WHERE TAX_NO = '{taxNo}' AND BK_CD = A.BK_CD AND JG_GB = '00' GROUP BY BK_CD, TAX_NO, JG_GB),0) JG_QTY00,  ");
                         sb.AppendLine($"NVL((SELECT SUM(NVL(BK_QTY10,0)-NVL(MEDG_QTY,0)) FROM BOOKCD WHERE BAR_CD = A.BAR_CD),0) SUMJG_QTY10  ");
-                        sb.AppendLine($"FROM BOOKCD A WHERE TAX_NO = '{taxNo}' AND BK_CD = '{bk_cd}' ");
+                        sb.AppendLine($"FROM BOOKCD A WHERE TAX_NO = '{taxNo}' AND BK_CD = '{bk_cd.Replace("'", "''")}' ");
                         sb.AppendLine($") A ");
                         DataTable jgDt2 = new DataTable();
 						jgDt2 = Manager.DB.SelectQryDataTable(sb.ToString(), out errmsg);
@@ -828,7 +828,7 @@ namespace DorviRen.Forms.P1
                 for (int r = focusSrcRowHandle; r < focusSrcRowHandle + excelDatas.Length; r++)
                 {
                     string[] itemValues = excelDatas[row].Split('\t');
-                    for (int c = gv_P111.FocusedColumn.VisibleIndex, i = 0; i < itemValues.Length; i++)
+                    for (int c = gv_P111.FocusedColumn.VisibleIndex, i = 0; i < itemValues.Length && c + i < gv_P111.VisibleColumns.Count; i++)
                     {
                         GridColumn col = this.gv_P111.VisibleColumns[c + i];
                         if (r == gv_P111.RowCount - 1)
