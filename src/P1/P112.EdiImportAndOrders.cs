@@ -244,6 +244,7 @@ namespace DorviRen.Forms.P1
 
                 this.BeginInvoke(new Action(() =>
                 {
+                    List<string> sSqlConfirm = new List<string>();
                     try
                     {
                         ssMgr.ShowWaitForm();
@@ -259,7 +260,6 @@ namespace DorviRen.Forms.P1
                         #endregion
 
                         List<string> sSql = new List<string>();
-                        List<string> sSqlConfirm = new List<string>();
 
                         string ORDER_DATE = DateTime.Today.ToString("yyyyMMdd");
                         string SUBLSEQDIV = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out msg);
@@ -352,7 +352,7 @@ namespace DorviRen.Forms.P1
                                     string OutDanga = dt.Rows[k]["PRICE"].ToString();
                                     string OrderQty = dt.Rows[k]["ORDER_QTY"].ToString();
                                     string OutRate = (dt.Rows[k]["DISCOUNT"].ToString() == "" || dt.Rows[k]["DISCOUNT"].ToString() == null) ? "0" : dt.Rows[k]["DISCOUNT"].ToString();
-                                    string PubRemk = dt.Rows[k]["REMARK"].ToString();
+                                    string PubRemk = dt.Rows[k]["REMARK"].ToString().Replace("'", "''");
 
                                     int Amt = System.Int32.Parse(OrderQty) * System.Int32.Parse(OutDanga) * System.Int32.Parse(OutRate) / 100;
                                     string SUBL_QTY = OrderQty;
@@ -493,6 +493,7 @@ namespace DorviRen.Forms.P1
                                             string Rtn_sErrMsg;
 
                                             Manager.DB.ExecuteQryList(sSql, strSqlLog, paramList, out Rtn_sErrMsg, "", jGSUBL.RtnValueIdx, true);
+                                            msg = Rtn_sErrMsg;
                                         }
                                         else
                                         {
@@ -551,6 +552,7 @@ namespace DorviRen.Forms.P1
                     }
                     catch (Exception ex)
                     {
+                        if (sSqlConfirm.Count > 0) Manager.DB.ExecuteQryList(sSqlConfirm, out msg);
                         if (ex.Message != null) { MessageBox.Show(ex.Message); return; }
                     }
                     finally
