@@ -423,7 +423,7 @@ namespace DorviRen.Forms.P1
             if (gv_2.FocusedColumn == DISCOUNT && enterVn == "Y")
             {
                 GridView view = sender as GridView;
-                if (view.GetFocusedRowCellValue(MOVE_YN).ToString() == "Y")
+                if (view.GetFocusedRowCellValue(MOVE_YN2)?.ToString() == "Y")
                 {
                     e.ErrorText = " 이미 전송된 도서입니다 !!";
                     // Setting Valid to false raises InvalidValueException, which is handled in
@@ -610,6 +610,7 @@ namespace DorviRen.Forms.P1
             // Tab index 1 is the bookstore matching page, and Save is enabled only there.
             if (xtraTabControl1.SelectedTabPageIndex != 1)
             {
+                item_WorkGb.ContentVisible = true;
                 btn_Save.Enabled = false;
                 lbl_topMsg.Text = "";
                 txt_SublDate1.Focus();
