@@ -219,10 +219,10 @@ namespace DorviRen.Forms.P1
                     string[] cells = lastRow[j].Split('\t');
 
                     //선택 칼럼 부터 추가된 데이터 수만큼 그리드 컬럼에 세팅
-                    for (int colIndex = gvP114.FocusedColumn.VisibleIndex, matchingColumn = 0; matchingColumn < cells.Length; matchingColumn++)
+                    for (int colIndex = gvP114.FocusedColumn.VisibleIndex, matchingColumn = 0; matchingColumn < cells.Length && colIndex + matchingColumn < gvP114.VisibleColumns.Count; matchingColumn++)
                     {
-                        // Cells are written starting at the focused visible column. A paste wider
-                        // than the columns remaining to the right throws an index error.
+                        // Cells are written starting at the focused visible column. Cells beyond
+                        // the last visible column are dropped.
                         var target = gvP114.VisibleColumns[colIndex + matchingColumn];
 
                         // The last grid row is the new-item row, which is addressed through
@@ -286,8 +286,8 @@ namespace DorviRen.Forms.P1
                     if (EbsTaxNo != "")
                     {
                         sb.Clear();
-                        // The name column is aliased MECSUT_NM here, not MECUST_NM.
-                        sb.AppendLine("SELECT METAX_NO, F_CUSTME(METAX_NO) MECSUT_NM ,EBSTAX_NO, JPTAX_NO FROM CUSTCL WHERE TAX_NO = '" + TaxNo + "' AND EBSTAX_NO   = '" + EscapeSql(EbsTaxNo) + "' ");
+                        // The name column is aliased MECUST_NM, the name SetCustmeData reads.
+                        sb.AppendLine("SELECT METAX_NO, F_CUSTME(METAX_NO) MECUST_NM ,EBSTAX_NO, JPTAX_NO FROM CUSTCL WHERE TAX_NO = '" + TaxNo + "' AND EBSTAX_NO   = '" + EscapeSql(EbsTaxNo) + "' ");
                         dt = Manager.DB.SelectQryDataTable(sb.ToString(), out msg, "");
                     }
 
@@ -343,7 +343,7 @@ namespace DorviRen.Forms.P1
                 barCd = barCd.Replace(" ", "");
                 var custBkCd = excelModels[i].CUSTBK_CD;
                 custBkCd = custBkCd.Replace(" ", "");
-                var outDanga = gvP114.GetRowCellValue(i, colOUT_DANGA).ToString();
+                var outDanga = excelModels[i].OUT_DANGA == null ? "" : excelModels[i].OUT_DANGA;
                 bknm = bknm.Replace(" ", "");
                 DataTable dt = new DataTable();
 
@@ -447,7 +447,7 @@ namespace DorviRen.Forms.P1
             // 도서마스터 정보
             if (outRate != 0)
             {
-                gvP114.SetRowCellValue(rowHandle, colOUT_RATE, outRate);
+                excelModels[rowHandle].OUT_RATE = outRate.ToString();
             }
             excelModels[rowHandle].BK_CD = bkCd;
             // A book name from the file is kept; the master name is used only when it is blank.
