@@ -141,9 +141,10 @@ namespace DorviRen.Forms.P1
             // for the same slip sit next to each other. The slip split further down only compares
             // each row with the one before it, so without this order one recipient could end up on
             // several slips.
-            gc_P114_BACKUP.DataSource = (from x in excelModels
+            excelModels = new BindingList<ExcelModel>((from x in excelModels
                                          orderby x.METAX_NO, x.MECUST_NM2, x.ADDR1, x.ADDR2
-                                         select x).ToList();
+                                         select x).ToList());
+            gc_P114_BACKUP.DataSource = excelModels;
             // DataRowCount counts only data rows, not the new-item row at the bottom, so a grid
             // holding only the blank entry row stops here.
             if (gv_P114_BACKUP.DataRowCount < 1)
@@ -872,11 +873,10 @@ namespace DorviRen.Forms.P1
                     string[] cols = rowsList[z].Split('\t');
                     var positionY = gv_P114_BACKUP.FocusedColumn.VisibleIndex;
 
-                    for (int y = 0; y < cols.Length; y++)
+                    for (int y = 0; y < cols.Length && positionY + y < gv_P114_BACKUP.VisibleColumns.Count; y++)
                     {
-                        // Columns are filled from the focused visible column to the right. A
-                        // clipboard row with more cells than remaining visible columns runs past
-                        // the end of VisibleColumns.
+                        // Columns are filled from the focused visible column to the right. Cells
+                        // beyond the last visible column are not pasted.
                         GridColumn col = gv_P114_BACKUP.VisibleColumns[positionY + y];
                         // The last row position is the new-item row, which must be addressed
                         // through NewItemRowHandle.
