@@ -330,7 +330,7 @@ namespace DorviRen.Forms.P1
                                 {
                                     sb.Clear();
                                     sb.AppendLine("SELECT CASE WHEN NVL(JG_QTY,0) < 0 THEN 0 ");
-                                    sb.AppendLine("            WHEN " + od_qty + " > NVL(JG_QTY,0) THEN JG_QTY ELSE " + od_qty + " END AS OD_QTY ");
+                                    sb.AppendLine("            WHEN " + od_qty + " > NVL(JG_QTY,0) THEN NVL(JG_QTY,0) ELSE " + od_qty + " END AS OD_QTY ");
                                     sb.AppendLine("FROM ");
                                     sb.AppendLine("( ");
                                     sb.AppendLine("SELECT SUM(NVL(JG_QTY,0)) JG_QTY FROM BKSBJG  ");
@@ -464,6 +464,7 @@ namespace DorviRen.Forms.P1
                                     ProcParamList.Add(new ProcedureParam { name = "P_RETURN", oracleDbType = OracleDbType.Varchar2, size = 500, parameterDirection = ParameterDirection.InputOutput, val = "" });
                                     string rtnMsg;
                                     Manager.DB.ExecuteQryList(lline, ProcName, ProcParamList, out rtnMsg, "", dr.RtnValueIdx, true);
+                                    msg = rtnMsg;
                                 }
                                 else
                                 {
