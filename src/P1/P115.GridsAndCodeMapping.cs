@@ -306,7 +306,7 @@ namespace DorviRen.Forms.P1
             {
                 GridView view = sender as GridView;
 
-                if (view.GetFocusedRowCellValue(MOVE_YN).ToString() == "Y")
+                if (Convert.ToString(view.GetFocusedRowCellValue(MOVE_YN2)) == "Y")
                 {
                     e.ErrorText = " 이미 전송된 도서입니다 !!";
                     e.Valid = false;
