@@ -363,7 +363,7 @@ namespace DorviRen.Forms.P1
 
             sb.Clear();
             sb.AppendLine("SELECT NVL(MAX(OUT_NO),0)  OUT_NO FROM KOBICMST ");
-            sb.AppendLine("WHERE OUTBOUND_DATE = '" + outBoundDate2 + "'   ");
+            sb.AppendLine("WHERE OUTBOUND_DATE BETWEEN '" + outBoundDate1 + "' AND '" + outBoundDate2 + "'   ");
 
             List<string> sqlList = new List<string>();
             int outNo = Manager.DB.SelectQryInt(sb.ToString(), out msg, "");
