@@ -106,6 +106,31 @@ namespace DorviRen.Forms.P1
         {
             DialogResult click = MessageBox.Show("* 삭제하시겠습니까? ", "확인", MessageBoxButtons.YesNo);
             if (click != DialogResult.Yes) return;
+            ExcelModel row = gvP117.GetRow(gvP117.FocusedRowHandle) as ExcelModel;
+            if (row != null && row.ORDER_SEQ != "")
+            {
+                string fileNm = txt_filePath.Text;
+                string[] fileNm_arr = fileNm.Split('\\');
+                try
+                {
+                    using (OracleConnection conn = Manager.DB.GetConn())
+                    using (OracleCommand cmd = conn.CreateCommand())
+                    {
+                        conn.Open();
+                        cmd.CommandText = "DELETE FROM EXCEL_BJUMUN WHERE ORDER_DATE = :a AND TAX_NO = :b AND FILE_NAME = :c AND ORDER_SEQ = :d AND SUBL_NO IS NULL";
+                        cmd.Parameters.Add(":a", OracleDbType.Varchar2).Value = txt_SublDate1.DateTime.ToString("yyyyMMdd");
+                        cmd.Parameters.Add(":b", OracleDbType.Varchar2).Value = LoginInfo.Default.TaxNo;
+                        cmd.Parameters.Add(":c", OracleDbType.Varchar2).Value = fileNm_arr[fileNm_arr.Length - 1];
+                        cmd.Parameters.Add(":d", OracleDbType.Varchar2).Value = row.ORDER_SEQ;
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("삭제 중 오류 - " + ex.Message);
+                    return;
+                }
+            }
             gvP117.DeleteRow(gvP117.FocusedRowHandle);
         }
         #region 엑셀
@@ -184,6 +209,8 @@ namespace DorviRen.Forms.P1
                     for (var j = 0; j < copyCol.Length; j++)
                     {
                         // 열에 값 입력
+                        if (visibleIndex + j >= gvP117.VisibleColumns.Count)
+                            break;
                         var column = gvP117.VisibleColumns[visibleIndex + j];
                         // 마지막 행
                         if (rowHandleCnt == gvP117.RowCount - 1)
@@ -213,14 +240,15 @@ namespace DorviRen.Forms.P1
             StringBuilder sb = new StringBuilder();
             string msg = "";
             string taxNo = LoginInfo.Default.TaxNo;
-            for (int i = 0; i < gvP117.DataRowCount; i++)
+            for (int r = 0; r < gvP117.DataRowCount; r++)
             {
+                int i = gvP117.GetDataSourceRowIndex(r);
                 string bookName = excelModels[i].BK_NM;
                 string barCd = excelModels[i].BAR_CD;
                 barCd = barCd.Replace(" ", "");
                 string custBkCd = excelModels[i].CUSTBK_CD;
                 custBkCd = custBkCd.Replace(" ", "");
-                string outDanga = gvP117.GetRowCellValue(i, colOUT_DANGA).ToString();
+                string outDanga = gvP117.GetRowCellValue(r, colOUT_DANGA).ToString();
                 bookName = bookName.Replace(" ", "");
                 DataTable dt = new DataTable();
                 if (custBkCd != "")
@@ -282,10 +310,10 @@ namespace DorviRen.Forms.P1
             int outRate = int.TryParse(Manager.DB.SelectQryString(sb.ToString(), out msg), out int result) ? result : 0;
             if (outRate != 0)
             {
-                gvP117.SetRowCellValue(rowHandle, colOUT_RATE, outRate);
+                gvP117.SetRowCellValue(gvP117.GetRowHandle(rowHandle), colOUT_RATE, outRate);
             }
             #endregion
-            gvP117.SetRowCellValue(rowHandle, colUNIT_GB, unitGb);
+            gvP117.SetRowCellValue(gvP117.GetRowHandle(rowHandle), colUNIT_GB, unitGb);
             this.excelModels[rowHandle].BK_CD = bookCd;
             this.excelModels[rowHandle].BK_NM = (this.excelModels[rowHandle].BK_NM == "" ? bookNm : this.excelModels[rowHandle].BK_NM) ;
             this.excelModels[rowHandle].BAR_CD = barCd;
@@ -516,6 +544,7 @@ namespace DorviRen.Forms.P1
                 excelModels.Add(
                        new ExcelModel
                        {
+                           ORDER_SEQ = (excelModels.Count + 1).ToString(),
                            TRANS_NAME = dt.Rows[i][0].ToString(),
                            PM_REMK = dt.Rows[i][1].ToString(),
                            MECUST_NM2 = dt.Rows[i][2].ToString(),
@@ -970,6 +999,7 @@ namespace DorviRen.Forms.P1
             public string MT_REMK { get; set; } = "";
             public string TRANS_NAME { get; set; } = "";
             public string UNIT_GB { get; set; } = "";
+            public string ORDER_SEQ { get; set; } = "";
         }
     }
 }
