@@ -322,7 +322,7 @@ namespace DorviRen.Forms.P1
 
                 sb.Clear();
                 sb.AppendLine("UPDATE CHULMT SET ");
-                sb.AppendLine("CHK_GB ='',  ");
+                sb.AppendLine("CHK_GB ='0',  ");
                 sb.AppendLine("UPD_EMP = '" + salesNo + "', UPD_DATE = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 sb.AppendLine("WHERE SUBL_DATE ='" + sublDate + "' AND TAX_NO = '" + taxNo + "' AND SUBL_NO = '" + sublNo + "' AND CHK_GB IS NULL ");
 
