@@ -663,7 +663,7 @@ namespace DorviRen.Forms.P1
 
                 sb.Clear();
                 sb.AppendLine("UPDATE CHULMT SET ");
-                sb.AppendLine("CHK_GB ='',  ");
+                sb.AppendLine("CHK_GB ='0',  ");
                 sb.AppendLine("UPD_EMP = '" + GmsSalesEmp + "', UPD_DATE = TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
                 // AND CHK_GB IS NULL repeats the status check inside the update. If the slip
                 // changed after the select, no row matches and reCnt 0 is reported as an error.
