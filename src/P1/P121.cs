@@ -568,7 +568,7 @@ namespace DorviRen.Forms.P1
 
         private void btn_Save_Click(object sender, EventArgs e)
         {
-            this.LoadJumun();
+            this.JumunOrder();
         }
 
         //거래처명 엔터 서점정보 조회
@@ -670,14 +670,16 @@ namespace DorviRen.Forms.P1
 
             if (custcl.METAX_NO != "")
             {
-                // The block check comes before the closed check. In both cases, none of the fields
-                // below are changed.
+                // The block check comes before the closed check. In both cases, the tax number is
+                // cleared and none of the other fields below are changed.
                 if (custcl.CHUL_BLOCK_YN == "Y" || custcl.CHUL_BLOCK_YN_CUSTME == "Y")
                 {
+                    this.txt_MetaxNo.Text = "";
                     MessageBox.Show("출고불가 서점입니다 !!");
                 }
                 else if (custcl.USE_YN != "Y")
                 {
+                    this.txt_MetaxNo.Text = "";
                     MessageBox.Show("거래 종료된 서점입니다 !!");
                 }
                 else
