@@ -622,6 +622,7 @@ namespace DorviRen.Forms.P1
                     if (SQLString != "")
                     {
                         MessageBox.Show("재고체크 확인 중 오류 - " + SQLString);
+                        e.Valid = false;
                         return;
                     }
 
@@ -914,6 +915,7 @@ namespace DorviRen.Forms.P1
 
                 if (msg != "")
                 {
+                    if (SQLs.Count > 1) txt_sublNo.EditValue = "";
                     throw new Exception("입력 중 오류 - " + msg);
                 }
 
