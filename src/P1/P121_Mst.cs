@@ -436,6 +436,7 @@ namespace DorviRen.Forms.P1
 
                 if (mc.BESONG_GB == "21" || mc.BESONG_GB == "51")
                 {
+                    GetBesongInfo();
                     txt_TelNo.Text = mc.TEL_NO;
                     txt_Addr1.Text = mc.ADDR1;
                     txt_Addr2.Text = mc.ADDR2;
