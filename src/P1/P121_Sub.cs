@@ -391,6 +391,8 @@ namespace DorviRen.Forms.P1
         {
             if (e.KeyCode == Keys.Return)
             {
+                if (gv_P121Sub.FocusedRowHandle < 0)
+                    return;
                 SelectRow();
             }
         }
@@ -573,6 +575,8 @@ namespace DorviRen.Forms.P1
                 if (result != DialogResult.Yes) return;
                 #endregion
 
+                try
+                {
                 #region 출고처리일자 확인
                 comSql.Clear();
                 // F_VALID_ODATE returns the shipping date allowed for this date and delivery type.
@@ -581,7 +585,7 @@ namespace DorviRen.Forms.P1
                 string chulDate = Manager.DB.SelectQryString(comSql.ToString(), out msg, "");
                 if (msg != "")
                 {
-                    // This exception is not caught in this handler.
+                    // This exception is caught at the end of this handler.
                     throw new Exception("* 전표 이동 날짜 확인 중 오류 - " + msg);
                 }
                 #endregion
@@ -726,6 +730,11 @@ namespace DorviRen.Forms.P1
                         gv_P121Sub.FocusedRowHandle = focusHandle;
 
                     }
+                }
+                }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message);
                 }
             }
         }
