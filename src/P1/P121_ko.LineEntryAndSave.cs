@@ -144,6 +144,10 @@
                   {
                       gv_P121_ko.FocusedColumn = colBK_NM;
                   }
+                  else
+                  {
+                      txt_sublNo.EditValue = "";
+                  }
                   returnMsg = "삭제완료";
               }
               catch (System.Exception ex)
@@ -473,6 +477,8 @@
                   if (rtmsg != "")
                   {
                       System.Windows.Forms.MessageBox.Show("재고체크 확인 중 오류 - " + rtmsg);
+                      e.ErrorText = "X";
+                      e.Valid = false;
                       return;
                   }
                   int medg = 0;
@@ -729,6 +735,7 @@
                   Manager.DB.ExecuteQryList(exQryList, out msgOut);
                   if (msgOut != "")
                   {
+                      if (SublNum == 0) txt_sublNo.EditValue = "";
                       throw new System.Exception("입력 중 오류 - " + msgOut);
                   }
   
