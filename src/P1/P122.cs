@@ -125,7 +125,13 @@ namespace DorviRen.Forms.P1
                 foreach (Book item in e.OldItems)
                 {
                     Console.WriteLine("Removed: " + item.BkNm);
+
+                    foreach (Bebon bebon in Bebons)
+                    {
+                        bebon.dtls.RemoveAll(x => x.BkCd == item.BkCd);
+                    }
                 }
+                GetDtls();
             }
         }
 
@@ -604,7 +610,7 @@ namespace DorviRen.Forms.P1
                     sql.AppendLine($"SELECT A.METAX_NO, B.MECUST_NM, BESONG_GB, BESONG_CD, NVL(B.AREA_GB,'100') AREA_GB, ");
                     sql.AppendLine($"NVL(A.BEBON_YN,'N') BEBON_YN, NVL(A.BEBON_QTY, 0) BEBON_QTY, NVL(A.BEBON_QTY2, 0) BEBON_QTY2, ");
                     sql.AppendLine($"NVL(A.BEBON_QTY3, 0) BEBON_QTY3, NVL(A.BEBON_QTY4, 0) BEBON_QTY4, NVL(A.BEBON_QTY5, 0) BEBON_QTY5, ");
-                    sql.AppendLine($"B.TEL_NO, B.HAND_NO, B.MAIL_NO, B.ADDR1, B.ADDR2 ");
+                    sql.AppendLine($"B.TEL_NO, B.HAND_NO TEL_NO2, B.MAIL_NO, B.ADDR1, B.ADDR2 ");
                     sql.AppendLine($"FROM CUSTCL A, CUSTME B ");
                     sql.AppendLine($"WHERE A.TAX_NO = '{EscapeSql(TaxNo)}' AND A.METAX_NO = B.METAX_NO AND NVL(BEBON_YN,'N') = 'Y' AND NVL(A.CHUL_BLOCK_YN,'N') = 'N' AND NVL(B.CHUL_BLOCK_YN,'N') = 'N' ");
 
@@ -622,6 +628,7 @@ namespace DorviRen.Forms.P1
                 {
                     var isExists = Msts.FirstOrDefault(x => x.MetaxNo == cust.METAX_NO);
                     if (isExists != null) continue;
+                    if (cust.BESONG_GB == null) continue;
 
                     Msts.Add(new Mst()
                     {
@@ -805,6 +812,12 @@ namespace DorviRen.Forms.P1
             gvP122Book.BeginUpdate();
             Books.Clear();
             gvP122Book.EndUpdate();
+
+            foreach (Bebon bebon in Bebons)
+            {
+                bebon.dtls.Clear();
+            }
+            GetDtls();
         }
 
         private void btnCustReset_Click(object sender, EventArgs e)
@@ -1130,8 +1143,10 @@ namespace DorviRen.Forms.P1
                         int bebonQty = 0;
                         if (bebonOption == "")
                         {
-                            //사용안함일 경우 배본부수는 0
-                            bebonQty = 0;
+                            //배본1일 경우 기본 배본부수 조회
+                            string query = $"SELECT NVL(BEBON_QTY,0) FROM CUSTCL WHERE TAX_NO = '{EscapeSql(TaxNo)}' AND METAX_NO = '{EscapeSql(mst.MetaxNo)}' ";
+                            bebonQty = Manager.DB.SelectQryInt(query, out string err);
+                            if (err != "") throw new Exception("배본옵션 불러오는 중 오류 - " + err);
                         }
                         else
                         {
