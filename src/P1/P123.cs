@@ -99,6 +99,8 @@ namespace DorviRen.Forms.P1
                 foreach (Book oldItem in e.OldItems)
                 {
                     Console.WriteLine("Removed: " + oldItem.BkNm);
+                    foreach (var bebon in Bebons)
+                        bebon.dtls.RemoveAll(x => x.BkCd == oldItem.BkCd);
                 }
             }
         }
@@ -434,10 +436,10 @@ namespace DorviRen.Forms.P1
             var book = Books.Where(x => x.BkCd == gvB34Book.GetFocusedRowCellValue(colBookBkCd).ToString()).FirstOrDefault();
             if (book != null)
             {
-                // Removing a book does not remove its lines from the stores; the handler only logs
-                // it.
+                // Removing a book also removes its lines from every store in the handler.
                 Books.Remove(book);
                 gvB34Book.RefreshData();
+                gvB34Dtl.RefreshData();
             }
         }
 
@@ -988,11 +990,11 @@ namespace DorviRen.Forms.P1
                         else
                         {
                             Manager.DB.ExecuteQryList(sqls, out errMsg);
+                            if (errMsg != "") throw new Exception(errMsg);
                         }
-                        // After the call for the first line, the queue is emptied. This keeps the
-                        // header insert from being sent again with later lines.
-                        if (j == 1)
-                            sqls.Clear();
+                        // After each call, the queue is emptied. This keeps the header and earlier
+                        // line inserts from being sent again with later lines.
+                        sqls.Clear();
                     }
                     if (errMsg != "") throw new Exception(errMsg);
                     // BebonNo and SublNo are set on both the Bebon's copy and the grid's Mst. The
