@@ -190,7 +190,7 @@ namespace DorviRen.Forms.P2
 
                     if (loadYn)
                     {
-
+                        txt_sublNo.EditValue = "";
                     }
                     else
                     {
@@ -638,7 +638,8 @@ namespace DorviRen.Forms.P2
 
                     if (retStr != "")
                     {
-                        MessageBox.Show("재고체크 확인 중 오류 - " + retStr);
+                        e.ErrorText = "재고체크 확인 중 오류 - " + retStr;
+                        e.Valid = false;
                         return;
                     }
 
@@ -991,6 +992,7 @@ namespace DorviRen.Forms.P2
 
                 if (retStr != "")
                 {
+                    if (Subl_No != 0) txt_sublNo.EditValue = "";
                     throw new Exception("입력 중 오류 - " + retStr);
                 }
                 this.EnableChangeMaster(false);
