@@ -285,7 +285,7 @@ namespace DorviRen.Forms.P2
 			updSqlList.Add(sql.ToString());
 
 			// 수정시 계산서번호가 변경되면 자료백업테이블(bkmech) 계산서번호도 함께 업데이트
-			if (txt_MetaxNo.EditValue != txt_OldMetaxNo.EditValue)
+			if (txt_MetaxNo.Text != txt_OldMetaxNo.Text)
 			{
 				sql.Clear();
 				sql.AppendLine("UPDATE BKMECH ");
@@ -428,6 +428,7 @@ namespace DorviRen.Forms.P2
 				// focus moves to the courier note.
 				if (custmeRetModel.BESONG_GB == "21")
 				{
+					GetBesongInfo();
 					txt_TelNo.Text = custmeRetModel.TEL_NO;
 					txt_Addr1.Text = custmeRetModel.ADDR1;
 					txt_Addr2.Text = custmeRetModel.ADDR2;
