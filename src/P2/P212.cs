@@ -319,8 +319,10 @@ namespace DorviRen.Forms.P2
 
                     gc_1.DataSource = dt;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    return;
                 }
                 finally
                 {
