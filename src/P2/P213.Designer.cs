@@ -516,7 +516,7 @@ namespace DorviRen.Forms.P2
             this.QTY1.Name = "QTY1";
             this.QTY1.OptionsColumn.AllowEdit = false;
             this.QTY1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "I_QTY", "{0:N0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "QTY1", "{0:N0}")});
             this.QTY1.Visible = true;
             this.QTY1.VisibleIndex = 10;
             this.QTY1.Width = 91;
@@ -530,7 +530,7 @@ namespace DorviRen.Forms.P2
             this.QTY2.Name = "QTY2";
             this.QTY2.OptionsColumn.AllowEdit = false;
             this.QTY2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "J_QTY", "{0:N0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "QTY2", "{0:N0}")});
             this.QTY2.Visible = true;
             this.QTY2.VisibleIndex = 11;
             // 
