@@ -428,7 +428,7 @@ namespace DorviRen.Forms.P2
                         // Single-volume count: when unit_gb is above 1, the shipped quantity is
                         // multiplied by set_qty. For example, a set of 3 with 4 shipped gives 12.
                         // Otherwise it is just the shipped quantity.
-                        sb.AppendLine(" unit_gb,(CASE When unit_gb > 1 Then nvl(set_qty,0) * nvl(b_qty, 0) else nvl(b_QTY,0) END) SET_QTY,   ");
+                        sb.AppendLine(" unit_gb, SET_QTY,   ");
                         sb.AppendLine(" b_qty, b_amt,  ");
                         sb.AppendLine(" decode(GRP,'10','',mecust_nm2) mecust_nm2,  ");
                         sb.AppendLine(" decode(GRP,'10','',pm_remk) pm_remk, decode(GRP,'10','',book_remk) book_remk, ");
@@ -438,7 +438,7 @@ namespace DorviRen.Forms.P2
                         sb.AppendLine("            SELECT a.SUBL_DATE, a.order_no AS subl_no, max(d.ZONE_NM) ZONE_NM, a.METAX_NO, d.MECUST_NM,   ");
                         sb.AppendLine("                       b.SUBL_SEQ, f_gncode('me_gb', a.me_gb) ME_NM, f_gncode('jg_gb', A.jg_gb) JG_NM,    ");
                         sb.AppendLine("                      b.BK_CD, max(c.custbk_cd) custbk_cd,  max(c.bar_cd) bar_cd, max(c.bk_nm) bk_nm, nvl(b.OUT_DANGA, 0) OUT_DANGA, nvl(sum(b.ju_QTY), 0) ju_QTY, nvl(b.OUT_RATE, 0) OUT_RATE, nvl(sum(b.ju_AMT), 0) ju_AMT,    ");
-                        sb.AppendLine("                      max(c.unit_gb) unit_gb, sum(nvl(c.set_qty, 0)) set_qty, ");
+                        sb.AppendLine("                      max(c.unit_gb) unit_gb, sum((CASE When c.unit_gb > 1 Then nvl(c.set_qty, 0) else 1 END) * (select nvl(sum(b_qty),0) from BKMECH where subl_date = a.subl_date and tax_no = a.tax_no and subl_no = a.subl_no and subl_seq = b.subl_seq)) set_qty, ");
                         // Shipped quantity and amount come from BKMECH, matched by date, slip
                         // number and line sequence, not from V_JUMUN. Under ROLLUP these values
                         // are summed again, so a subtotal row adds up the shipped values of its
