@@ -52,7 +52,12 @@ namespace DorviRen.Forms.P2
                     if (errMsg != "")
                     {
                         MessageBox.Show("수정중 오류- " + errMsg);
+                        e.Cancel = true;
                     }
+                }
+                else
+                {
+                    e.Cancel = true;
                 }
             }
 
