@@ -498,18 +498,19 @@ namespace DorviRen.Forms.P2 {
                 MessageBox.Show("전표 조회중 오류- " + remsg);
             } else {
 
-                int qty1, qty2, qty3, qty4, qty5, wamt1, wamt2, wamt3, wamt4, wamt5, qty, wamt;
+                int qty1, qty2, qty3, qty4, qty5, qty;
+                long wamt1, wamt2, wamt3, wamt4, wamt5, wamt;
 
                 int.TryParse(dt.Rows[0]["BQTY1"].ToString(), out qty1);
                 int.TryParse(dt.Rows[0]["BQTY2"].ToString(), out qty2);
                 int.TryParse(dt.Rows[0]["BQTY3"].ToString(), out qty3);
                 int.TryParse(dt.Rows[0]["BQTY4"].ToString(), out qty4);
                 int.TryParse(dt.Rows[0]["BQTY5"].ToString(), out qty5);
-                int.TryParse(dt.Rows[0]["WAMT1"].ToString(), out wamt1);
-                int.TryParse(dt.Rows[0]["WAMT2"].ToString(), out wamt2);
-                int.TryParse(dt.Rows[0]["WAMT3"].ToString(), out wamt3);
-                int.TryParse(dt.Rows[0]["WAMT4"].ToString(), out wamt4);
-                int.TryParse(dt.Rows[0]["WAMT5"].ToString(), out wamt5);
+                long.TryParse(dt.Rows[0]["WAMT1"].ToString(), out wamt1);
+                long.TryParse(dt.Rows[0]["WAMT2"].ToString(), out wamt2);
+                long.TryParse(dt.Rows[0]["WAMT3"].ToString(), out wamt3);
+                long.TryParse(dt.Rows[0]["WAMT4"].ToString(), out wamt4);
+                long.TryParse(dt.Rows[0]["WAMT5"].ToString(), out wamt5);
 
                 qty = qty1 + qty2 + qty3 + qty4 + qty5;
                 wamt = wamt1 + wamt2 + wamt3 + wamt4 + wamt5;
