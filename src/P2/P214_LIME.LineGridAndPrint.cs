@@ -61,7 +61,7 @@ namespace DorviRen.Forms.P2
                     strQry.AppendLine("  AND A.SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
                     strQry.AppendLine("  AND A.BK_CD = B.BK_CD AND A.TAX_NO = B.TAX_NO  ");
                     // An empty publisher selection means no publisher filter.
-                    if (lue_PubCd.EditValue.ToString() != "")
+                    if (lue_PubCd.EditValue != null && lue_PubCd.EditValue.ToString() != "")
                     {
                         strQry.AppendLine("  AND B.PUB_CD = '" + EscapeSql(lue_PubCd.EditValue == null ? "" : lue_PubCd.EditValue.ToString()) + "' ");
                     }
@@ -81,7 +81,7 @@ namespace DorviRen.Forms.P2
                     strQry.AppendLine("  AND A.TAX_NO = '" + EscapeSql(strTaxNo) + "' ");
                     strQry.AppendLine("  AND A.SUBL_NO = '" + EscapeSql(strSublNo) + "' ");
                     strQry.AppendLine("  AND A.BK_CD = B.BK_CD AND A.TAX_NO = B.TAX_NO  ");
-                    if (lue_PubCd.EditValue.ToString() != "")
+                    if (lue_PubCd.EditValue != null && lue_PubCd.EditValue.ToString() != "")
                     {
                         strQry.AppendLine("  AND B.PUB_CD = '" + EscapeSql(lue_PubCd.EditValue == null ? "" : lue_PubCd.EditValue.ToString()) + "' ");
                     }
