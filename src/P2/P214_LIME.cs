@@ -345,17 +345,18 @@ namespace DorviRen.Forms.P2
                 MessageBox.Show("전표 조회중 오류- " + msg);
                 return;
             }
-            int cnt1, cnt2, cnt3, cnt4, cnt5, amt1, amt2, amt3, amt4, amt5, cntTot, amtTot;
+            int cnt1, cnt2, cnt3, cnt4, cnt5, cntTot;
+            long amt1, amt2, amt3, amt4, amt5, amtTot;
             int.TryParse(dt.Rows[0]["BQTY1"].ToString(), out cnt1);
             int.TryParse(dt.Rows[0]["BQTY2"].ToString(), out cnt2);
             int.TryParse(dt.Rows[0]["BQTY3"].ToString(), out cnt3);
             int.TryParse(dt.Rows[0]["BQTY4"].ToString(), out cnt4);
             int.TryParse(dt.Rows[0]["BQTY5"].ToString(), out cnt5);
-            int.TryParse(dt.Rows[0]["WAMT1"].ToString(), out amt1);
-            int.TryParse(dt.Rows[0]["WAMT2"].ToString(), out amt2);
-            int.TryParse(dt.Rows[0]["WAMT3"].ToString(), out amt3);
-            int.TryParse(dt.Rows[0]["WAMT4"].ToString(), out amt4);
-            int.TryParse(dt.Rows[0]["WAMT5"].ToString(), out amt5);
+            long.TryParse(dt.Rows[0]["WAMT1"].ToString(), out amt1);
+            long.TryParse(dt.Rows[0]["WAMT2"].ToString(), out amt2);
+            long.TryParse(dt.Rows[0]["WAMT3"].ToString(), out amt3);
+            long.TryParse(dt.Rows[0]["WAMT4"].ToString(), out amt4);
+            long.TryParse(dt.Rows[0]["WAMT5"].ToString(), out amt5);
             cntTot = cnt1 + cnt2 + cnt3 + cnt4 + cnt5;
             amtTot = amt1 + amt2 + amt3 + amt4 + amt5;
 
