@@ -19,6 +19,7 @@ namespace DorviRen.Forms.P2
             {
                 if (MessageBox.Show("* 매출구분을 수정하시겠습니까 ?", "알림", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 {
+                    e.Cancel = true;
                     return;
                 }
                 System.Text.StringBuilder sql = new System.Text.StringBuilder();
@@ -37,7 +38,7 @@ namespace DorviRen.Forms.P2
                 string s_msg;
                 Manager.DB.ExecuteQry(sql.ToString(), out s_msg, "");
 
-                if (s_msg != "") MessageBox.Show("수정중 오류- " + s_msg);
+                if (s_msg != "") { e.Cancel = true; MessageBox.Show("수정중 오류- " + s_msg); }
                 else
                 {
                 }
