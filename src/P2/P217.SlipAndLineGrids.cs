@@ -70,6 +70,9 @@ namespace DorviRen.Forms.P2
                 }
                 catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    this.gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
