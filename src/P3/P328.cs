@@ -200,9 +200,9 @@ namespace DorviRen.Forms.P3
                 }
                 finally
                 {
-                    // CloseWaitForm runs even when validation throws before ShowWaitForm is
-                    // called.
-                    splashScreenManager.CloseWaitForm();
+                    // CloseWaitForm runs only when the wait form was shown, since validation can
+                    // throw before ShowWaitForm is called.
+                    if (splashScreenManager.IsSplashFormVisible) splashScreenManager.CloseWaitForm();
                 }
             }));
         }
