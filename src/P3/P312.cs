@@ -212,7 +212,7 @@ namespace DorviRen.Forms.P3
                 {
                     // The finally block closes the wait form whether the search succeeded, found
                     // nothing, or failed.
-                    spl.CloseWaitForm();
+                    if (spl.IsSplashFormVisible) spl.CloseWaitForm();
                 }
             }));
         }
