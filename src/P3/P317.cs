@@ -377,7 +377,8 @@ namespace DorviRen.Forms.P3
             }
             finally
             {
-                splash.CloseWaitForm();
+                if ( splash.IsSplashFormVisible )
+                    splash.CloseWaitForm();
             }
             }));
         }
