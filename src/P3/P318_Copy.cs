@@ -117,6 +117,7 @@ namespace DorviRen.Forms.P3
                     sublno++;
                 }
                 else sublno = Manager.DB.SelectQryInt("SELECT BKSUBL_NUM.NEXTVAL FROM DUAL ", out msg);
+                if (msg != "") throw new Exception("전표번호 부여중 오류- " + msg);
 
                 string ipgoCd = txt_IpgoCd.Text.Replace("'", "''");
 
