@@ -829,6 +829,7 @@ namespace DorviRen.Forms.P3
             if (msg == "")
             {
                 MessageBox.Show("TRIGGER ERROR !!\r\nT_BANPDT");
+                e.Cancel = true;
                 return;
             }
 
@@ -837,6 +838,7 @@ namespace DorviRen.Forms.P3
             if (msg == "N")
             {
                 MessageBox.Show("삭제권한이 없습니다.");
+                e.Cancel = true;
                 return;
             }
 
