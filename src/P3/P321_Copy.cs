@@ -223,9 +223,8 @@ namespace DorviRen.Forms.P3
                     // 전표번호
                     sb.Clear();
                     sb.AppendLine("SELECT MAX(SUBL_NO) SUBL_NO FROM BANPMT ");
-                    // The slip-number maximum is read for org_sublDate and the user's TAX_NO, not
-                    // for new_sublDate.
-                    sb.AppendLine("WHERE SUBL_DATE = '" + org_sublDate + "' AND  TAX_NO = '" + taxNo + "' ");
+                    // The slip-number maximum is read for new_sublDate and the user's TAX_NO.
+                    sb.AppendLine("WHERE SUBL_DATE = '" + new_sublDate + "' AND  TAX_NO = '" + taxNo + "' ");
                     int nmax = Manager.DB.SelectQryInt(sb.ToString(), out DbMsg, "");
                     if (DbMsg != "")
                     {
