@@ -593,7 +593,7 @@ namespace DorviRen.Forms.P3
 
             if (e.RowHandle >= 0)
             {
-                string REORDER_YN = gv1.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                string REORDER_YN = Convert.ToString(gv1.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]));
 
                 if (REORDER_YN == "Y")
                 {
