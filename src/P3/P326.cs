@@ -200,7 +200,7 @@ namespace DorviRen.Forms.P3
                 }
                 finally 
                 {
-                    SS1.CloseWaitForm();
+                    if (SS1.IsSplashFormVisible) SS1.CloseWaitForm();
                 }
             }));
         }
