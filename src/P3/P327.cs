@@ -194,7 +194,8 @@ namespace DorviRen.Forms.P3
                     // and Max shows 10. Rows that share a BK_CD get the same running value.
                     sb.AppendLine("  SUM(DECODE(JG_GB,'10',IN_QTY,0)) OVER (ORDER BY BK_CD) SUM_IN10, SUM(DECODE(JG_GB,'20',IN_QTY,0)) OVER (ORDER BY BK_CD) SUM_IN20, ");
                     sb.AppendLine("  SUM(DECODE(JG_GB,'10',OUT_QTY,0)) OVER (ORDER BY BK_CD) SUM_OUT10, SUM(DECODE(JG_GB,'20',OUT_QTY,0)) OVER (ORDER BY BK_CD) SUM_OUT20, ");
-                    sb.AppendLine("  SUM(DECODE(JG_GB,'10',QTY,0)) OVER (ORDER BY BK_CD) SUM_QTY10, SUM(DECODE(JG_GB,'20',QTY,0)) OVER (ORDER BY BK_CD) SUM_QTY20,  ");
+                    // Net QTY can fall, so its status totals span the whole result instead of running.
+                    sb.AppendLine("  SUM(DECODE(JG_GB,'10',QTY,0)) OVER () SUM_QTY10, SUM(DECODE(JG_GB,'20',QTY,0)) OVER () SUM_QTY20,  ");
                     sb.AppendLine("  SUM(DECODE(JG_GB,'10',PJG_QTY,0)) OVER (ORDER BY BK_CD) SUM_PJG10, SUM(DECODE(JG_GB,'20',PJG_QTY,0)) OVER (ORDER BY BK_CD) SUM_PJG20 ");
                     sb.AppendLine("FROM ");
                     sb.AppendLine("( ");
@@ -220,6 +221,10 @@ namespace DorviRen.Forms.P3
                     if (jgGb != "")
                     {
                         sb.AppendLine("  AND JG_GB = '" + EscapeSql(jgGb) + "'      ");
+                    }
+                    if (txt_BkCd.Text != "")
+                    {
+                        sb.AppendLine("  AND BK_CD = '" + EscapeSql(txt_BkCd.Text) + "'      ");
                     }
                     sb.AppendLine(") A");
                     sb.AppendLine(" GROUP BY BK_CD, A.JG_GB ");
@@ -353,7 +358,8 @@ namespace DorviRen.Forms.P3
                     // slip number, so the last slip holds each status total.
                     sb.AppendLine("  SUM(DECODE(JG_GB,'10',IN_QTY,0)) OVER (ORDER BY SUBL_DATE, SUBL_NO) SUM_IN10, SUM(DECODE(JG_GB,'20',IN_QTY,0)) OVER (ORDER BY SUBL_DATE, SUBL_NO) SUM_IN20, ");
                     sb.AppendLine("  SUM(DECODE(JG_GB,'10',OUT_QTY,0)) OVER (ORDER BY SUBL_DATE, SUBL_NO) SUM_OUT10, SUM(DECODE(JG_GB,'20',OUT_QTY,0)) OVER (ORDER BY SUBL_DATE, SUBL_NO) SUM_OUT20, ");
-                    sb.AppendLine("  SUM(DECODE(JG_GB,'10',QTY,0)) OVER (ORDER BY SUBL_DATE, SUBL_NO) SUM_QTY10, SUM(DECODE(JG_GB,'20',QTY,0)) OVER (ORDER BY SUBL_DATE, SUBL_NO) SUM_QTY20 ");                    
+                    // Net QTY can fall, so its status totals span the whole result instead of running.
+                    sb.AppendLine("  SUM(DECODE(JG_GB,'10',QTY,0)) OVER () SUM_QTY10, SUM(DECODE(JG_GB,'20',QTY,0)) OVER () SUM_QTY20 ");                    
                     sb.AppendLine("FROM ");
                     sb.AppendLine("( ");
                     // Lines are grouped per slip. MAX(JG_GB) gives a slip one status, so a slip
@@ -370,6 +376,10 @@ namespace DorviRen.Forms.P3
                     if (jgGb != "")
                     {
                         sb.AppendLine("  AND JG_GB = '" + EscapeSql(jgGb) + "'      ");
+                    }
+                    if (txt_BkCd.Text != "")
+                    {
+                        sb.AppendLine("  AND BK_CD = '" + EscapeSql(txt_BkCd.Text) + "'      ");
                     }
                     sb.AppendLine(") A");
                     sb.AppendLine(" GROUP BY SUBL_DATE, SUBL_NO ");
@@ -485,7 +495,7 @@ namespace DorviRen.Forms.P3
 
                 lbl_topMsg.Text = "조회 완료 !!";
 
-                gc_3.Focus();
+                if (!gc_2.ContainsFocus) gc_3.Focus();
 
                 #endregion
 
