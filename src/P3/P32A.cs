@@ -380,6 +380,7 @@ namespace DorviRen.Forms.P3
                     if (banYn == "Y")
                     {
                         MessageBox.Show(bkNm + " - 반입불가 도서가 존재합니다.");
+                        continue;
                     }
 
                     int rate = 0;
@@ -914,6 +915,7 @@ namespace DorviRen.Forms.P3
             if (strChk == "")
             {
                 MessageBox.Show("TRIGGER ERROR !!\r\nT_BANPDT");
+                e.Cancel = true;
             }
             else
             {
@@ -922,6 +924,7 @@ namespace DorviRen.Forms.P3
                 if (inDel == "N")
                 {
                     MessageBox.Show("삭제권한이 없습니다.");
+                    e.Cancel = true;
                 }
                 else
                 {
@@ -1713,7 +1716,7 @@ namespace DorviRen.Forms.P3
                         MultiDatas[i].BrandCd = pubCd;
                         MultiDatas[i].BrandNm = pubNm;
                         MultiDatas[i].Danga = danga;
-                        MultiDatas[i].Qty = 1;
+                        if (MultiDatas[i].Qty == 0) MultiDatas[i].Qty = 1;
                         MultiDatas[i].Rate = rate;
                     }
                 }
