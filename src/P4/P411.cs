@@ -242,8 +242,9 @@ namespace DorviRen.Forms.P4
                         gv_1.SelectRow(focus_row);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
