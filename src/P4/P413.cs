@@ -208,7 +208,7 @@ namespace DorviRen.Forms.P4
                         sb.AppendLine("      NVL(JSETIN_QTY,0) + nvl(z_meip, 0) + nvl(z_ban, 0) + decode(subl_gb, '72', Case When nvl(z_subl72, 0) >= 0 Then nvl(z_subl72, 0) ");
                         sb.AppendLine("                                                             Else 0 End, 0) + ");
                         sb.AppendLine("      decode(subl_gb, '71', Case When nvl(z_subl71, 0) >= 0 Then 0 ");
-                        sb.AppendLine("                            Else nvl(z_subl71, 0) End, 0) ");
+                        sb.AppendLine("                            Else nvl(abs(z_subl71), 0) End, 0) ");
                         sb.AppendLine("      , 0 ) UP_QTY,");  //입고수량
                         sb.AppendLine("    nvl(");
                         sb.AppendLine("      NVL(JSETOUT_QTY,0) + nvl(z_chul, 0) + decode(subl_gb, '72', Case When nvl(z_subl72, 0) >= 0 Then 0 ");
@@ -249,7 +249,7 @@ namespace DorviRen.Forms.P4
                         sb.AppendLine("      NVL(JSETIN_QTY,0) + nvl(z_meip, 0) + nvl(z_ban, 0) + decode(subl_gb, '72', Case When nvl(z_subl72, 0) >= 0 Then nvl(z_subl72, 0)");
                         sb.AppendLine("                                                             Else 0 End, 0) + ");
                         sb.AppendLine("      decode(subl_gb, '71', Case When nvl(z_subl71, 0) >= 0 Then 0 ");
-                        sb.AppendLine("                            Else nvl(z_subl71, 0) End, 0) + ");
+                        sb.AppendLine("                            Else nvl(abs(z_subl71), 0) End, 0) + ");
                         sb.AppendLine("      nvl(j_meip, 0) + nvl(j_move31, 0) + nvl(j_move32, 0) + ");
                         sb.AppendLine("      decode(subl_gb, '72', Case When nvl(j_subl72, 0) >= 0 Then nvl(j_subl72, 0)");
                         sb.AppendLine("                            Else 0 End, 0) + ");
@@ -305,6 +305,7 @@ namespace DorviRen.Forms.P4
                         // For a start of 20240301 the date passed is 20240229.
                         string sql = "select nvl(f_jgchkPUB('" + dt1_1 + "', '" + stockGb.Replace("'", "''") + "', '" + bkcd.Replace("'", "''") + "', '" + taxNo.Replace("'", "''") + "'), 0) from dual";
                         qty = Manager.DB.SelectQryInt(sql, out errMessage);     //기초재고 조회
+                        if (errMessage != "") throw new Exception(errMessage);
 
                         DataTable dt = new DataTable();
                         dt = Manager.DB.SelectQryDataTable(sb.ToString(), out errMessage);
@@ -355,10 +356,11 @@ namespace DorviRen.Forms.P4
                     catch (Exception ex)
                     {
                         errMessage = "조회중 오류! \n" + ex.Message;
+                        throw new Exception(errMessage);
                     }
 
-                    // Mains always holds the opening row once it is added, so this check only
-                    // fires when the query failed before that row was added.
+                    // Mains always holds the opening row once it is added, and a failed query
+                    // throws above, so this check does not fire.
                     if (Mains.Count == 0) throw new Exception("조회 자료 없음");
 
 
