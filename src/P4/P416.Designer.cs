@@ -458,7 +458,7 @@ namespace DorviRen.Forms.P4
             this.colOUT_RATE.Name = "colOUT_RATE";
             this.colOUT_RATE.OptionsColumn.AllowEdit = false;
             this.colOUT_RATE.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "OUT_RATE", "{0:N0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Average, "OUT_RATE", "{0:N0}")});
             this.colOUT_RATE.Visible = true;
             this.colOUT_RATE.Width = 100;
             // 
