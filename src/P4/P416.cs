@@ -287,7 +287,9 @@ namespace DorviRen.Forms.P4
                         gv_1.SelectRow(nRow);
                     }
                     catch (Exception ex)
-                    { }
+                    {
+                        MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    }
                     finally
                     {
                         _manager.CloseWaitForm();
