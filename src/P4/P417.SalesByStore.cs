@@ -49,7 +49,7 @@ namespace DorviRen.Forms.P4
                     }
                     else if (rdoSearchGb.EditValue.ToString() == "2")
                     {
-                        sql.AppendLine("SELECT b.zone_cd metax_no, B.ZONE_NM mecust_nm,  ");
+                        sql.AppendLine("SELECT b.zone_cd metax_no, max(B.ZONE_NM) mecust_nm,  ");
                     }
                     else if (rdoSearchGb.EditValue.ToString() == "3")
                     {
