@@ -220,7 +220,7 @@ namespace DorviRen.Forms.P4
         {
             if (e.KeyCode == Keys.Enter)
             {
-                SearchData();
+                btn_Search.PerformClick();
             }
         }
         #endregion
@@ -471,8 +471,9 @@ namespace DorviRen.Forms.P4
                     gv_1.SelectRow(myRowHandle);
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!" + "- " + ex.Message);
                 }
                 finally
                 {
@@ -607,8 +608,9 @@ namespace DorviRen.Forms.P4
                     gv_2.SelectRow(myRowHandle);
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!" + "- " + ex.Message);
                 }
                 finally
                 {
