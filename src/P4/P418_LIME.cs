@@ -297,8 +297,9 @@ namespace DorviRen.Forms.P4
                     gv_1.SelectRow(row);
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
 
                 }
                 finally
