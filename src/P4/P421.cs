@@ -225,7 +225,7 @@ namespace DorviRen.Forms.P4
                 }
                 finally
                 {
-                    loadingDialog.CloseWaitForm();
+                    if (loadingDialog.IsSplashFormVisible) loadingDialog.CloseWaitForm();
                 }
             }));
         }
