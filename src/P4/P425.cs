@@ -371,8 +371,9 @@ namespace DorviRen.Forms.P4
                     // 마지막 Focus row 선택
                     gv_1.FocusedRowHandle = fRow; gv_1.SelectRow(fRow);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
