@@ -63,7 +63,11 @@ namespace DorviRen.Forms.P4
             // steps back to 12 of the previous year.
             string StrDay = "01";
 
-            DateTime date = System.Convert.ToDateTime(StrYear + "-" + StrMonth + "-" + StrDay);
+            DateTime date;
+            if (!DateTime.TryParse(StrYear + "-" + StrMonth + "-" + StrDay, out date))
+            {
+                return;
+            }
             DateTime newDate = date.AddMonths(-1);
 
             // The "MM" format always writes two digits, so a typed 3 comes back as 03.
@@ -82,7 +86,11 @@ namespace DorviRen.Forms.P4
             // 01 of the next year.
             string StrDay = "01";
 
-            DateTime date = System.Convert.ToDateTime(StrYear + "-" + StrMonth + "-" + StrDay);
+            DateTime date;
+            if (!DateTime.TryParse(StrYear + "-" + StrMonth + "-" + StrDay, out date))
+            {
+                return;
+            }
             DateTime newDate = date.AddMonths(1);
 
             txt_year.Text = newDate.ToString("yyyy");
@@ -110,8 +118,8 @@ namespace DorviRen.Forms.P4
             int year = 0;
             int.TryParse(strYear, out year);
 
-            // Only 0 is rejected here; a non-numeric year also parses to 0.
-            if (year == 0)
+            // Years outside 1 to 9999 are rejected here; a non-numeric year also parses to 0.
+            if (year < 1 || year > 9999)
             {
                 return "유효하지 않은 년도 입니다.";
             }
