@@ -330,8 +330,9 @@ namespace DorviRen.Forms.P4
                         gc_1.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
@@ -447,8 +448,9 @@ namespace DorviRen.Forms.P4
                         gc_2.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
