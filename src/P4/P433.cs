@@ -243,32 +243,32 @@ namespace DorviRen.Forms.P4
             }
             if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Calculate)
             {
-                int int_su1, int_chul1, int_su2, int_chul2;
+                double int_su1, int_chul1, int_su2, int_chul2;
 
                 switch (str_fieldname)
                 {
                     case "SU_RATE1":
-                        // A value that does not parse as an int, including null-as-empty or a
-                        // decimal string, adds 0.
-                        int.TryParse(e.GetValue("SU_AMT1").ToString(), out int_su1);
+                        // A value that does not parse as a number, including null-as-empty,
+                        // adds 0.
+                        double.TryParse(e.GetValue("SU_AMT1").ToString(), out int_su1);
                         tot_su1 = tot_su1 + int_su1;
-                        int.TryParse(e.GetValue("CHUL_AMT1").ToString(), out int_chul1);
+                        double.TryParse(e.GetValue("CHUL_AMT1").ToString(), out int_chul1);
                         tot_chul1 = tot_chul1 + int_chul1;
                         break;
                     case "SU_RATE2":
-                        int.TryParse(e.GetValue("SU_AMT2").ToString(), out int_su2);
+                        double.TryParse(e.GetValue("SU_AMT2").ToString(), out int_su2);
                         tot_su2 = tot_su2 + int_su2;
-                        int.TryParse(e.GetValue("CHUL_AMT2").ToString(), out int_chul2);
+                        double.TryParse(e.GetValue("CHUL_AMT2").ToString(), out int_chul2);
                         tot_chul2 = tot_chul2 + int_chul2;
                         break;
                     case "SU_RATE3":
-                        int.TryParse(e.GetValue("SU_AMT1").ToString(), out int_su1);
+                        double.TryParse(e.GetValue("SU_AMT1").ToString(), out int_su1);
                         tot_su1 = tot_su1 + int_su1;
-                        int.TryParse(e.GetValue("CHUL_AMT1").ToString(), out int_chul1);
+                        double.TryParse(e.GetValue("CHUL_AMT1").ToString(), out int_chul1);
                         tot_chul1 = tot_chul1 + int_chul1;
-                        int.TryParse(e.GetValue("SU_AMT2").ToString(), out int_su2);
+                        double.TryParse(e.GetValue("SU_AMT2").ToString(), out int_su2);
                         tot_su2 = tot_su2 + int_su2;
-                        int.TryParse(e.GetValue("CHUL_AMT2").ToString(), out int_chul2);
+                        double.TryParse(e.GetValue("CHUL_AMT2").ToString(), out int_chul2);
                         tot_chul2 = tot_chul2 + int_chul2;
                         break;
                 }
