@@ -325,8 +325,9 @@ namespace DorviRen.Forms.P4
                     gv_1.SelectRow(focusedRow);
 
                 }
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
@@ -456,8 +457,9 @@ namespace DorviRen.Forms.P4
                     gv_2.SelectRow(focusedRow);
 
                 }
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
