@@ -160,9 +160,9 @@ namespace DorviRen.Forms.P6
                 sb.AppendLine(" PM_REMK = '" + SqlText(txt_PmRemk.Text) + "', ");
                 sb.AppendLine(" UPD_EMP = '" + sEmpNo + "', ");
                 sb.AppendLine(" UPD_DATE =  TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");
-                // The date comes from the text box and is not in the SET list, so the date of an
-                // existing row is never changed here.
-                sb.AppendLine(" WHERE JP_DATE = '" + txt_JpDate.DateTime.ToString("yyyyMMdd") + "' ");
+                // The date comes from the focused grid row and is not in the SET list, so the date
+                // of an existing row is never changed here.
+                sb.AppendLine(" WHERE JP_DATE = '" + SqlText(gv_1.GetFocusedRowCellValue("JP_DATE")?.ToString()) + "' ");
                 sb.AppendLine("   AND TAX_NO = '" + sTaxNo + "' ");
                 sb.AppendLine("   AND JP_ACCT = '" + SqlText(sUJpAcct) + "' ");
                 // METAX_NO comes from the grid row, which holds the representative code written on
