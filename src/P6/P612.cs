@@ -234,7 +234,7 @@ namespace DorviRen.Forms.P6
                         else
                         {
                             // ▶ 미수 0원인 서점 제외 옵션
-                            if (chk_Misu0Ex.Checked)
+                            if (chk_Misu0Ex.Checked && dt1.Columns.Contains("CURMISU_AMT"))
                             {
                                 // 1) GID == -1 행 중 CURMISU_AMT == 0 인 서점들의 METAX_NO 집합
                                 var metaxSet = dt1.AsEnumerable()
@@ -1039,7 +1039,11 @@ namespace DorviRen.Forms.P6
                 string jp_subl_no = gv_1.GetFocusedRowCellValue(gv_1.Columns["SUBL_NO"]).ToString();
                 string jp_date = gv_1.GetFocusedRowCellValue(gv_1.Columns["SUBL_DATE"]).ToString();        
                 string jp_acct = gv_1.GetFocusedRowCellValue(gv_1.Columns["JP_ACCT"]).ToString();
-                string metax_no = gv_1.GetFocusedRowCellValue(gv_1.Columns["METAX_NO"]).ToString();
+                // In consolidated slip mode METAX_NO holds the representative code; the journal row is
+                // matched by its own branch code in MYTAX_NO instead, where the row has one.
+                bool byBranch = chk_TopYn.Checked && rdo_ExecGb.SelectedIndex == 0 && gv_1.GetFocusedRowCellValue(gv_1.Columns["MYTAX_NO"]).ToString() != "";
+                string metax_no = gv_1.GetFocusedRowCellValue(gv_1.Columns[byBranch ? "MYTAX_NO" : "METAX_NO"]).ToString();
+                string metax_col = byBranch ? "mytax_no" : "metax_no";
                 string tax_no = LoginInfo.Default.TaxNo;        // 모서점코드
                 string pm_remk = gv_1.GetFocusedRowCellValue(gv_1.Columns["PM_REMK"]).ToString();       // 비고
 
@@ -1068,7 +1072,7 @@ namespace DorviRen.Forms.P6
                 #region 비고 db와 비교, 수정하는 로직
                 StringBuilder qry = new StringBuilder();
                 qry.Clear();
-                qry.AppendLine(" select pm_remk from jpdate where jp_date= '" + EscapeSql(jp_date) + "' and tax_no = '" + EscapeSql(tax_no) + "' and subl_no = '" + EscapeSql(jp_subl_no) + "' and jp_acct = '" + EscapeSql(jp_acct) + "' and metax_no = '" + EscapeSql(metax_no) + "' ");
+                qry.AppendLine(" select pm_remk from jpdate where jp_date= '" + EscapeSql(jp_date) + "' and tax_no = '" + EscapeSql(tax_no) + "' and subl_no = '" + EscapeSql(jp_subl_no) + "' and jp_acct = '" + EscapeSql(jp_acct) + "' and " + metax_col + " = '" + EscapeSql(metax_no) + "' ");
                 string remkTemp = Manager.DB.SelectQryString(qry.ToString(), out pm_Remk_db, "");
 
                 // SelectQryString reports its error through the out parameter. A non-empty value
@@ -1081,10 +1085,10 @@ namespace DorviRen.Forms.P6
 
                 // The remark is written only when it differs from the stored one. An unchanged
                 // remark leaves through the silent "Ignore" path.
-                if (pm_remk != remkTemp)
+                if (e.Valid && pm_remk != remkTemp)
                 {
                     qry.Clear();
-                    qry.AppendLine(" update jpdate set pm_remk = '" + EscapeSql(pm_remk) + "' where jp_date= '" + EscapeSql(jp_date) + "' and tax_no = '" + EscapeSql(tax_no) + "' and subl_no = '" + EscapeSql(jp_subl_no) + "' and jp_acct = '" + EscapeSql(jp_acct) + "' and metax_no = '" + EscapeSql(metax_no) + "' ");
+                    qry.AppendLine(" update jpdate set pm_remk = '" + EscapeSql(pm_remk) + "' where jp_date= '" + EscapeSql(jp_date) + "' and tax_no = '" + EscapeSql(tax_no) + "' and subl_no = '" + EscapeSql(jp_subl_no) + "' and jp_acct = '" + EscapeSql(jp_acct) + "' and " + metax_col + " = '" + EscapeSql(metax_no) + "' ");
                     Manager.DB.ExecuteQry(qry.ToString(), out pm_Remk_db, "");
                     if (pm_Remk_db != "")
                     {
@@ -1092,7 +1096,7 @@ namespace DorviRen.Forms.P6
                         e.Valid = false;
                     }
                 }
-                else
+                else if (e.Valid)
                 {
                     e.ErrorText = "Ignore";
                     e.Valid = false;
