@@ -462,6 +462,7 @@ namespace DorviRen.Forms.P6
             }
 
             RP612 report1 = new RP612();
+            report1.CreateDocument();
             ReportPrintTool printTool = new ReportPrintTool(report1, false);
 
             for(int r = 0; r < dtArray.Length; r++)
