@@ -249,7 +249,7 @@ namespace DorviRen.Forms.P6
                 sb.Clear();
                 // Monthly totals across all matching stores, one row per month. Store code and
                 // name are not selected, and their columns are hidden for this view.
-                sb.AppendLine("SELECT SUBSTR(SUBL_YYMM,1,4)||'.'||SUBSTR(SUBL_YYMM,5,2) SUBL_YYMM, SUM(IWMISU_AMT) IWMISU_AMT, SUM(ME_AMT) CHUL_AMT, SUM(BAN_AMT) BAN_AMT, SUM(ME_AMT - BAN_AMT) SUN_AMT, SUM(SU_AMT) SU_AMT, SUM(CHA_AMT) JO_AMT,  ");
+                sb.AppendLine("SELECT SUBSTR(SUBL_YYMM,1,4)||'.'||SUBSTR(SUBL_YYMM,5,2) SUBL_YYMM, SUM(IWMISU_AMT) IWMISU_AMT, SUM(ME_AMT) CHUL_AMT, SUM(BAN_AMT) BAN_AMT, SUM(NVL(ME_AMT,0) - NVL(BAN_AMT,0)) SUN_AMT, SUM(SU_AMT) SU_AMT, SUM(CHA_AMT) JO_AMT,  ");
                 sb.AppendLine("   SUM(MISU_AMT) MISU_AMT, DECODE(SUM(ME_AMT), 0, 0, ROUND((SUM(BAN_AMT) / SUM(ME_AMT)) * 100)) BAN_RATE ");
                 sb.AppendLine("  FROM CUSTMM A ");
                 sb.AppendLine(" WHERE SUBL_YYMM BETWEEN '" + sub1 + "' AND '" + sub2 + "' ");
@@ -257,6 +257,7 @@ namespace DorviRen.Forms.P6
                 if (metax_no != "") sb.AppendLine(" AND METAX_NO = '" + metax_no + "' ");
                 if (chk_UseYn.Checked) sb.AppendLine(" AND EXISTS(SELECT 1 FROM CUSTCL WHERE A.TAX_NO = TAX_NO AND A.METAX_NO = METAX_NO AND NVL(USE_YN,'Y') != 'N') ");
                 sb.AppendLine(" GROUP BY SUBL_YYMM ");
+                sb.AppendLine(" ORDER BY SUBL_YYMM ");
             }
             else if (rdo_Gb.SelectedIndex == 2)
             {
