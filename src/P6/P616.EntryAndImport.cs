@@ -504,7 +504,7 @@ namespace DorviRen.Forms.P6
                     string eErrMsg = "";
 
                     // 일자
-                    ejp_date = table.Rows[i]["일자"].ToString().Replace("-", "").Replace("/", "").Replace(".", "");
+                    ejp_date = table.Rows[i]["일자"] is DateTime ? ((DateTime)table.Rows[i]["일자"]).ToString("yyyyMMdd") : table.Rows[i]["일자"].ToString().Replace("-", "").Replace("/", "").Replace(".", "");
                     string[] formatString = { "yyyyMMdd" };
                     if (!DateTime.TryParseExact(ejp_date, formatString, CultureInfo.InvariantCulture, DateTimeStyles.None, out _))
                     {
@@ -563,7 +563,11 @@ namespace DorviRen.Forms.P6
                     if (n_SublNo == 0) n_SublNo = 1;
 
                     // -- 들어갈 데이터
-                    int.TryParse(table.Rows[i]["금액"].ToString().Replace(",",""), out ejp_amt);
+                    if (!int.TryParse(table.Rows[i]["금액"].ToString().Replace(",",""), out ejp_amt))
+                    {
+                        MessageBox.Show("금액: " + table.Rows[i]["금액"].ToString() + " 오류 ");
+                        return;
+                    }
                     ejp_desc = table.Rows[i]["적요"].ToString();
                     ebigo = table.Rows[i]["비고"].ToString();
 
