@@ -293,6 +293,7 @@ namespace DorviRen.Forms.P6
             lbl_topMsg.Text = "";
 
             txt_JpDate.DateTime = DateTime.Today;
+            txt_JpDate.Enabled = true;
             txt_SublNo.Text = "";
             lue_PubCd.ItemIndex = 0;
             // The account code is left empty rather than set to the first item, so the user has to
@@ -335,6 +336,7 @@ namespace DorviRen.Forms.P6
             lbl_topMsg.Text = "";
 
             txt_SublNo.Text = "";
+            txt_JpDate.Enabled = true;
             txt_JpDesc.Text = "";
             txt_DeptDesc.Text = "";
             lue_JibulDiv.ItemIndex = 0;
