@@ -167,13 +167,14 @@ namespace DorviRen.Forms.P6
                             app.DisplayAlerts = false;
                             // SaveAs is called through the last active sheet but saves the whole
                             // workbook.
-                            worksheet.SaveAs(strFileName);
+                            worksheet.SaveAs(strFileName, strFileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? (object)Microsoft.Office.Interop.Excel.XlFileFormat.xlExcel8 : (object)Microsoft.Office.Interop.Excel.XlFileFormat.xlOpenXMLWorkbook);
 
                             /* 프로그램 종료 */
                             app.Quit();
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("* 엑셀 저장 중 오류 !!- " + ex.Message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         // The bar is reset for the next run whether or not the export succeeded.
                         progressBarControl1.EditValue = 0;

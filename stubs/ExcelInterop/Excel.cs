@@ -18,6 +18,8 @@ using NPOI.XSSF.UserModel;
 
 namespace Microsoft.Office.Interop.Excel
 {
+    public enum XlFileFormat { xlOpenXMLWorkbook = 51, xlExcel8 = 56 }
+
     public class Application
     {
         internal readonly List<Workbook> Books = new List<Workbook>();
@@ -83,10 +85,10 @@ namespace Microsoft.Office.Interop.Excel
 
         public Sheets Worksheets { get; }
 
-        internal void SaveAs(string file)
+        internal void SaveAs(string file, object format = null)
         {
             savedAs = Path.GetFullPath(file);
-            Write(savedAs);
+            Write(savedAs, format);
         }
 
         internal void Show()
@@ -100,9 +102,10 @@ namespace Microsoft.Office.Interop.Excel
             Console.WriteLine("Excel: " + Name + " shown as " + file);
         }
 
-        void Write(string file)
+        void Write(string file, object format = null)
         {
-            IWorkbook wb = file.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            bool xls = format == null ? file.EndsWith(".xls", StringComparison.OrdinalIgnoreCase) : (XlFileFormat)format == XlFileFormat.xlExcel8;
+            IWorkbook wb = xls ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
             var styles = new Dictionary<string, ICellStyle>();
             Func<string, ICellStyle> style = f =>
             {
@@ -191,7 +194,7 @@ namespace Microsoft.Office.Interop.Excel
         public Range Cells => new Range(this, 1, 1, MaxRows, MaxColumns, false);
         public Range Columns => new Range(this, 1, 1, MaxRows, MaxColumns, true);
 
-        public void SaveAs(string Filename) { Book.SaveAs(Filename); }
+        public void SaveAs(string Filename, object FileFormat = null) { Book.SaveAs(Filename, FileFormat); }
 
         internal static long Key(int r, int c) { return ((long)r << 16) | (uint)c; }
 
