@@ -154,7 +154,7 @@ namespace DorviRen.Forms.P6
                     // Each pass closes one month: mDate is the source month and mDate2 the month
                     // after it, which is the one rebuilt. Choosing 2024-01 to 2024-03 writes rows
                     // for 2024-02, 2024-03 and 2024-04.
-                    while (mDate <= edate)
+                    while (mDate.Year * 12 + mDate.Month <= edate.Year * 12 + edate.Month)
                     {
                         //---------- DELETE 문 생성
                         sqlStr.Clear();
