@@ -124,7 +124,7 @@ namespace DorviRen.Forms.P6
                         progressBarControl1.Properties.Step = 1;
 
                         int i = 1;
-                        while (ChkDateFrom <= To)
+                        while (ChkDateFrom.Year * 12 + ChkDateFrom.Month <= To.Year * 12 + To.Month)
                         {
                             Query.Clear();
                             Query.AppendLine("UPDATE BOOKMM A ");
