@@ -658,7 +658,7 @@ namespace DorviRen.Forms.P6
                     // the last pass writes the month after txt_Yymm2. The months are closed one at
                     // a time because each month's opening balance comes from the previous month's
                     // closing balance.
-                    while (rq_sdate <= rq_todate)
+                    while (rq_sdate.Year * 12 + rq_sdate.Month <= rq_todate.Year * 12 + rq_todate.Month)
                     {
                         sb.Clear();
                         // Deleting the target month first makes a rerun replace the month's rows
