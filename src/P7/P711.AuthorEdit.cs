@@ -90,7 +90,7 @@ namespace DorviRen.Forms.P7
                 dt.Clear();
 
                 sql.Clear(); 
-                sql.AppendLine("SELECT MECUST_NM, TAX_NO1, CUST_GB, OWNER, JUMIN_NO, TEL_NO, FAX_NO, CUST_TYPE, CUST_ITEM, MAIL_NO, ADDR1, ADDR2, HAND_NO, E_MAIL ");
+                sql.AppendLine("SELECT MECUST_NM, TAX_NO1, CUST_GB, OWNER, JUMIN_NO, TEL_NO, FAX_NO, CUST_TYPE, CUST_ITEM, MAIL_NO, ADDR1, ADDR2, HAND_NO, E_MAIL, PM_REMK ");
                 sql.AppendLine("FROM CUSTME ");
                 sql.AppendLine("WHERE METAX_NO = '" + vMetax_No + "' ");
 
@@ -113,6 +113,7 @@ namespace DorviRen.Forms.P7
                 string beAddr2 = dt.Rows[0]["ADDR2"].ToString();
                 string beHand_No = dt.Rows[0]["HAND_NO"].ToString();
                 string beE_Mail = dt.Rows[0]["E_MAIL"].ToString();
+                string bePm_Remk = dt.Rows[0]["PM_REMK"].ToString();
 
                 // vAdd_Yn decides whether the CUSTME update and its two log rows are queued at
                 // all. Only the columns read at 129 are compared with the form. The CUSTCL update
@@ -129,7 +130,8 @@ namespace DorviRen.Forms.P7
                     vAddr1 != beAddr1 ||
                     vAddr2 != beAddr2 ||
                     vHand_No != beHand_No ||
-                    vE_Mail != beE_Mail
+                    vE_Mail != beE_Mail ||
+                    txt_PmRemk.Text != bePm_Remk
                     )
                 {
                     vAdd_Yn = "Y";
