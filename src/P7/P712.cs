@@ -653,6 +653,7 @@ namespace DorviRen.Forms.P7
                         if (wCd == rowWCd)
                         {
                             gv_1.DeleteRow(rowHandle);
+                            break;
                         }
                     }
                 }
