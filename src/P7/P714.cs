@@ -179,16 +179,17 @@ namespace DorviRen.Forms.P7
                     procRegs.Add(new ProcedureParam { name = ("P_RETURN"), oracleDbType = (Oracle.ManagedDataAccess.Client.OracleDbType.Int32), size = 100, val = "", parameterDirection = System.Data.ParameterDirection.Output });
 
                     // The procedure must report "0" in P_RETURN; any other value, or an error
-                    // text, throws. The catch below then discards the exception, so neither
-                    // failure is shown to the user and SearchData is skipped.
+                    // text, throws. The catch below then shows the message to the user and
+                    // SearchData is skipped.
                     object val = Manager.DB.P_PROCEDURE("P_R_CALC_2", procRegs, out errQry, 6);
                     if (errQry != "") throw new Exception("판매정산 인세 처리중 오류 !! " + errQry);
                     if (val.ToString() != "0") throw new Exception("판매정산 인세 처리중 오류 !!" + val);
 
                     SearchData();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 finally
                 {
@@ -343,7 +344,7 @@ namespace DorviRen.Forms.P7
                 // of that truncated figure, truncated to the ten again. SIL_AMT = WR_AMT - income
                 // - local. Example: WR_AMT 123,456 at TAX_RATE 3.3 gives 4,070 income, 400 local
                 // and 118,986 net.
-                sb.AppendLine("SELECT AA.*, DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1)) INCOME_AMT, TRUNC(TRUNC(WR_AMT*TAX_RATE*0.01,-1)*0.1,-1) JUMIN_AMT, WR_AMT-DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))-TRUNC(TRUNC(WR_AMT*TAX_RATE*0.01,-1)*0.1,-1) SIL_AMT ");
+                sb.AppendLine("SELECT AA.*, DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1)) INCOME_AMT, TRUNC(DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))*0.1,-1) JUMIN_AMT, WR_AMT-DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))-TRUNC(DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))*0.1,-1) SIL_AMT ");
                 sb.AppendLine("FROM ");
                 sb.AppendLine("( ");
                 sb.AppendLine("SELECT Z.*, TRUNC(R_AMT*ROYALTY_RATE*0.01) WR_AMT, F_GNCODE('income_gb',INCOME_GB) INCOME_GBNM, F_GNCODE_REMK('income_gb',INCOME_GB) TAX_RATE         ");
@@ -750,8 +751,8 @@ namespace DorviRen.Forms.P7
                     // TAX_AMT is income tax plus local tax, built the same way as INCOME_AMT +
                     // JUMIN_AMT in the author grid, so printed and on-screen totals agree only
                     // while the two formulas are kept identical.
-                    sb.AppendLine(" DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1)) + TRUNC(TRUNC(WR_AMT*TAX_RATE*0.01,-1)*0.1,-1) TAX_AMT,  ");
-                    sb.AppendLine(" WR_AMT-DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))-TRUNC(TRUNC(WR_AMT*TAX_RATE*0.01,-1)*0.1,-1) SIL_AMT   ");
+                    sb.AppendLine(" DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1)) + TRUNC(DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))*0.1,-1) TAX_AMT,  ");
+                    sb.AppendLine(" WR_AMT-DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))-TRUNC(DECODE(SIGN(WR_AMT),-1,0,TRUNC(WR_AMT*TAX_RATE*0.01,-1))*0.1,-1) SIL_AMT   ");
                     sb.AppendLine("FROM (  ");
                     sb.AppendLine("SELECT MECUST_NM W_NM, E_MAIL, HAND_NO, F.K_NO, F_GNCODE('income_gb',NVL(INCOME_GB,'1')) INCOME_GBNM, F_GNCODE_REMK('income_gb',NVL(INCOME_GB,'1')) TAX_RATE, ");
                     sb.AppendLine(" BK_NM, PUB_DATE, OUT_DANGA,  F_CTPASS('" + SqlText(empNo) + "') EMP_NM, '" + printDate + "' PRINT_DATE, ");
