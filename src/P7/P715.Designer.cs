@@ -325,7 +325,7 @@ namespace DorviRen.Forms.P7 {
             this.JP_QTY.FieldName = "JP_QTY";
             this.JP_QTY.Name = "JP_QTY";
             this.JP_QTY.OptionsColumn.AllowEdit = false;
-            this.JP_QTY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "JP_AMT", "{0:N0}") });
+            this.JP_QTY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] { new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "JP_QTY", "{0:N0}") });
             this.JP_QTY.Visible = true;
             this.JP_QTY.VisibleIndex = 6;
             this.JP_QTY.Width = 91;
