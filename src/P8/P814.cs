@@ -186,7 +186,7 @@ namespace DorviRen.Forms.P8
                     }
                     else if (string.IsNullOrEmpty(meCustNm) == false)
                     {
-                        sb.AppendLine("   AND MECUST_NM LIKE '%" + meCustNm + "%'");
+                        sb.AppendLine("   AND f_custme(metax_no) LIKE '%" + meCustNm + "%'");
                     }
 
                     if (string.IsNullOrEmpty(besongGb) == false)
