@@ -107,7 +107,7 @@ namespace DorviRen.Forms.P8
             // includes both ends: 20240101 to 20240131 covers the whole month.
             string sttDate = txt_sttDate.DateTime.ToString("yyyyMMdd");
             string endDate = txt_endDate.DateTime.ToString("yyyyMMdd");
-            string jpAcct = lue_jpAcct.EditValue.ToString();
+            string jpAcct = lue_jpAcct.EditValue == null ? "" : lue_jpAcct.EditValue.ToString();
 
             SplashScreenManager SplashScreen = new SplashScreenManager(this, typeof(Forms.Comm.LoadingForm), true, true);
             // The query runs in a callback queued on the UI thread after this click handler
