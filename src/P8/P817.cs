@@ -103,7 +103,7 @@ namespace DorviRen.Forms.P8
                     // IWMISU_AMT. The carried-over row has JP_DATE '00000000', so it sorts first
                     // and contributes only its IWMISU_AMT. Example: carry-over 100, billed 50,
                     // collected 30 gives 100, 150, 120.
-                    sb.AppendLine("        SUM(NVL(TO_NUMBER(REQ_AMT), 0) - NVL(TO_NUMBER(SU_AMT), 0)) OVER(ORDER BY JP_DATE ASC) + NVL(IWMISU_AMT, 0) JAN_AMT ");
+                    sb.AppendLine("        SUM(NVL(TO_NUMBER(REQ_AMT), 0) - NVL(TO_NUMBER(SU_AMT), 0)) OVER(ORDER BY JP_DATE ASC ROWS BETWEEN UNBOUNDED PRECEDING AND CURRENT ROW) + NVL(IWMISU_AMT, 0) JAN_AMT ");
                     sb.AppendLine("   FROM ");
                     sb.AppendLine("       ( ");
                     sb.AppendLine("        SELECT TAX_NO, JP_DATE, JP_ACCT, F_GNCODE('jp_acct', JP_ACCT) JP_ACCTNM, TO_CHAR(GONG_AMT) GONG_AMT, TO_CHAR(VAT_AMT) VAT_AMT, ");
