@@ -220,16 +220,19 @@ namespace DorviRen.Forms.P9
 
                     gc_1.DataSource = dt1;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
                     splashScreenManager.CloseWaitForm();
                 }
 
-                // The row count is read after the finally block, so a failed query leaves whatever
-                // the grid held before and reports on that.
+                // The row count is read after the finally block; a failed query returns before
+                // reaching it.
                 if (gv_1.RowCount == 0)
                 {
                     lbl_topMsg.Text = "조회 자료 없음 !!";
