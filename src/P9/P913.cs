@@ -218,8 +218,11 @@ namespace DorviRen.Forms.P9
                     gc_1.DataSource = dtQuery;
                     #endregion
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
