@@ -663,12 +663,14 @@ namespace DorviRen.Forms.PA
             string TrigCheck = Manager.Func.TriggerChk("T_BKSUBL");
             if (TrigCheck == "") {
                 MessageBox.Show("TRIGGER ERROR !!" + "\r\n" + "T_BKSUBL");
+                e.Cancel = true;
                 return;
             }
             string CanDel = Manager.Func.F_DELCHK(this.Name, "", "");
             if (CanDel == "N")
             {
                 MessageBox.Show("삭제권한이 없습니다.");
+                e.Cancel = true;
                 return;
             }
             if (deleteAskYn)
@@ -1338,10 +1340,10 @@ namespace DorviRen.Forms.PA
                 nameFromExcel = objDataTable.Rows[i][2].ToString();
 
                 if (bkcdFromExcel == "" && seqFromExcel == "" && nameFromExcel=="") continue;
-                qtyFromExcel = Convert.ToInt32(objDataTable.Rows[i][3].ToString() == ""? "0" : objDataTable.Rows[i][3].ToString());
-                danFromExcel = Convert.ToInt32(objDataTable.Rows[i][4].ToString() == "" ? "0" : objDataTable.Rows[i][4].ToString());
-                rateFromExcel = Convert.ToInt32(objDataTable.Rows[i][5].ToString() == "" ? "0" : objDataTable.Rows[i][5].ToString());
-                amtFromExcel = Convert.ToInt32(objDataTable.Rows[i][6].ToString() == "" ? "0" : objDataTable.Rows[i][6].ToString());
+                qtyFromExcel = Convert.ToInt32(Convert.ToDecimal(objDataTable.Rows[i][3].ToString() == ""? "0" : objDataTable.Rows[i][3].ToString()));
+                danFromExcel = Convert.ToInt32(Convert.ToDecimal(objDataTable.Rows[i][4].ToString() == "" ? "0" : objDataTable.Rows[i][4].ToString()));
+                rateFromExcel = Convert.ToInt32(Convert.ToDecimal(objDataTable.Rows[i][5].ToString() == "" ? "0" : objDataTable.Rows[i][5].ToString()));
+                amtFromExcel = Convert.ToInt32(Convert.ToDecimal(objDataTable.Rows[i][6].ToString() == "" ? "0" : objDataTable.Rows[i][6].ToString()));
 
                 string locCd = Manager.DB.SelectQryString("select fld_name from gncode where fld_id = decode('" + subl_gb + "','10','jloc_cd','00','ploc_cd','20','rloc_cd') and fld_code is not null ", out strMsg);
 
@@ -1383,7 +1385,8 @@ namespace DorviRen.Forms.PA
             }
             Manager.DB.ExecuteQryList(bulkInsert, out strMsg, "");
             if(strMsg!="") {
-                throw new Exception("입력 중 오류 - " + strMsg);
+                MessageBox.Show("입력 중 오류 - " + strMsg);
+                return;
             }
             txt_SublNo.EditValue = subl_no;
             txt_SublDate.DateTime = Manager.Func.StringToDate(cha_dt, Func.DateMaskType.YYYYMMDD);
@@ -1400,7 +1403,14 @@ namespace DorviRen.Forms.PA
             Excel.Worksheet excelsheet = null;
 
             //엑셀 객체를 생성합니다.
-            excelapp = new Excel.Application();
+            try
+            {
+                excelapp = new Excel.Application();
+            }
+            catch (COMException)
+            {
+                excelapp = null;
+            }
 
             //장치에 엑셀 프로그램이 설치되어 있지 않으면 실행 불가.
             if (excelapp == null)
