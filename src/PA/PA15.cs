@@ -279,7 +279,7 @@ namespace DorviRen.Forms.PA
             }
             if (wMeipCd != "")
             {
-                sb.AppendLine(" AND A.MEIP_CD = '" + wMeipCd + "' ");
+                sb.AppendLine(" AND B.MEIP_CD = '" + wMeipCd + "' ");
             }
             sb.AppendLine(" GROUP BY B.TAX_NO, B.MEIP_CD ");
             // The second branch fills only the shipment columns and puts 0 in the payable ones.
@@ -307,13 +307,13 @@ namespace DorviRen.Forms.PA
             }
             sb.AppendLine("GROUP BY B.MEIP_CD ");
             sb.AppendLine(") ");
-            // This filter runs on the union rows before the outer grouping. Shipment-branch rows
-            // always carry MIJI_AMT 0, so when this is checked they drop out as well.
+            sb.AppendLine("GROUP BY MEIP_CD ");
+            // This filter runs after the outer grouping, on each supplier's merged closing payable,
+            // so the shipment-branch totals are kept.
             if (chk_Gb.Checked == true)
             {
-                sb.AppendLine("WHERE MIJI_AMT != 0 ");
+                sb.AppendLine("HAVING SUM(MIJI_AMT) != 0 ");
             }
-            sb.AppendLine("GROUP BY MEIP_CD ");
             sb.AppendLine("ORDER BY MEIP_CD ");
             return sb;
         }
