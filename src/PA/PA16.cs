@@ -944,6 +944,8 @@ namespace DorviRen.Forms.PA
                 {
                     e.ErrorText = "비고의 내용이 너무 깁니다.\r\n최대 : 100 / 현재 : " + inlengt + " \r\n참고 - 한글 : 2, 영어, 숫자 : 1 ";
                     e.Valid = false;
+                    Action_type = "";
+                    return;
                 }
 
                 // Opening-balance, subtotal and total rows lack these keys, so their edits are
