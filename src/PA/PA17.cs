@@ -114,6 +114,7 @@ namespace DorviRen.Forms.PA {
                     sb.AppendLine(" FROM MEIPCD A");
                     // Only suppliers that have at least one book under the same TAX_NO are listed.
                     sb.AppendLine(" WHERE EXISTS (SELECT 1 FROM BOOKCD WHERE MEIP_CD = A.MEIP_CD AND TAX_NO = A.TAX_NO) ");
+                    sb.AppendLine(" AND A.TAX_NO = '" + SqlText(taxNo) + "' ");
                     if (txt_MeipCd.Text != "") sb.AppendLine(" AND MEIP_CD = '" + SqlText(txt_MeipCd.Text) + "' ");
                     // When unchecked, suppliers marked as ended are hidden, and a null END_YN
                     // counts as not ended.
