@@ -367,7 +367,7 @@ namespace DorviRen.Forms.PA
             this.IPGO_AMT.Name = "IPGO_AMT";
             this.IPGO_AMT.OptionsColumn.AllowEdit = false;
             this.IPGO_AMT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ME_AMT", "{0:N0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "IPGO_AMT", "{0:N0}")});
             this.IPGO_AMT.Visible = true;
             this.IPGO_AMT.VisibleIndex = 3;
             this.IPGO_AMT.Width = 100;
@@ -381,7 +381,7 @@ namespace DorviRen.Forms.PA
             this.RETN_AMT.Name = "RETN_AMT";
             this.RETN_AMT.OptionsColumn.AllowEdit = false;
             this.RETN_AMT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "BAN_AMT", "{0:N0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "RETN_AMT", "{0:N0}")});
             this.RETN_AMT.Visible = true;
             this.RETN_AMT.VisibleIndex = 4;
             this.RETN_AMT.Width = 100;
@@ -395,7 +395,7 @@ namespace DorviRen.Forms.PA
             this.JIBUL_AMT.Name = "JIBUL_AMT";
             this.JIBUL_AMT.OptionsColumn.AllowEdit = false;
             this.JIBUL_AMT.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "SU_AMT", "{0:N0}")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "JIBUL_AMT", "{0:N0}")});
             this.JIBUL_AMT.Visible = true;
             this.JIBUL_AMT.VisibleIndex = 5;
             this.JIBUL_AMT.Width = 100;
