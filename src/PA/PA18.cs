@@ -405,7 +405,7 @@ namespace DorviRen.Forms.PA
                 progressBarControl1.Properties.Maximum = max;
                 progressBarControl1.Properties.Step = 1;
 
-                for (int i = 1; pYymm <= pyymm2; i++)
+                for (int i = 1; pYymm.Year * 12 + pYymm.Month <= pyymm2.Year * 12 + pyymm2.Month; i++)
                 {
                     /// 다음월 매입처별 미지급 내역 처리
                     sb.Clear();
