@@ -717,6 +717,7 @@ namespace DorviRen.Forms.PA
             if (chkTrigger == "")
             {
                 MessageBox.Show("TRIGGER ERROR !!\r\nT_BKRETN");
+                e.Cancel = true;
             }
             else
             {
@@ -725,6 +726,7 @@ namespace DorviRen.Forms.PA
                 if (chkDel == "N")
                 {
                     MessageBox.Show("삭제권한이 없습니다.");
+                    e.Cancel = true;
                 }
                 else
                 {
