@@ -412,7 +412,7 @@ namespace DorviRen.Forms.P0
                     Sb.AppendLine("  AND A.BK_CD = '" + EscapeSql(txt_SBkCd.Text) + "' ");
                 }
 
-                if (lue_SPubCd.EditValue.ToString() != "")
+                if (lue_SPubCd.EditValue != null && lue_SPubCd.EditValue.ToString() != "")
                 {
                     Sb.AppendLine("  AND A.PUB_CD = '" + EscapeSql(lue_SPubCd.EditValue.ToString()) + "' ");
                 }
