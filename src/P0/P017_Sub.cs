@@ -103,6 +103,11 @@ namespace DorviRen.Forms.P0
                     txt_MecustNm1.Focus();
                     throw new Exception("입력서점을 입력하세요 !!");
                 }
+                if (txt_MetaxNo.Text == txt_MetaxNo1.Text)
+                {
+                    txt_MecustNm1.Focus();
+                    throw new Exception("기존서점과 입력서점이 같습니다 !!");
+                }
                 string Tax_No = LoginInfo.Default.TaxNo ?? "";
                 string EmpNo = LoginInfo.Default.EmpNo ?? "";
 
