@@ -224,7 +224,11 @@ namespace DorviRen
             }
             else
             {
-                GetPrivateProfileString(section, key, "", temp, bufferSize, filePath);
+                while (GetPrivateProfileString(section, key, "", temp, bufferSize, filePath) == bufferSize - 1)
+                {
+                    bufferSize *= 2;
+                    temp = new StringBuilder(bufferSize);
+                }
                 result = temp.ToString();
             }
 
