@@ -379,6 +379,31 @@ namespace DorviRen.Tests
             Assert.Equal(Db("SELECT COUNT(*) FROM MERATE WHERE TAX_NO = '1001' AND METAX_NO = '100003'"), Db("SELECT COUNT(*) FROM MERATE WHERE TAX_NO = '1001' AND METAX_NO = '100902'"));
             store.Close();
         }
+        [Fact]
+        public void RateCopy_OntoTheSameBookOrStoreKeepsItsRates()
+        {
+            TestEnv.Login();
+            string bookRates = Db("SELECT COUNT(*) FROM MERATE WHERE TAX_NO = '1001' AND BK_CD = 'B0001'");
+            Assert.NotEqual("0", bookRates);
+            var book = new DorviRen.Forms.P0.P017_Sub2();
+            Run(() => book.Show());
+            Text(book, "txt_BkNm", "봄날의 산책"); Text(book, "txt_BkCd", "B0001");
+            Text(book, "txt_BkNm1", "봄날의 산책"); Text(book, "txt_BkCd1", "B0001");
+            Assert.Contains("기존도서와 입력도서가 같습니다 !!", Click(book, "btn_Save_Click", DialogResult.Yes));
+            Assert.Equal(bookRates, Db("SELECT COUNT(*) FROM MERATE WHERE TAX_NO = '1001' AND BK_CD = 'B0001'"));
+            book.Close();
+
+            string storeRates = Db("SELECT COUNT(*) FROM MERATE WHERE TAX_NO = '1001' AND METAX_NO = '100003'");
+            Assert.NotEqual("0", storeRates);
+            var store = new DorviRen.Forms.P0.P017_Sub();
+            Run(() => store.Show());
+            Text(store, "txt_MecustNm", "온라인서점 예스"); Text(store, "txt_MetaxNo", "100003");
+            Text(store, "txt_MecustNm1", "온라인서점 예스"); Text(store, "txt_MetaxNo1", "100003");
+            Assert.Contains("기존서점과 입력서점이 같습니다 !!", Click(store, "btn_Save_Click", DialogResult.Yes));
+            Assert.Equal(storeRates, Db("SELECT COUNT(*) FROM MERATE WHERE TAX_NO = '1001' AND METAX_NO = '100003'"));
+            store.Close();
+        }
+
         // ---- P027 the publisher's own books ----
 
         [Fact]
@@ -572,6 +597,32 @@ namespace DorviRen.Tests
             Assert.Equal("0", Db("SELECT COUNT(*) FROM CUSTME WHERE METAX_NO = '" + metaxNo + "'"));
             Assert.Equal("0", Db("SELECT COUNT(*) FROM CUSTCL WHERE TAX_NO = '1001' AND METAX_NO = '" + metaxNo + "'"));
             f.Close();
+        }
+
+        [Fact]
+        public void OwnStore_BlockBoxesDoNotCarryOverToTheNextStore()
+        {
+            TestEnv.Login();
+            var sub = new DorviRen.Forms.P0.P012_Sub();
+            Run(() => sub.Show());
+            try
+            {
+                Text(sub, "txt_MMecustNm", "도르비렌 중지서점"); Text(sub, "txt_MOwner", "대표21"); Text(sub, "txt_MTaxNo1", "102-81-00921");
+                F<CheckEdit>(sub, "chk_ChulBlockYn").Checked = true;
+                F<CheckEdit>(sub, "chk_BanBlockYn").Checked = true;
+                Click(sub, "btn_Save_Click", DialogResult.Yes);
+                Text(sub, "txt_MMecustNm", "도르비렌 다음서점"); Text(sub, "txt_MOwner", "대표22"); Text(sub, "txt_MTaxNo1", "102-81-00922");
+                Click(sub, "btn_Save_Click", DialogResult.Yes);
+                const string blocks = "SELECT B.CHUL_BLOCK_YN || B.BAN_BLOCK_YN FROM CUSTME A, CUSTCL B WHERE A.METAX_NO = B.METAX_NO AND B.TAX_NO = '1001' AND A.MECUST_NM = ";
+                Assert.Equal("YY", Db(blocks + "'도르비렌 중지서점'"));
+                Assert.Equal("NN", Db(blocks + "'도르비렌 다음서점'"));
+            }
+            finally
+            {
+                Exec("DELETE FROM CUSTCL WHERE TAX_NO = '1001' AND METAX_NO IN (SELECT METAX_NO FROM CUSTME WHERE MECUST_NM IN ('도르비렌 중지서점', '도르비렌 다음서점'))");
+                Exec("DELETE FROM CUSTME WHERE MECUST_NM IN ('도르비렌 중지서점', '도르비렌 다음서점')");
+                sub.Close();
+            }
         }
 
         [Fact]
@@ -815,5 +866,37 @@ namespace DorviRen.Tests
             }
         }
 
+        // ---- Comm pickers that the screens open ----
+
+        [Fact]
+        public void BookPicker_MultiSelectReturnsTheOneCheckedBookAndNothingWhenNoneIsChecked()
+        {
+            TestEnv.Login();
+            var pop = new DorviRen.Forms.Comm.C_BOOKCD { MultiGb = "Y" };
+            pop.SetBookcdInfo().BK_NM = "편지";
+            Run(() => pop.Show());
+            var gv = F<GridView>(pop, "gv_Bookcd");
+            Assert.Equal(2, gv.DataRowCount);
+            TestEnv.Click(pop, "btn_MultiSelect_Click");
+            Assert.Empty(pop.SetBookcdList());
+            string checkedBook = gv.GetRowCellValue(0, "BK_CD").ToString();
+            gv.SelectRow(0);
+            TestEnv.Click(pop, "btn_MultiSelect_Click");
+            Assert.Equal(new[] { checkedBook }, pop.SetBookcdList().Select(b => b.BK_CD));
+        }
+
+        [Fact]
+        public void StorePicker_ReturnsTheStoresTaxNumber()
+        {
+            TestEnv.Login();
+            var pop = new DorviRen.Forms.Comm.C_CUSTCL();
+            pop.SetCUSTCLInfo().MECUST_NM = "서점";
+            Run(() => pop.Show());
+            var gv = F<GridView>(pop, "gvCUSTCL");
+            Assert.True(gv.DataRowCount > 1);
+            Run(() => TestEnv.Call(pop, "gvCUSTCL_KeyDown", gv, new KeyEventArgs(Keys.Enter)));
+            Assert.Equal("1001", pop.SetCUSTCLInfo().TAX_NO);
+            Assert.Equal(gv.GetFocusedRowCellValue("METAX_NO"), pop.SetCUSTCLInfo().METAX_NO);
+        }
     }
 }
