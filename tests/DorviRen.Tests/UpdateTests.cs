@@ -54,6 +54,32 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void IniReadReturnsAValueLongerThan31CharactersWhole()
+        {
+            string file = Path.Combine(TempDir(), "pms_config.ini");
+            string printer = @"\\printsrv01\ZDesigner GK420t (EPL) - 2층 출고실";
+            var func = new Func();
+            func.IniWrite("CONFIG", "LABEL_PRINTER", printer, file);
+            Assert.Equal(printer, func.IniRead("CONFIG", "LABEL_PRINTER", file));
+            Assert.Equal(printer, CommService.Get().IniRead("CONFIG", "LABEL_PRINTER", file));
+        }
+
+        [Fact]
+        public void ConfigKeepsAnUpdaterUrlWithAQueryString()
+        {
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.ini");
+            string given = File.ReadAllText(config);
+            string url = "http://" + Http + "/download/EasyUpdater.exe?channel=stable";
+            try
+            {
+                File.WriteAllText(config, "CUST_CD=" + TestEnv.CustCd + "\nUPDATER_URL=" + url + "\n");
+                new ConfigService().SaveSetting();
+                Assert.Equal(url, new ConfigService().Inis.UPDATER_URL);
+            }
+            finally { File.WriteAllText(config, given); }
+        }
+
+        [Fact]
         public void UpdateCheckerFindsTheServerVersionAndSkipsAServerThatRefuses()
         {
             var servers = new List<FtpSettings>
