@@ -111,6 +111,18 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Theory]
+        [InlineData("P011")]
+        [InlineData("P011_BI")]
+        [InlineData("P011_LIME")]
+        public void BookMaster_SearchWithThePublisherFilterCleared(string pgmId)
+        {
+            var f = Open(pgmId);
+            F<LookUpEdit>(f, "lue_SPubCd").EditValue = null;
+            SearchBook(f, "가을편지");
+            f.Close();
+        }
+
         // ---- P012 bookstores ----
 
         [Fact]
@@ -543,6 +555,18 @@ namespace DorviRen.Tests
             Assert.Equal("1", Db("SELECT COUNT(*) FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE = '12'"));
             Assert.Equal(before + 1, own.DataRowCount);
             Exec("DELETE FROM GNCODEPUB WHERE TAX_NO = '1001' AND FLD_ID = 'sr_cd' AND FLD_CODE IN ('11', '12')");
+            f.Close();
+        }
+
+        [Fact]
+        public void OwnCodes_DeleteButtonOnTheEmptyNewRowLeavesTheList()
+        {
+            var f = OpenOwnCodesOfSeries();
+            var own = F<GridView>(f, "gvP018PubDtl");
+            int before = own.DataRowCount;
+            Run(() => own.FocusedRowHandle = GridControl.NewItemRowHandle);
+            Assert.Empty(ButtonClick(f, "rpbtnDelete_ButtonClick"));
+            Assert.Equal(before, own.DataRowCount);
             f.Close();
         }
 
