@@ -296,6 +296,10 @@ namespace DorviRen.Forms.P1
                 {
                     gv_P121.FocusedColumn = colBK_NM;
                 }
+                else
+                {
+                    txt_sublNo.EditValue = "";
+                }
                 msg = "삭제완료";
 
             }
@@ -716,6 +720,8 @@ namespace DorviRen.Forms.P1
                 if (resultBasic != "")
                 {
                     MessageBox.Show("재고체크 확인 중 오류 - " + resultBasic);
+                    e.ErrorText = "X";
+                    e.Valid = false;
                     return;
                 }
 
@@ -773,6 +779,8 @@ namespace DorviRen.Forms.P1
                         if (resultBasic != "")
                         {
                             MessageBox.Show("재고체크 확인 중 오류 - " + resultBasic);
+                            e.ErrorText = "X";
+                            e.Valid = false;
                             return;
                         }
 
