@@ -740,6 +740,21 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P121_DeleteOnlyLineByCtrlDel_ThenNewLine_GoesOnANewSlipWithItsHeader()
+        {
+            var f = P121WithLine("교보문고", "B0001", 1);
+            var gv = TestEnv.Field<GridView>(f, "gv_P121");
+            gv.FocusedRowHandle = 0;
+            Run(() => gv.DeleteRow(gv.FocusedRowHandle));   // the grid's own Ctrl+Del, not the row's delete button
+            P121Book(f, "B0002", out _);
+            Run(() => gv.UpdateCurrentRow());
+            string sublNo = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
+            Assert.Single(Db("SELECT 1 FROM BJUMUN WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1} AND BK_CD = 'B0002'", Today, sublNo).Rows);
+            Assert.Single(Db("SELECT 1 FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo).Rows);
+            f.Close();
+        }
+
+        [Fact]
         public void P121_SetBook_AddsItsMemberBooksAsLines()
         {
             Exec("INSERT INTO BOOKCD (TAX_NO, BK_CD, BK_NM, SUBJECT, BAR_CD, OUT_DANGA, UNIT_GB, USE_YN) VALUES ('1001', 'TSET1', '테스트 세트', '테스트세트', 'TSET1', 27000, '2', 'N')");
