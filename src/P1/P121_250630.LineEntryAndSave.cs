@@ -201,6 +201,10 @@ namespace DorviRen.Forms.P1
                     {
                         gv_P121.FocusedColumn = colBK_NM;
                     }
+                    else
+                    {
+                        txt_sublNo.EditValue = "";
+                    }
 
 
                     Msg = "삭제완료";
