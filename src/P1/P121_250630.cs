@@ -550,7 +550,7 @@ namespace DorviRen.Forms.P1
 
 		private void btn_Save_Click(object sender, EventArgs e)
 		{
-			LoadJumun();
+			JumunOrder();
 		}
 
 		private void txt_MecustNm_KeyDown(object sender, KeyEventArgs e)
