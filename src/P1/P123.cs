@@ -984,6 +984,7 @@ namespace DorviRen.Forms.P1
                             // The pending header and line inserts are passed along, so they run
                             // together with the stock transfer.
                             Manager.DB.ExecuteQryList(sqls, procedure, ProcParam, out rtn, "", Product.RtnValueIdx, true);
+                            if (rtn != "") throw new Exception(rtn);
 
                             
                         }
