@@ -276,6 +276,28 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Theory]
+        [InlineData("P122", "gvP122Book")]
+        [InlineData("P123", "gvB34Book")]
+        public void Distribution_BookDeletedAfterStores_IsNotSaved(string pgm, string bookGrid)
+        {
+            var f = Open(pgm);
+            Click(f, "btnBebonStore_Click");
+            foreach (var bk in new[] { "B0003", "B0001" })
+            {
+                TestEnv.Field<TextEdit>(f, "txtBookcd").Text = bk;
+                Key(f, "txtBookcd", Keys.Enter);
+            }
+            var gv = TestEnv.Field<GridView>(f, bookGrid);
+            gv.FocusedRowHandle = Enumerable.Range(0, gv.DataRowCount).Single(i => gv.GetRowCellValue(i, "BkCd").ToString() == "B0001");
+            Run(() => TestEnv.Call(f, "rpbtnBookDelete_ButtonClick", gv, null));
+            string before = Db("SELECT NVL(MAX(SUBL_NO), 0) N FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}'", Today).Rows[0][0].ToString();
+            Click(f, "btnBebonSave_Click");
+            var lines = Db("SELECT DISTINCT B.BK_CD FROM CHULMT C, BJUMUN B WHERE B.TAX_NO = C.TAX_NO AND B.SUBL_DATE = C.SUBL_DATE AND B.SUBL_NO = C.SUBL_NO AND C.TAX_NO = '1001' AND C.SUBL_DATE = '{0}' AND C.SUBL_NO > {1}", Today, before);
+            Assert.Equal(new[] { "B0003" }, lines.Rows.Cast<DataRow>().Select(r => r["BK_CD"].ToString()));
+            f.Close();
+        }
+
         // ---------------------------------------------------------------- P124 distribution shipment log
 
         [Fact]
@@ -335,6 +357,30 @@ namespace DorviRen.Tests
             Key(f, "txt_MecustNm", Keys.Enter);
             Run(() => TestEnv.Click(f, "btn_filePath_Click"), file: xlsx);
             Assert.Contains("* 같은 파일명으로 입력된 자료가 이미 주문전송 되었습니다. ", Click(f, "btn_Trans_Click"));
+            f.Close();
+        }
+
+        [Fact]
+        public void P117_RowDeletedAfterConversion_IsNotOrdered()
+        {
+            string name = "p117_" + DateTime.Now.Ticks;
+            string xlsx = Xlsx(name, "주문", new[] { "주문일시", "명세서비고", "받는사람", "주소", "연락처", "상품명", "쇼핑몰", "상품코드", "수량", "공급률", "정가", "바코드", "배송메세지" },
+                new object[] { "2025-06-10 10:00", "", "김하나", "서울 마포구 1", "010-1111-2222", "봄날의 산책", "몰", "B0001", 2, 60, 15000, "9791100000011", "" },
+                new object[] { "2025-06-10 11:00", "", "이두리", "부산 해운대구 2", "010-3333-4444", "별빛 그림책", "몰", "B0003", 4, 60, 12000, "9791100000035", "" });
+            var f = Open("P117");
+            TestEnv.Field<TextEdit>(f, "txt_MecustNm").Text = "온라인서점";
+            Key(f, "txt_MecustNm", Keys.Enter);
+            Run(() => TestEnv.Click(f, "btn_filePath_Click"), file: xlsx);
+            Click(f, "btn_Trans_Click");
+            var gv = TestEnv.Field<GridView>(f, "gvP117");
+            gv.FocusedRowHandle = 1;
+            Assert.Contains("* 삭제하시겠습니까? ", Run(() => TestEnv.Call(f, "rpbtn_Delete_ButtonClick", gv, null)));
+            Assert.Equal(1, gv.DataRowCount);
+
+            TestEnv.Field<LookUpEdit>(f, "lue_JgGb").EditValue = "10";
+            Click(f, "btn_InsJumun_Click");
+            var slips = Db("SELECT C.MECUST_NM2 FROM EXCEL_BJUMUN E, CHULMT C WHERE E.TAX_NO = '1001' AND E.FILE_NAME LIKE '%{0}.xlsx' AND C.TAX_NO = E.TAX_NO AND C.SUBL_DATE = E.ORDER_DATE AND C.SUBL_NO = E.SUBL_NO", name);
+            Assert.Equal(new[] { "김하나" }, slips.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             f.Close();
         }
 
@@ -597,6 +643,17 @@ namespace DorviRen.Tests
             Assert.Empty(Db("SELECT 1 FROM BJUMUN WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo).Rows);
             Assert.Empty(Db("SELECT 1 FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo).Rows);
             Assert.Contains("삭제할 전표가 없습니다.", Click(f, "btn_Delete_Click"));
+            f.Close();
+        }
+
+        [Fact]
+        public void P121_CompleteOrder_MarksTheSlipOrdered()
+        {
+            var f = P121WithLine("교보문고", "B0002", 1);
+            string sublNo = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
+            Assert.Equal(new[] { "주문을 완료하시겠습니까?" }, Click(f, "btn_Order_Click"));
+            Assert.Equal("0", Db("SELECT CHK_GB FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo).Rows[0][0].ToString());
+            Assert.Equal("", TestEnv.Field<TextEdit>(f, "txt_sublNo").Text);
             f.Close();
         }
 
