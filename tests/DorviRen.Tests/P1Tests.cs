@@ -187,6 +187,27 @@ namespace DorviRen.Tests
 
 
         [Fact]
+        public void P114_StoreMatchedByItsOrderCode_FillsTheStore()
+        {
+            var head = new[] { "서점코드", "서점명", "매출구분", "도서명", "상품코드", "바코드", "정가", "수량", "%", "도서비고", "받는분", "주소1", "주소2", "우편번호", "연락처1", "연락처2", "택배비고", "명세서비고" };
+            string xlsx = Xlsx("p114_" + DateTime.Now.Ticks, "주문", head,
+                new object[] { "EB100002", "영풍", "01", "여름 바다", "", "9791100000028", 18000, 3, 65, "", "최넷", "서울 2", "", "03188", "010-2", "", "", "" });
+            Exec("UPDATE CUSTCL SET EBSTAX_NO = 'EB100002' WHERE TAX_NO = '1001' AND METAX_NO = '100002'");
+            try
+            {
+                var f = Open("P114");
+                TestEnv.Field<RadioGroup>(f, "rdo_MatchGb").EditValue = "N";
+                Run(() => TestEnv.Click(f, "btn_filePath_Click"), file: xlsx);
+                Run(() => TestEnv.Click(f, "btn_Trans_Click"));
+                var gv = TestEnv.Field<GridView>(f, "gvP114");
+                Assert.Equal("100002", gv.GetRowCellValue(0, "METAX_NO").ToString());
+                Assert.Equal("B0002", gv.GetRowCellValue(0, "BK_CD").ToString());
+                f.Close();
+            }
+            finally { Exec("UPDATE CUSTCL SET EBSTAX_NO = NULL WHERE TAX_NO = '1001' AND METAX_NO = '100002'"); }
+        }
+
+        [Fact]
         public void P114_SampleButton_OpensTheTemplateInExcel()
         {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p114_sample_" + DateTime.Now.Ticks);
