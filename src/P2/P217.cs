@@ -581,18 +581,18 @@ namespace DorviRen.Forms.P2
             {
                 // An aggregate with no GROUP BY always returns exactly one row, so Rows[0] exists
                 // even when nothing matches. A stage with no slips gives a NULL sum, its text is
-                // empty, and TryParse leaves 0. Any value that does not parse as int also counts
-                // as 0 in the totals.
+                // empty, and TryParse leaves 0. Any value that does not parse also counts as 0 in
+                // the totals.
                 int.TryParse(dt2.Rows[0]["BQTY1"].ToString(), out var qty11);
                 int.TryParse(dt2.Rows[0]["BQTY2"].ToString(), out var qty22);
                 int.TryParse(dt2.Rows[0]["BQTY3"].ToString(), out var qty33);
                 int.TryParse(dt2.Rows[0]["BQTY4"].ToString(), out var qty44);
                 int.TryParse(dt2.Rows[0]["BQTY5"].ToString(), out var qty55);
-                int.TryParse(dt2.Rows[0]["WAMT1"].ToString(), out var wamt11);
-                int.TryParse(dt2.Rows[0]["WAMT2"].ToString(), out var wamt22);
-                int.TryParse(dt2.Rows[0]["WAMT3"].ToString(), out var wamt33);
-                int.TryParse(dt2.Rows[0]["WAMT4"].ToString(), out var wamt44);
-                int.TryParse(dt2.Rows[0]["WAMT5"].ToString(), out var wamt55);
+                long.TryParse(dt2.Rows[0]["WAMT1"].ToString(), out var wamt11);
+                long.TryParse(dt2.Rows[0]["WAMT2"].ToString(), out var wamt22);
+                long.TryParse(dt2.Rows[0]["WAMT3"].ToString(), out var wamt33);
+                long.TryParse(dt2.Rows[0]["WAMT4"].ToString(), out var wamt44);
+                long.TryParse(dt2.Rows[0]["WAMT5"].ToString(), out var wamt55);
                 // The grand totals are added up here rather than in SQL. For example, BQTY1 = 10,
                 // BQTY2 = 5 and the rest empty give bqty = 15.
                 var bqty = qty11 + qty22 + qty33 + qty44 + qty55;
