@@ -424,7 +424,12 @@ namespace DorviRen.Forms.P2
                     gc_1.DataSource = dt;
 
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
+                }
                 finally
                 {
                     /////////////////////
@@ -516,7 +521,7 @@ namespace DorviRen.Forms.P2
             }
 
             //출판사
-            if (lue_PubCd.EditValue.ToString() != "")
+            if (lue_PubCd.EditValue != null && lue_PubCd.EditValue.ToString() != "")
             {
                 sb.AppendLine("  AND EXISTS(SELECT 1 FROM BKMECH X,BOOKCD Y WHERE X.SUBL_DATE =A.SUBL_DATE AND X.TAx_NO=A.TAX_NO AND X.SUBL_NO=A.SUBL_NO    ");
                 sb.AppendLine("                                               AND X.BK_CD =Y.BK_CD AND X.TAX_NO=Y.TAX_NO AND Y.PUB_CD  = '" + lue_PubCd.EditValue.ToString() + "' )  ");
