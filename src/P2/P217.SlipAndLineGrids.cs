@@ -160,7 +160,7 @@ namespace DorviRen.Forms.P2
                 qry.AppendLine("  AND a.SUBL_GB  = '" + sublGb + "'  ");
             }
 
-            if (this.lue_PubCd.EditValue.ToString() != "")
+            if (this.lue_PubCd.EditValue != null && this.lue_PubCd.EditValue.ToString() != "")
             {
                 qry.AppendLine("  AND EXISTS(SELECT 1 FROM BKMECH X,BOOKCD Y WHERE X.SUBL_DATE =A.SUBL_DATE AND X.TAx_NO=A.TAX_NO AND X.SUBL_NO=A.SUBL_NO    ");
                 qry.AppendLine("                                               AND X.BK_CD =Y.BK_CD AND X.TAX_NO=Y.TAX_NO AND Y.PUB_CD  = '" + this.lue_PubCd.EditValue.ToString() + "' )  ");
@@ -228,7 +228,7 @@ namespace DorviRen.Forms.P2
                     qry.AppendLine("  AND A.SUBL_NO = '" + sublNo + "' ");
                     qry.AppendLine("  AND A.BK_CD = B.BK_CD AND A.TAX_NO = B.TAX_NO  ");
 
-                    if (this.lue_PubCd.EditValue.ToString() != "")
+                    if (this.lue_PubCd.EditValue != null && this.lue_PubCd.EditValue.ToString() != "")
                     {
                         qry.AppendLine("  AND B.PUB_CD = '" + this.lue_PubCd.EditValue.ToString() + "' ");
                     }
@@ -248,7 +248,7 @@ namespace DorviRen.Forms.P2
                     qry.AppendLine("  AND A.SUBL_NO = '" + sublNo + "' ");
                     qry.AppendLine("  AND A.BK_CD = B.BK_CD AND A.TAX_NO = B.TAX_NO  ");
 
-                    if (this.lue_PubCd.EditValue.ToString() != "")
+                    if (this.lue_PubCd.EditValue != null && this.lue_PubCd.EditValue.ToString() != "")
                     {
                         qry.AppendLine("  AND B.PUB_CD = '" + this.lue_PubCd.EditValue.ToString() + "' ");
                     }
