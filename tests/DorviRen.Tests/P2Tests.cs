@@ -140,6 +140,26 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P211StartsANewSlipAfterTheOnlyLineOfAnUnsentSlipIsDeleted()
+        {
+            var f = Open("P211");
+            Store(f, "교보문고 광화문점");
+            EnterLine(f, "B0001", 1);
+            string first = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text, today = DateTime.Today.ToString("yyyyMMdd");
+            var gv = TestEnv.Field<GridView>(f, "gv_P211");
+            gv.FocusedRowHandle = 0;
+            Run(() => gv.DeleteRow(0)); // as the grid's own Ctrl+Del does, without the row button's form reset
+            Assert.Equal(0, Db("SELECT * FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '" + today + "' AND SUBL_NO = " + first).Rows.Count);
+            EnterLine(f, "B0002", 1);
+            string no = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
+            Assert.Equal(0, Db("SELECT * FROM BKMECH WHERE TAX_NO = '1001' AND SUBL_DATE = '" + today + "' AND SUBL_NO = " + first).Rows.Count);
+            Assert.Equal("1|B0002", Db("SELECT COUNT(*) FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '" + today + "' AND SUBL_NO = " + no).Rows[0][0]
+                + "|" + string.Join(",", Db("SELECT BK_CD FROM BKMECH WHERE TAX_NO = '1001' AND SUBL_DATE = '" + today + "' AND SUBL_NO = " + no).Rows.Cast<DataRow>().Select(r => r[0])));
+            Click(f, "btn_Delete_Click", DialogResult.Yes);
+            f.Close();
+        }
+
+        [Fact]
         public void P211KeepsTheStoresRemarkForTheNextSlip()
         {
             var f = Open("P211");
@@ -359,6 +379,19 @@ namespace DorviRen.Tests
             Click(f, "btn_Search_Click");
             var lines = Grid(f, "tab2_gc_1").Rows.Cast<DataRow>().Select(r => r["SUBL_NO"] + ":" + r["BK_CD"]).ToList();
             Assert.Equal(new[] { "2001:B0001", "2001:B0002", "2002:B0003", "2003:B0002" }, lines);
+            // with subtotals: a set book counts set size x shipped on its line, and an order's subtotal adds its lines up
+            Manager.DB.ExecuteQry("UPDATE BOOKCD SET UNIT_GB = '2', SET_QTY = 3 WHERE TAX_NO = '1001' AND BK_CD = 'B0001'", out _);
+            try
+            {
+                TestEnv.Field<CheckEdit>(f, "chk_Gb").Checked = true;
+                Click(f, "btn_Search_Click");
+                var rows = Grid(f, "tab2_gc_1").Rows.Cast<DataRow>().ToList();
+                Func<string, decimal> setQty = grp => rows.Where(r => r["GRP"].ToString() == grp).Sum(r => Convert.ToDecimal(r["SET_QTY"]));
+                Assert.Contains(rows, r => r["SUBL_NO"].ToString() == "2001" && r["BK_CD"].ToString() == "B0001" && Convert.ToDecimal(r["SET_QTY"]) == 21);
+                Assert.Equal(setQty("0"), setQty("10"));
+                TestEnv.Field<CheckEdit>(f, "chk_Gb").Checked = false;
+            }
+            finally { Manager.DB.ExecuteQry("UPDATE BOOKCD SET UNIT_GB = '1', SET_QTY = NULL WHERE TAX_NO = '1001' AND BK_CD = 'B0001'", out _); }
             tabs.SelectedTabPageIndex = 2;
             Click(f, "btn_Search_Click");
             Assert.Contains(Grid(f, "tab3_gc_1").Rows.Cast<DataRow>(), r => r["METAX_NO"].ToString() == "100003" && Convert.ToDecimal(r["B_AMT"]) == 31200);
@@ -425,6 +458,10 @@ namespace DorviRen.Tests
             Assert.Equal("60|28800", string.Join("|", Db("SELECT OUT_RATE, B_AMT FROM BKMECH WHERE TAX_NO = '1001' AND SUBL_DATE = '20250802' AND SUBL_NO = 2002").Rows[0].ItemArray));
 
             Focus(f, "2002");
+            var declined = new DevExpress.XtraEditors.Controls.ChangingEventArgs("02", "01");
+            Run(() => TestEnv.Call(f, "lueMeGb_EditValueChanging", f, declined), DialogResult.No);
+            Assert.True(declined.Cancel);
+            Assert.Equal("02", Db("SELECT ME_GB FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250802' AND SUBL_NO = 2002").Rows[0][0]);
             var args = new DevExpress.XtraEditors.Controls.ChangingEventArgs("02", "01");
             Assert.Contains("* 매출구분을 수정하시겠습니까 ?", Run(() => TestEnv.Call(f, "lueMeGb_EditValueChanging", f, args), DialogResult.Yes));
             Assert.Equal("01", Db("SELECT ME_GB FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250802' AND SUBL_NO = 2002").Rows[0][0]);
@@ -446,6 +483,20 @@ namespace DorviRen.Tests
             Click(f, "btn_Print_Click", DialogResult.Yes);
             string text = System.IO.File.ReadAllText(PrintFiles().Except(since).Single());
             Assert.Contains("여름 바다", text);
+            f.Close();
+        }
+
+        [Theory]
+        [InlineData("P214"), InlineData("P214_LIME"), InlineData("P217")]
+        public void SlipProgressListsEveryPublisherWhenThePublisherIsCleared(string id)
+        {
+            var f = Dates(id);
+            if (id != "P214_LIME") Set(f, "lue_JgGb", "10");
+            TestEnv.Field<LookUpEdit>(f, "lue_PubCd").EditValue = null;
+            var msgs = Click(f, "btn_Search_Click");
+            Assert.True(msgs.Count == 0, string.Join("|", msgs));
+            Focus(f, "2001");
+            Assert.Equal(new[] { "B0001", "B0002" }, Grid(f, "gc_2").Rows.Cast<DataRow>().Select(r => r["BK_CD"].ToString()));
             f.Close();
         }
 
