@@ -299,10 +299,17 @@ namespace DorviRen.Tests
             var f = LoadP211("20250804", "2004");
             var msgs = Click(f, "btn_UpdMst_Click", popup: p =>
             {
+                // another store picked and then the slip's own store again: the store has not changed
+                foreach (var store in new[] { "교보문고 광화문점", "영풍문고 종로점" })
+                {
+                    TestEnv.Field<TextEdit>(p, "txt_MecustNm").Text = store;
+                    TestEnv.Call(p, "txt_MecustNm_KeyDown", p, new KeyEventArgs(Keys.Return));
+                }
                 TestEnv.Field<TextEdit>(p, "txt_PmRemk").Text = "오후 출고";
                 TestEnv.Click(p, "btn_Save_Click");
             });
             Assert.Equal("오후 출고", Db("SELECT PM_REMK FROM CHULMT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250804' AND SUBL_NO = 2004").Rows[0][0]);
+            Assert.Equal("78|23400", string.Join("|", Db("SELECT OUT_RATE, B_AMT FROM BKMECH WHERE TAX_NO = '1001' AND SUBL_DATE = '20250804' AND SUBL_NO = 2004").Rows[0].ItemArray));
             Manager.DB.ExecuteQry("UPDATE CHULMT SET PM_REMK = '본사 직매출' WHERE TAX_NO = '1001' AND SUBL_DATE = '20250804' AND SUBL_NO = 2004", out _);
             f.Close();
 
