@@ -495,13 +495,17 @@ namespace DorviRen.Tests
 
         [Theory]
         [InlineData("P214"), InlineData("P214_LIME"), InlineData("P217")]
-        public void SlipProgressListsEveryPublisherWhenThePublisherIsCleared(string id)
+        public void SlipProgressSearchWithThePublisherClearedAndTotalsPastTwoBillion(string id)
         {
             var f = Dates(id);
             if (id != "P214_LIME") Set(f, "lue_JgGb", "10");
             TestEnv.Field<LookUpEdit>(f, "lue_PubCd").EditValue = null;
-            var msgs = Click(f, "btn_Search_Click");
+            Manager.DB.ExecuteQry("UPDATE CHULMT SET B_AMT = 3000000000 WHERE TAX_NO = '1001' AND SUBL_DATE = '20250801' AND SUBL_NO = 2001", out _);
+            List<string> msgs;
+            try { msgs = Click(f, "btn_Search_Click"); }
+            finally { Manager.DB.ExecuteQry("UPDATE CHULMT SET B_AMT = 126750 WHERE TAX_NO = '1001' AND SUBL_DATE = '20250801' AND SUBL_NO = 2001", out _); }
             Assert.True(msgs.Count == 0, string.Join("|", msgs));
+            Assert.Equal("3,000,101,400", TestEnv.Field<TextEdit>(f, "txt_bamt6").Text);
             Focus(f, "2001");
             Assert.Equal(new[] { "B0001", "B0002" }, Grid(f, "gc_2").Rows.Cast<DataRow>().Select(r => r["BK_CD"].ToString()));
             f.Close();
