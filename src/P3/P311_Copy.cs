@@ -108,9 +108,7 @@ namespace DorviRen.Forms.P3
                 // 전표번호 생성
                 int NextSublNo = 0;
                 // SUBLSEQ_DIV = "Y" numbers slips per date from the existing maximum; any other
-                // value uses the BKSUBL_NUM sequence. The failure check after the sequence read is
-                // skipped, so a sequence error goes unreported and copies under whatever number
-                // was returned.
+                // value uses the BKSUBL_NUM sequence.
                 string SublSeqDiv = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out ErrMsg, "");
                 
                 if (SublSeqDiv == "Y")
@@ -128,6 +126,7 @@ namespace DorviRen.Forms.P3
                     NextSublNo++;
                 }
                 else NextSublNo = Manager.DB.SelectQryInt("SELECT BKSUBL_NUM.NEXTVAL FROM DUAL ", out ErrMsg, "");
+                if (ErrMsg != "") throw new Exception("전표번호 부여중 오류- " + ErrMsg);
                 
                 // 복사
                 string PmRemk = (txt_PmRemk.Text ?? "").Replace("'", "''");
