@@ -335,6 +335,7 @@ namespace DorviRen.Forms.P3
                     if (gBAN_YN == "Y")
                     {
                         MessageBox.Show(gBK_NM + " - 반입불가 도서가 존재합니다.");
+                        continue;
                     }
                     int gOUT_RATE = 0;
 
