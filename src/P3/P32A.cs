@@ -1541,6 +1541,7 @@ namespace DorviRen.Forms.P3
                 else
                 {
                     sublNo = Manager.DB.SelectQryInt("SELECT BANPMT_NUM.NEXTVAL FROM DUAL ", out msg);
+                    if (msg != "") throw new Exception("전표번호 확인 중 오류 - SQL ERROR");
                     tsublNo = sublNo;
                 }
 
