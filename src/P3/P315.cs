@@ -585,7 +585,7 @@ namespace DorviRen.Forms.P3
                 finally
                 {
                     // 로딩창 닫기
-                    SplashScreenManager1.CloseWaitForm();
+                    if (SplashScreenManager1.IsSplashFormVisible) SplashScreenManager1.CloseWaitForm();
                 }
             }));
         }
@@ -677,7 +677,7 @@ namespace DorviRen.Forms.P3
                 finally
                 {
                     // 로딩창 닫기
-                    SplashScreenManager1.CloseWaitForm();
+                    if (SplashScreenManager1.IsSplashFormVisible) SplashScreenManager1.CloseWaitForm();
                 }
             }));
         }
