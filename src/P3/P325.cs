@@ -223,8 +223,7 @@ namespace DorviRen.Forms.P3
                     {
                         txt_SublDate1.Focus();
                         // Validation failures are thrown so the catch shows the text and clears
-                        // the grid. The finally block still closes the wait form even though it
-                        // was not shown yet.
+                        // the grid.
                         throw new Exception("조회일자를 입력하세요 !!");
                     }
                     else  //기간검색 체크
@@ -310,7 +309,7 @@ namespace DorviRen.Forms.P3
                 {
                     // This always runs, so the wait form closes on success, on an early return and
                     // on error.
-                    sp.CloseWaitForm();
+                    if (sp.IsSplashFormVisible) sp.CloseWaitForm();
                 }
             }));
 
