@@ -165,8 +165,7 @@ namespace DorviRen.Forms.P3
                 {
                     #region - Validation Check -
                     // Throwing here lands in the catch below, which shows the message and clears
-                    // the grid. The finally block still closes the wait form, even though it was
-                    // never shown.
+                    // the grid.
                     if (txt_SublDate1.Text == "")
                     {
                         txt_SublDate1.Focus();
@@ -274,7 +273,7 @@ namespace DorviRen.Forms.P3
                 }
                 finally
                 {
-                    w.CloseWaitForm();
+                    if (w.IsSplashFormVisible) w.CloseWaitForm();
                 }
             }));
         }
@@ -426,7 +425,7 @@ namespace DorviRen.Forms.P3
                 }
                 finally
                 {
-                    w.CloseWaitForm();
+                    if (w.IsSplashFormVisible) w.CloseWaitForm();
                 }
             }));
         }
