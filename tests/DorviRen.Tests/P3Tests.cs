@@ -379,6 +379,32 @@ namespace DorviRen.Tests
                 Assert.Equal(e.Value[2], string.Join("|", Col(f, e.Value[0], e.Value[1])));
                 f.Close();
             }
+            var p = Open("P327");   // a chosen book narrows the list
+            June(p);
+            TestEnv.Field<TextEdit>(p, "txt_BkCd").Text = "B0002";
+            Click(p, "btn_Search_Click");
+            Assert.Equal("B0002", string.Join("|", Col(p, "gc_1", "BK_CD")));
+            p.Close();
+        }
+
+        /// <summary>Gives the logged-in user's delete right on <paramref name="pgmId"/> back (allow) or takes it away.</summary>
+        static void DeleteRight(string pgmId, bool allow)
+        {
+            string who = string.IsNullOrEmpty(LoginInfo.Default.SalesNo) ? "1001" : LoginInfo.Default.SalesNo;
+            Manager.DB.ExecuteQry(allow ? "DELETE FROM PUBCTL WHERE TAX_NO = '1001' AND SALES_NO = '" + who + "' AND PGM_ID = '" + pgmId + "'"
+                : "INSERT INTO PUBCTL (TAX_NO, SALES_NO, PGM_ID, DELETE_YN) VALUES ('1001', '" + who + "', '" + pgmId + "', 'N')", out _);
+        }
+
+        /// <summary>A user without the delete right presses a line's delete button: refused, and the line stays on screen as in the table.</summary>
+        static void LineStaysWithoutDeleteRight(Form f, string pgmId)
+        {
+            var gv = TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gv_1");
+            int rows = gv.DataRowCount;
+            DeleteRight(pgmId, false);
+            gv.FocusedRowHandle = 0;
+            try { Assert.Contains("삭제권한이 없습니다.", Run(() => TestEnv.Call(f, "ItemButtonEdit_BtnDel_ButtonClick", f, null), DialogResult.Yes)); }
+            finally { DeleteRight(pgmId, true); }
+            Assert.Equal(rows, gv.DataRowCount);
         }
 
 
@@ -422,6 +448,7 @@ namespace DorviRen.Tests
             Assert.Equal(new[] { "P321_Bkhist:62" }, shown);
             Run(() => gv.UpdateCurrentRow());
             Assert.Equal(62m, Rate("20250624", no, "B0001"));
+            LineStaysWithoutDeleteRight(f, "P321");
 
             Assert.Contains("* 해당 반품전표를 삭제하시겠습니까 ??", Click(f, "btn_Delete_Click", DialogResult.Yes));
             Assert.Equal(0, Db("SELECT * FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250624'").Rows.Count);
@@ -523,9 +550,9 @@ namespace DorviRen.Tests
                 type.GetProperty("BkNm").SetValue(item, key);
                 datas.Add(item);
             }
+            type.GetProperty("Qty").SetValue(datas[1], 3);   // pasted with its quantity
             Click(f, "btn_Match_Click");
-            Assert.Equal("B0001:58,B0003:60", string.Join(",", datas.Cast<object>().Select(x => type.GetProperty("BkCd").GetValue(x) + ":" + type.GetProperty("Rate").GetValue(x))));
-            type.GetProperty("Qty").SetValue(datas[1], 3);
+            Assert.Equal("B0001:58:1,B0003:60:3", string.Join(",", datas.Cast<object>().Select(x => type.GetProperty("BkCd").GetValue(x) + ":" + type.GetProperty("Rate").GetValue(x) + ":" + type.GetProperty("Qty").GetValue(x))));
             decimal b1 = Stock("B0001", "20"), b3 = Stock("B0003", "20");
             Assert.Contains("2건 반품등록 하시겠습니까?", Click(f, "btn_SaveMulti_Click", DialogResult.Yes));
             var lines = Db("SELECT BK_CD, B_QTY, OUT_RATE, JG_GB FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250625' ORDER BY BK_CD").Rows.Cast<DataRow>()
@@ -638,12 +665,17 @@ namespace DorviRen.Tests
             Assert.Equal("파손 반품", Db("SELECT PM_REMK FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20250615' AND SUBL_NO = 901 AND JP_ACCT = '1200'").Rows[0][0]);
 
             decimal before = Stock("B0002", "00");
-            Run(() => TestEnv.Click(f, "btn_Copy_Click"), DialogResult.Yes, h =>
+            Manager.DB.ExecuteQry("UPDATE MYINFO SET SUBLSEQ_DIV = 'Y'", out _);   // numbered per day: the first slip of the new date is 1
+            try
             {
-                Date(h, "txt_NewSublDate", "20250628");
-                TestEnv.Click(h, "btn_Copy_Click");
-            });
-            Assert.Equal("B0002|6|00", string.Join("|", Db("SELECT BK_CD, B_QTY, JG_GB FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250628'").Rows[0].ItemArray));
+                Run(() => TestEnv.Click(f, "btn_Copy_Click"), DialogResult.Yes, h =>
+                {
+                    Date(h, "txt_NewSublDate", "20250628");
+                    TestEnv.Click(h, "btn_Copy_Click");
+                });
+            }
+            finally { Manager.DB.ExecuteQry("UPDATE MYINFO SET SUBLSEQ_DIV = 'N'", out _); }
+            Assert.Equal("B0002|6|00|1", string.Join("|", Db("SELECT BK_CD, B_QTY, JG_GB, SUBL_NO FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250628'").Rows[0].ItemArray));
             Assert.Equal(before + 6, Stock("B0002", "00"));
 
             Manager.DB.ExecuteQry("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20250615' AND SUBL_NO = 901 AND JP_ACCT = '1200'", out _);
@@ -667,11 +699,18 @@ namespace DorviRen.Tests
             EnterLine(f, "gv_1", "B0002", 2);
             Assert.Equal("2|20|65", string.Join("|", Db("SELECT B_QTY, JG_GB, OUT_RATE FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250629'").Rows[0].ItemArray));
             Assert.Equal(before + 2, Stock("B0002", "20"));
+            LineStaysWithoutDeleteRight(f, "P32A");
             Assert.Contains("* 해당 반품전표를 삭제하시겠습니까 ??", Click(f, "btn_Delete_Click", DialogResult.Yes));
             Assert.Equal(before, Stock("B0002", "20"));
 
             Run(() => TestEnv.Click(f, "btn_LoadBanp_Click"), DialogResult.OK, h => PickJuneSlip(h));
             Assert.Equal(new[] { "B0003|2" }, Grid(f, "gc_1").Rows.Cast<DataRow>().Select(r => r["BK_CD"] + "|" + r["B_QTY"]));
+
+            // a book that may not be returned (BAN_YN) is refused, not added to the slip
+            Manager.DB.ExecuteQry("UPDATE BOOKCD SET BAN_YN = 'Y' WHERE TAX_NO = '1001' AND BK_CD = 'B0001'", out _);
+            try { Assert.Contains("봄날의 산책 - 반입불가 도서가 존재합니다.", EnterLine(f, "gv_1", "B0001", 1)); }
+            finally { Manager.DB.ExecuteQry("UPDATE BOOKCD SET BAN_YN = 'N' WHERE TAX_NO = '1001' AND BK_CD = 'B0001'", out _); }
+            Assert.Equal(1, Db("SELECT * FROM BANPDT WHERE TAX_NO = '1001' AND SUBL_DATE = '20250616' AND SUBL_NO = 901").Rows.Count);
             Run(() => f.Close(), DialogResult.Yes);
         }
 
