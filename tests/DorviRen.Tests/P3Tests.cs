@@ -379,9 +379,11 @@ namespace DorviRen.Tests
                 Assert.Equal(e.Value[2], string.Join("|", Col(f, e.Value[0], e.Value[1])));
                 f.Close();
             }
-            var p = Open("P327");   // a chosen book narrows the list
+            var p = Open("P327");
             June(p);
-            TestEnv.Field<TextEdit>(p, "txt_BkCd").Text = "B0002";
+            Click(p, "btn_Search_Click");   // the footer's net total of good stock: 1 in, 2 out
+            Assert.Equal("-1", TestEnv.Field<DevExpress.XtraGrid.Views.Grid.GridView>(p, "gv_1").Columns["QTY"].Summary[0].SummaryText);
+            TestEnv.Field<TextEdit>(p, "txt_BkCd").Text = "B0002";   // a chosen book narrows the list
             Click(p, "btn_Search_Click");
             Assert.Equal("B0002", string.Join("|", Col(p, "gc_1", "BK_CD")));
             p.Close();
