@@ -747,6 +747,7 @@ namespace DorviRen.Forms.P3
             if (triggerYN == "")
             {
                 MessageBox.Show("TRIGGER ERROR !!\r\nT_BKSUBL");
+                e.Cancel = true;
                 return;
             }
             //폼 권한체크
@@ -754,6 +755,7 @@ namespace DorviRen.Forms.P3
             if (delYN == "N")
             {
                 MessageBox.Show("삭제권한이 없습니다.");
+                e.Cancel = true;
                 return;
             }
 
