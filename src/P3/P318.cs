@@ -727,12 +727,13 @@ namespace DorviRen.Forms.P3
             if (trgChk == "")
             {
                 MessageBox.Show("TRIGGER ERROR !!\r\nT_BKSUBL");
+                e.Cancel = true;
                 return;
             }
 
             // 삭제권한 체크
             string del_chk = Manager.Func.F_DELCHK(this.Name);
-            if (del_chk == "N") { MessageBox.Show("삭제권한이 없습니다."); return; }
+            if (del_chk == "N") { MessageBox.Show("삭제권한이 없습니다."); e.Cancel = true; return; }
 
             ///삭제
             if (deleteAskYn)
