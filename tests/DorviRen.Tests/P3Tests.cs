@@ -110,6 +110,7 @@ namespace DorviRen.Tests
             var row = Db("SELECT B_QTY, JG_GB, LOC_CD, SUBL_GB, JCUST_NM FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250620' AND SUBL_NO = " + no).Rows.Cast<DataRow>().Single();
             Assert.Equal("7|00|Z000000|11|파주제본소", string.Join("|", row.ItemArray));
             Assert.Equal(before + 7, Stock("B0003", "00"));
+            LineStaysWithoutDeleteRight(f, "P311");
 
             Assert.Contains("* 해당 입고전표를 삭제하시겠습니까 ??", Click(f, "btn_Delete_Click", DialogResult.Yes));
             Assert.Equal(0, Db("SELECT * FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250620' AND SUBL_NO = " + no).Rows.Count);
@@ -627,6 +628,7 @@ namespace DorviRen.Tests
             EnterLine(f, "gv_1", "B0002", 12);
             Assert.Equal("12|10|P000000", string.Join("|", Db("SELECT B_QTY, JG_GB, LOC_CD FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250627'").Rows[0].ItemArray));
             Assert.Equal(before + 12, Stock("B0002", "10"));
+            LineStaysWithoutDeleteRight(f, "P318");
             Manager.DB.ExecuteQry("DELETE FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250627'", out _);
             Assert.Equal(before, Stock("B0002", "10"));
 
