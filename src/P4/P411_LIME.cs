@@ -296,7 +296,7 @@ namespace DorviRen.Forms.P4
                     gv_1.FocusedRowHandle = focus_Row;
                     gv_1.SelectRow(focus_Row);
                 }
-                catch (Exception) { }
+                catch (Exception ex) { MessageBox.Show("* 조회중 오류 !!- " + ex.Message); }
                 finally
                 {
                     w1.CloseWaitForm();
