@@ -591,10 +591,10 @@ namespace DorviRen.Forms.P4
                 switch (s)
                 {
                     case "UP_RATE":
-                        // Values that do not parse as int add 0 to the total.
-                        int.TryParse(e.GetValue("JP_AMT4").ToString(), out int GIVE_AMT);
+                        // Values that do not parse as a number add 0 to the total.
+                        double.TryParse(e.GetValue("JP_AMT4").ToString(), out double GIVE_AMT);
                         tot_jpAmt4 += GIVE_AMT;
-                        int.TryParse(e.GetValue("AVG_AMT").ToString(), out int GIVE_QTY);
+                        double.TryParse(e.GetValue("AVG_AMT").ToString(), out double GIVE_QTY);
                         tot_avgAmt += GIVE_QTY;
                         break;
                 }
