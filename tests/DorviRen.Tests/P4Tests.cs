@@ -200,6 +200,27 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P413TakesBackACancelledHeadOfficeDisposalAsAReceipt()
+        {
+            Manager.DB.ExecuteQry("INSERT INTO JGSUBL (TAX_NO, SUBL_DATE, SUBL_NO, SUBL_SEQ, SUBL_GB, BK_CD, JG_GB, LOC_CD, B_QTY, OUT_DANGA) VALUES ('1001', '20250910', 491, 1, '71', 'B4001', '00', 'P040101', -5, 10000)", out _);
+            try
+            {
+                var f = Open("P413");
+                Date(f, "txt_SublDate1", "20250901");
+                Date(f, "txt_SublDate2", "20250930");
+                TestEnv.Field<LookUpEdit>(f, "lue_JgGb").EditValue = "00";
+                TestEnv.Field<TextEdit>(f, "txt_BkNm").Text = "사계절";
+                Key(f, "txt_BkNm", Keys.Enter);
+                var rows = TestEnv.Field<GridView>(f, "gv_1");
+                int disposal = Enumerable.Range(0, rows.RowCount).Single(i => rows.GetRowCellValue(i, "SUBL_NM").ToString() == "폐기");
+                Assert.Equal("5-0", rows.GetRowCellValue(disposal, "UP_QTY") + "-" + rows.GetRowCellValue(disposal, "DOWN_QTY"));
+                Assert.Equal(N(Db("SELECT F_JGCHKPUB('20250930', '00', 'B4001', '1001') Q FROM DUAL").Rows[0], "Q"), Convert.ToDecimal(rows.GetRowCellValue(rows.RowCount - 1, "JG_QTY")));
+                f.Close();
+            }
+            finally { Manager.DB.ExecuteQry("DELETE FROM JGSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250910' AND SUBL_NO = 491", out _); }
+        }
+
+        [Fact]
         public void P415UnshippedBooksSearchOnEnterInTheLastDate()
         {
             var f = Open("P415");
