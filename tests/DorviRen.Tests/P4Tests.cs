@@ -480,6 +480,25 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P432FooterRateCountsAStoreOverTwoBillion()
+        {
+            Manager.DB.ExecuteQry("INSERT INTO JPDATE (TAX_NO, JP_DATE, SUBL_NO, METAX_NO, JP_ACCT, JP_AMT, JP_QTY) VALUES ('1001', '20250915', 491, '400002', '1300', 2400000000, 1000)", out _);
+            try
+            {
+                var f = Open("P432");
+                Date(f, "txt_SublDate1", "20250901");
+                Date(f, "txt_SublDate2", "20250930");
+                Click(f, "btn_Search_Click");
+                var rows = Grid(f, "gc_1").Rows.Cast<DataRow>();
+                decimal now = rows.Sum(r => N(r, "JP_AMT4")), before = rows.Sum(r => N(r, "AVG_AMT"));
+                Assert.True(now > int.MaxValue);
+                Assert.Equal(Math.Round((double)((now - before) / before * 100), 2), Convert.ToDouble(TestEnv.Field<GridView>(f, "gv_1").Columns["UP_RATE"].SummaryItem.SummaryValue));
+                f.Close();
+            }
+            finally { Manager.DB.ExecuteQry("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20250915' AND SUBL_NO = 491 AND METAX_NO = '400002'", out _); }
+        }
+
+        [Fact]
         public void P433YearOnYearWithFooterCollectionRates()
         {
             var f = Open("P433");
