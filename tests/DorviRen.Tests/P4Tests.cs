@@ -335,6 +335,18 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P418SecondTabSearchesOnEnterInTheLastDate()
+        {
+            var f = Open("P418");
+            TestEnv.Field<DevExpress.XtraLayout.TabbedControlGroup>(f, "tabbedControlGroup1").SelectedTabPageIndex = 1;
+            Date(f, "txt_SublDate1", "20250901");
+            Date(f, "txt_SublDate2", "20250930");
+            Key(f, "txt_SublDate2", Keys.Enter);
+            Assert.Equal(430m, N(Row(Grid(f, "gc_2"), "BK_CD", "B4001"), "J_JG_QTY"));
+            f.Close();
+        }
+
+        [Fact]
         public void P418LimeSearchesOneGrid()
         {
             var f = Open("P418_LIME");
