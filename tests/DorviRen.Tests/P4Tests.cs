@@ -461,6 +461,26 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P426MonthButtonsStepAndLeaveATypedMistakeAlone()
+        {
+            var f = Open("P426");
+            var year = TestEnv.Field<TextEdit>(f, "txt_year");
+            var month = TestEnv.Field<TextEdit>(f, "txt_month");
+            year.Text = "2025";
+            month.Text = "13";
+            Click(f, "btn_prevMonth_Click");
+            Click(f, "btn_nextMonth_Click");
+            Assert.Equal("2025-13", year.Text + "-" + month.Text);
+            year.Text = "12345";
+            month.Text = "09";
+            Key(f, "txt_month", Keys.Enter);
+            year.Text = "2025";
+            Click(f, "btn_nextMonth_Click");
+            Assert.Equal("2025-10", year.Text + "-" + month.Text);
+            f.Close();
+        }
+
+        [Fact]
         public void P427BestSellersByStoreAndByBook()
         {
             var f = Open("P427");
