@@ -232,7 +232,7 @@ namespace DorviRen.Forms.P6
 
                 sb.Clear();
                 sb.AppendLine("DELETE JPDATE ");
-                sb.AppendLine(" WHERE JP_DATE = '" + txt_JpDate.DateTime.ToString("yyyyMMdd") + "' ");
+                sb.AppendLine(" WHERE JP_DATE = '" + SqlText(gv_1.GetFocusedRowCellValue("JP_DATE")?.ToString()) + "' ");
                 sb.AppendLine("   AND TAX_NO = '" + sTaxNo + "' ");
                 // Date, TAX_NO, METAX_NO, JP_ACCT and SUBL_NO together pick the single row being
                 // deleted.
@@ -667,9 +667,9 @@ namespace DorviRen.Forms.P6
                     DataTable dt = new DataTable();
                     StringBuilder sb = new StringBuilder();
                     string sJpTaxNo = "";
-                    // '-', '/' and '.' are removed so "yyyy-MM-dd", "yyyy/MM/dd" and "yyyy.MM.dd"
-                    // all become yyyyMMdd before the exact parse.
-                    ejp_date = sheetDR.Rows[i]["수금일자"].ToString().Replace("-", "").Replace("/", "").Replace(".", "");
+                    // A date cell is taken as its date. From text, '-', '/' and '.' are removed so "yyyy-MM-dd",
+                    // "yyyy/MM/dd" and "yyyy.MM.dd" all become yyyyMMdd before the exact parse.
+                    ejp_date = sheetDR.Rows[i]["수금일자"] is DateTime ? ((DateTime)sheetDR.Rows[i]["수금일자"]).ToString("yyyyMMdd") : sheetDR.Rows[i]["수금일자"].ToString().Replace("-", "").Replace("/", "").Replace(".", "");
                     string[] checkDateFormats = { "yyyyMMdd" };
                     DateTime dateResult;
                     if (!DateTime.TryParseExact(ejp_date, checkDateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out dateResult))
@@ -734,9 +734,13 @@ namespace DorviRen.Forms.P6
                     // Same fallback as single entry: with no representative store the sheet store
                     // code is used for METAX_NO.
                     if (metaxNo == "") metaxNo = emetax_no;
-                    // Thousands separators are removed first, so "1,500" becomes 1500. If the text
-                    // does not parse, ejp_amt is 0 and the row is still inserted.
-                    int.TryParse(sheetDR.Rows[i]["수금액"].ToString().Replace(",", ""), out ejp_amt);
+                    // Thousands separators are removed first, so "1,500" becomes 1500. An amount
+                    // that does not parse ends the import at this row.
+                    if (!int.TryParse(sheetDR.Rows[i]["수금액"].ToString().Replace(",", ""), out ejp_amt))
+                    {
+                        MessageBox.Show("수금액: " + sheetDR.Rows[i]["수금액"].ToString() + " 오류 ");
+                        return;
+                    }
                     ejp_desc = sheetDR.Rows[i]["적요"].ToString();
                     ebigo = sheetDR.Rows[i]["비고"].ToString();
 
