@@ -817,7 +817,7 @@ namespace DorviRen.Forms.P6
                     progressBarControl1.Properties.Step = 1;
 
                     #region 월별 마감 돌리기
-                    while (rq_sdate <= rq_todate)
+                    while (rq_sdate.Year * 12 + rq_sdate.Month <= rq_todate.Year * 12 + rq_todate.Month)
                     {
                         sb.Clear();
                         // The opening stock of the target month (IW_QTY and PIW_QTY) is reset from
