@@ -89,16 +89,23 @@ namespace DorviRen.Tests
         /// <summary>Text of the one report printed since <paramref name="before"/> was taken.</summary>
         static string NewPrint(string[] before) => File.ReadAllText(Prints().Except(before).Single());
 
-        /// <summary>An .xlsx with one sheet "Sheet1" holding the rows as text cells.</summary>
-        static string Workbook(params string[][] rows)
+        /// <summary>An .xlsx with one sheet "Sheet1" holding the rows as text cells (a DateTime as a date cell).</summary>
+        static string Workbook(params object[][] rows)
         {
             var path = Path.Combine(Path.GetTempPath(), "p6_" + Guid.NewGuid().ToString("N") + ".xlsx");
             var wb = new XSSFWorkbook();
             var sh = wb.CreateSheet("Sheet1");
+            var date = wb.CreateCellStyle();
+            date.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
             for (int i = 0; i < rows.Length; i++)
             {
                 var r = sh.CreateRow(i);
-                for (int j = 0; j < rows[i].Length; j++) r.CreateCell(j).SetCellValue(rows[i][j]);
+                for (int j = 0; j < rows[i].Length; j++)
+                {
+                    var c = r.CreateCell(j);
+                    if (rows[i][j] is DateTime) { c.SetCellValue((DateTime)rows[i][j]); c.CellStyle = date; }
+                    else c.SetCellValue((string)rows[i][j]);
+                }
             }
             using (var fs = File.Create(path)) wb.Write(fs);
             return path;
@@ -188,11 +195,22 @@ namespace DorviRen.Tests
                 Assert.Equal("계정코드: 9999 오류 ", texts.Last());
                 var row = Db("SELECT METAX_NO, JP_ACCT, JP_AMT, JP_DESC FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261021'").Rows.Cast<DataRow>().Single();
                 Assert.Equal("100601|2101|70000|일괄수금", string.Join("|", row.ItemArray));
+
+                // a sheet whose dates are real date cells imports, and an amount that is no number stops it
+                File.Delete(path);
+                path = Workbook(
+                    new object[] { "수금일자", "계정코드", "서점코드", "수금액", "적요", "비고" },
+                    new object[] { new DateTime(2026, 10, 22), "2101", "100601", "50,000", "날짜 셀", "" },
+                    new object[] { new DateTime(2026, 10, 22), "2101", "100601", "오만원", "금액 오류", "" });
+                Click(f, "btn_filePath_Click", file: path);
+                Assert.Equal("수금액: 오만원 오류 ", Click(f, "btn_Trans_Click").Last());
+                Assert.Equal("50000|날짜 셀", string.Join(";", Db("SELECT JP_AMT, JP_DESC FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261022'")
+                    .Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray))));
                 f.Close();
             }
             finally
             {
-                Exec("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261021'");
+                Exec("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE IN ('20261021', '20261022')");
                 File.Delete(path);
             }
         }
@@ -286,10 +304,19 @@ namespace DorviRen.Tests
                 var texts = Run(() => gv.FocusedRowHandle = row + 1);
                 Assert.StartsWith("비고의 내용이 너무 깁니다.", texts.Single());
                 Assert.Equal(row, gv.FocusedRowHandle);
+                Assert.Equal("입금 확인", Db("SELECT PM_REMK FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261010'").Rows[0][0].ToString());
+
+                // the branch's collection, shown under its representative store
+                Focus(f, "gv_1", "SUBL_DATE", "20261012");
+                row = gv.FocusedRowHandle;
+                gv.SetFocusedRowCellValue("PM_REMK", "지점 입금");
+                Run(() => TestEnv.Call(f, "gv_1_KeyDown", gv, new KeyEventArgs(Keys.Enter)));
+                Run(() => gv.FocusedRowHandle = row + 1);
+                Assert.Equal("지점 입금", Db("SELECT PM_REMK FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261012'").Rows[0][0].ToString());
             }
             finally
             {
-                Exec("UPDATE JPDATE SET PM_REMK = NULL WHERE TAX_NO = '1001' AND JP_DATE = '20261010'");
+                Exec("UPDATE JPDATE SET PM_REMK = NULL WHERE TAX_NO = '1001' AND JP_DATE IN ('20261010', '20261012')");
                 f.Close();
             }
         }
@@ -375,6 +402,12 @@ namespace DorviRen.Tests
                 Assert.Equal("200000|300000|0|150000|0|350000", Custmm("202610", "100601"));
                 Exec("DELETE FROM JPDATE WHERE TAX_NO = '1001' AND JP_DATE = '20261025'");
                 Assert.Equal("200000|300000|0|100000|0|400000", Custmm("202610", "100601"));
+
+                // a start month that keeps a later day than the end month's still closes that month
+                Exec("UPDATE CUSTMM SET IWMISU_AMT = 150000, MISU_AMT = 450000 WHERE TAX_NO = '1001' AND SUBL_YYMM = '202610' AND METAX_NO = '100601'");
+                Date(f, "txt_Yymm1", "20260916");
+                Click(f, "btn_Magam_Click");
+                Assert.Equal("200000|300000|0|100000|0|400000", Custmm("202610", "100601"));
             }
             finally
             {
@@ -404,6 +437,12 @@ namespace DorviRen.Tests
                 Assert.Equal(new[] { "* 재고 마감처리 하시겠습니까 ?", "마감 처리 완료 !!" }, Click(f, "btn_Magam_Click"));
                 Assert.Equal("920|900", Bookmm("202610", "B0001"));
                 Assert.Equal("650|650", Bookmm("202610", "B0002"));
+
+                // a start month that keeps a later day than the end month's still closes that month
+                Exec(ResetBookmm);
+                Date(f, "txt_Yymm1", "20260916");
+                Click(f, "btn_Magam_Click");
+                Assert.Equal("920|900", Bookmm("202610", "B0001"));
             }
             finally
             {
@@ -439,6 +478,16 @@ namespace DorviRen.Tests
                 Exec(ResetBookmm);
                 Assert.Equal(new[] { "* 재고 마감처리 하시겠습니까 ?", "마감 처리 완료 !!" }, Click(f, "btn_Magam_Click"));
                 Assert.Equal("920|900", Bookmm("202610", "B0001"));
+
+                // a start month that keeps a later day than the end month's still closes that month, stock and money alike
+                Exec(ResetBookmm);
+                Date(f, "txt_Yymm1", "20260916");
+                Click(f, "btn_Magam_Click");
+                Assert.Equal("920|900", Bookmm("202610", "B0001"));
+                TestEnv.Field<DevExpress.XtraEditors.RadioGroup>(f, "rb_MagamGb2").SelectedIndex = 0;
+                Exec("UPDATE CUSTMM SET IWMISU_AMT = 150000, MISU_AMT = 450000 WHERE TAX_NO = '1001' AND SUBL_YYMM = '202610' AND METAX_NO = '100601'");
+                Click(f, "btn_Magam_Click");
+                Assert.Equal("200000|300000|0|100000|0|400000", Custmm("202610", "100601"));
             }
             finally
             {
@@ -505,6 +554,8 @@ namespace DorviRen.Tests
                 Run(() => typeof(Control).GetMethod("OnEnter", All).Invoke(TestEnv.Field<GridControl>(f, "gc_1"), new object[] { EventArgs.Empty }));
                 Assert.Contains("삭제하시겠습니까", Click(f, "btn_Delete_Click", DialogResult.Yes).Single());
                 Assert.Empty(Db("SELECT 1 FROM JINOUT WHERE TAX_NO = '1001' AND JP_DATE = '20261015'").Rows);
+                Click(f, "btn_Clear_Click");
+                Assert.True(TestEnv.Field<DateEdit>(f, "txt_JpDate").Enabled);
             }
             finally
             {
@@ -527,10 +578,21 @@ namespace DorviRen.Tests
                 Assert.Equal("브랜드코드: 9999 오류 ", Click(f, "btn_Trans_Click").Last());
                 var row = Db("SELECT PUB_CD, IO_ACCT, JP_AMT, JP_DESC, JIBUL_DIV FROM JINOUT WHERE TAX_NO = '1001' AND JP_DATE = '20261016'").Rows.Cast<DataRow>().Single();
                 Assert.Equal("1001|8001|12000|복사용지|01", string.Join("|", row.ItemArray));
+
+                // a sheet whose dates are real date cells imports, and an amount that is no number stops it
+                File.Delete(path);
+                path = Workbook(
+                    new object[] { "일자", "브랜드코드", "계정코드", "금액", "적요", "비고" },
+                    new object[] { new DateTime(2026, 10, 17), "1001", "8001", "3,000", "날짜 셀", "" },
+                    new object[] { new DateTime(2026, 10, 17), "1001", "8001", "삼천원", "금액 오류", "" });
+                Click(f, "btn_filePath_Click", file: path);
+                Assert.Equal("금액: 삼천원 오류 ", Click(f, "btn_Trans_Click").Last());
+                Assert.Equal("3000|날짜 셀", string.Join(";", Db("SELECT JP_AMT, JP_DESC FROM JINOUT WHERE TAX_NO = '1001' AND JP_DATE = '20261017'")
+                    .Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray))));
             }
             finally
             {
-                Exec("DELETE FROM JINOUT WHERE TAX_NO = '1001' AND JP_DATE = '20261016'");
+                Exec("DELETE FROM JINOUT WHERE TAX_NO = '1001' AND JP_DATE IN ('20261016', '20261017')");
                 File.Delete(path);
                 f.Close();
             }
@@ -656,6 +718,7 @@ namespace DorviRen.Tests
             {
                 var f = Open("P612");
                 TestEnv.Field<RadioGroup>(f, "rdo_ExecGb").SelectedIndex = mode;
+                TestEnv.Field<CheckEdit>(f, "chk_Misu0Ex").Checked = true;
                 Date(f, "txt_SublDate1", "20261001");
                 Date(f, "txt_SublDate2", "20261031");
                 TestEnv.Field<TextEdit>(f, "txt_MetaxNo").Text = "100601";
