@@ -138,7 +138,7 @@ namespace DorviRen.Forms.P8
             string endDate = txt_endDate.DateTime.ToString("yyyyMMdd");
             string meTaxNo = txt_MetaxNo.Text.Replace("'", "''");
             string meCustNm = txt_MecustNm.Text.Replace("'", "''");
-            string besongGb = lue_besongGb.EditValue.ToString();
+            string besongGb = lue_besongGb.EditValue == null ? "" : lue_besongGb.EditValue.ToString();
             SplashScreenManager splashScreenManager = new SplashScreenManager(this, typeof(Comm.LoadingForm), true, true);
 
             this.BeginInvoke(new Action(() =>
