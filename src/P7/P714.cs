@@ -241,16 +241,18 @@ namespace DorviRen.Forms.P7
                         gc_2.DataSource = dt;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
                     splashManager.CloseWaitForm();
                 }
 
-                // This runs after finally, so the status label is updated even when the query
-                // failed or returned early.
+                // This runs after finally; a failed query or an early return skips it.
                 if (xtraTabControl1.SelectedTabPageIndex == 0)
                 {
                     if (gv_1.RowCount == 0)
