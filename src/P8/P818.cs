@@ -185,8 +185,9 @@ namespace DorviRen.Forms.P8
                         gc_1.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
