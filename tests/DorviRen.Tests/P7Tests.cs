@@ -110,6 +110,33 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P711_SaveKeepsAnEditOfTheRemarkAlone()
+        {
+            using (var frm = Open("P711"))
+            {
+                F<TextEdit>(frm, "txt_MecustNm").Text = "P7비고저자";
+                F<TextEdit>(frm, "txt_Owner").Text = "P7비고저자";
+                F<TextEdit>(frm, "txt_TelNo").Text = "010-7777-2222";
+                TestEnv.Answering(DialogResult.OK, () => TestEnv.Click(frm, "btn_Save_Click"));
+                string code = Scalar("SELECT MAX(METAX_NO) FROM CUSTME WHERE MECUST_NM = 'P7비고저자'");
+                try
+                {
+                    F<TextEdit>(frm, "txt_SMecustNm").Text = code;
+                    TestEnv.Click(frm, "btn_Search_Click");
+                    Pick(frm, "gv_1", "gc_1");
+                    F<TextEdit>(frm, "txt_PmRemk").Text = "원고료 선지급";
+                    TestEnv.Answering(DialogResult.Yes, () => TestEnv.Click(frm, "btn_Save_Click"));
+                    Assert.Equal("원고료 선지급", Scalar("SELECT PM_REMK FROM CUSTME WHERE METAX_NO = '" + code + "'"));
+                }
+                finally
+                {
+                    foreach (var t in new[] { "CUSTCL", "CUSTME", "CUSTCL_LOG", "CUSTME_LOG" })
+                        Manager.DB.ExecuteQry("DELETE FROM " + t + " WHERE METAX_NO = '" + code + "'", out _);
+                }
+            }
+        }
+
+        [Fact]
         public void P711_RefusesAnAuthorWithoutNameAndTheDeleteOfAnAuthorUnderContract()
         {
             using (var frm = Open("P711"))
@@ -174,6 +201,22 @@ namespace DorviRen.Tests
                 TestEnv.Answering(DialogResult.OK, () => TestEnv.Click(frm, "btn_Delete_Click"));
                 Assert.Equal("00", Scalar("SELECT COUNT(*) FROM CONTRACT WHERE CON_NO = '2007710001'")
                                   + Scalar("SELECT COUNT(*) FROM WRTCON WHERE CON_NO = '2007710001'"));
+            }
+        }
+
+        [Fact]
+        public void P712_ARateOnARepeatedAuthorRemovesOnlyThatRow()
+        {
+            using (var frm = Open("P712"))
+            {
+                var w = Grid(frm, "gc_1"); w.Rows.Clear();
+                foreach (var cd in new[] { "10010901", "10010901", "10010902", "10010901" }) w.Rows.Add(null, cd, "", 50f, "Y");
+                var gv = F<GridView>(frm, "gv_1");
+                gv.FocusedRowHandle = 0;
+                gv.FocusedColumn = gv.Columns["ROYALTY_RATE"];
+                TestEnv.Call(frm, "gv_1_ValidatingEditor", gv, new DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs(50f));
+                Assert.Equal(new[] { "10010901", "10010902", "10010901" },
+                    Enumerable.Range(0, gv.DataRowCount).Select(i => gv.GetRowCellValue(i, "W_CD").ToString()));
             }
         }
 
