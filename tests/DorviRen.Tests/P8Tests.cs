@@ -231,6 +231,31 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P814_SearchesByTheCustomerNameAloneWithTheTypeLookupCleared()
+        {
+            using (var f = Open("P814"))
+            {
+                Dates(f, "20241101", "20241130");
+                TestEnv.Field<TextEdit>(f, "txt_MecustNm").Text = "교보";
+                TestEnv.Field<LookUpEdit>(f, "lue_besongGb").EditValue = null;
+                var dt = Search(f, "gc_P814");
+                Assert.Equal(new[] { "901" }, dt.Rows.Cast<DataRow>().Select(r => r["SUBL_NO"].ToString()));
+            }
+        }
+
+        [Fact]
+        public void P815_AClearedAccountLookupListsEveryExtraCharge()
+        {
+            using (var f = Open("P815"))
+            {
+                Dates(f, "20241101", "20241130");
+                TestEnv.Field<LookUpEdit>(f, "lue_jpAcct").EditValue = null;
+                var dt = Search(f, "gc_P815");
+                Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["JP_DESC"].ToString() == "긴급배송");
+            }
+        }
+
+        [Fact]
         public void P815_ExtraChargesAndTheirPrint()
         {
             using (var f = Open("P815"))
