@@ -308,6 +308,25 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P817_TwoEntriesOfADayEachShowTheirOwnRunningBalance()
+        {
+            Exec("INSERT INTO FUNDDD (TAX_NO, JP_DATE, SUBL_NO, JP_ACCT, JP_DESC, JP_AMT) VALUES ('1001', '20241205', 1, '3100', '12월 물류비', 1000), ('1001', '20241205', 2, '3100', '12월 물류비', 1000)");
+            try
+            {
+                using (var f = Open("P817"))
+                {
+                    Dates(f, "20241201", "20241231");
+                    var dt = Search(f, "gc_P817");
+                    Assert.Equal(new[] { 1000m, 2000m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["JAN_AMT"])).OrderBy(a => a));
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM FUNDDD WHERE TAX_NO = '1001' AND JP_DATE = '20241205'");
+            }
+        }
+
+        [Fact]
         public void P818_DailySummaryNormalAndConverted()
         {
             using (var f = Open("P818"))
