@@ -351,6 +351,35 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P714_ANegativeShareBearsNoTax()
+        {
+            // April: no sales, only 100 author copies deducted, so the authors' shares are negative
+            Manager.DB.ExecuteQry("INSERT INTO JPINSE (JP_DATE, TAX_NO, W_CD, BK_CD, JP_ACCT, SUBL_NO, OUT_DANGA, JP_QTY, JP_DESC, INS_EMP, INS_DATE)"
+                + " VALUES ('20240415', '1001', '10010901', 'B7001', '4100', 1, 12000, 100, '저자 구입', 'P1001', '20240415000000')", out _);
+            try
+            {
+                using (var frm = Open("P714"))
+                {
+                    frm.Show();
+                    F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 1;
+                    F<DateEdit>(frm, "txt_SublDate1").DateTime = new DateTime(2024, 4, 1);
+                    F<DateEdit>(frm, "txt_SublDate2").DateTime = new DateTime(2024, 4, 1);
+                    F<TextEdit>(frm, "txt_BkNm").Text = "B7001";
+                    TestEnv.Call(frm, "txt_BkNm_KeyDown", frm, new KeyEventArgs(Keys.Enter));
+                    Assert.Empty(TestEnv.Answering(DialogResult.OK, () => { TestEnv.Click(frm, "btn_Search_Click"); Pump(frm); }));
+                    var row = Grid(frm, "gc_2").Rows.Cast<DataRow>().First(r => r["W_CD"].ToString() == "10010901");
+                    Assert.True(Convert.ToDecimal(row["WR_AMT"]) < 0);
+                    Assert.Equal("0 0", row["INCOME_AMT"] + " " + row["JUMIN_AMT"]);
+                    Assert.Equal(row["WR_AMT"].ToString(), row["SIL_AMT"].ToString());
+                }
+            }
+            finally
+            {
+                Manager.DB.ExecuteQry("DELETE FROM JPINSE WHERE TAX_NO = '1001' AND JP_DATE = '20240415'", out _);
+            }
+        }
+
+        [Fact]
         public void P714_RefusesAnEmptyPeriod()
         {
             using (var frm = Open("P714"))
