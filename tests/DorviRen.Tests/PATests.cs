@@ -232,6 +232,37 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Theory]
+        [InlineData("PA12", "BKSUBL", "B0002")]
+        [InlineData("PA20", "BKRETN", "B0001")]
+        public void PA12_PA20_ALineKeepsItsRowWhenTheUserMayNotDelete(string pgm, string table, string book)
+        {
+            Exec("DELETE FROM " + table + " WHERE TAX_NO = '1001' AND SUBL_DATE = '20250817'");
+            Exec("DELETE FROM PUBCTL WHERE TAX_NO = '1001' AND SALES_NO = '1001' AND PGM_ID = '" + pgm + "'");
+            try
+            {
+                var f = Open(pgm);
+                if (pgm == "PA12") Master(f, "20250817", "2", "대한제책"); else RetnMaster(f, "20250817", "1", "한빛인쇄");
+                EnterLine(f, book, 2);
+                Exec("INSERT INTO PUBCTL (TAX_NO, SALES_NO, PGM_ID, DELETE_YN) VALUES ('1001', '1001', '" + pgm + "', 'N')");
+                var gv = TestEnv.Field<GridView>(f, "gv_1");
+                var msgs = Run(() =>
+                {
+                    gv.FocusedRowHandle = 0;
+                    TestEnv.Call(f, "ItemButtonEdit_BtnDel_ButtonClick", gv, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(null));
+                });
+                Assert.Contains("삭제권한이 없습니다.", msgs);
+                Assert.Single(Db("SELECT 1 FROM " + table + " WHERE TAX_NO = '1001' AND SUBL_DATE = '20250817'").Rows);
+                Assert.Equal(1, gv.DataRowCount);
+                f.Close();
+            }
+            finally
+            {
+                Exec("DELETE FROM PUBCTL WHERE TAX_NO = '1001' AND SALES_NO = '1001' AND PGM_ID = '" + pgm + "'");
+                Exec("DELETE FROM " + table + " WHERE TAX_NO = '1001' AND SUBL_DATE = '20250817'");
+            }
+        }
+
         [Fact]
         public void PA12_LoadsASlipFromTheSearchPopupAndChangesItsSupplierInTheMasterPopup()
         {
@@ -313,6 +344,7 @@ namespace DorviRen.Tests
             var head = new[] { "순번", "도서코드", "도서명", "부수", "정가", "매입율", "금액" };
             var good = Book(head, new[] { "1", "B0002", "여름 바다", "10", "18000", "55", "99000" });
             var bad = Book(head, new[] { "1", "B0001", "봄날의 산책", "3", "15000", "50", "22500" });
+            var dec = Book(head, new[] { "1", "B0002", "여름 바다", "4", "18,000", "55.0", "39600.0" });
             try
             {
                 var f = Open("PA12");
@@ -327,12 +359,18 @@ namespace DorviRen.Tests
                 Click(f, "btn_filePath_Click", bad);
                 Assert.Contains("미등록도서 - B0001", Click(f, "btn_Trans_Click"));
                 Assert.Single(Db("SELECT 1 FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250815'").Rows.Cast<DataRow>());
+
+                // numbers written with a thousands separator or a decimal point are read as numbers
+                Click(f, "btn_filePath_Click", dec);
+                Click(f, "btn_Trans_Click");
+                Assert.Equal("4|18000|55|39600", Amounts(Db("SELECT B_QTY, OUT_DANGA, IN_RATE, B_AMT FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250815' AND B_QTY = 4").Rows.Cast<DataRow>().Single(),
+                    "B_QTY", "OUT_DANGA", "IN_RATE", "B_AMT"));
                 f.Close();
             }
             finally
             {
                 Exec("DELETE FROM BKSUBL WHERE TAX_NO = '1001' AND SUBL_DATE = '20250815'");
-                File.Delete(good); File.Delete(bad);
+                File.Delete(good); File.Delete(bad); File.Delete(dec);
             }
         }
 
@@ -565,6 +603,23 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void PA15_KeepsTheBalancesOfASupplierWithoutEntriesAndTheShipmentsWhenZeroIsExcluded()
+        {
+            var f = Open("PA15");
+            Date(f, "txt_SublDate1", "20250801");
+            Date(f, "txt_SublDate2", "20250831");
+            Text(f, "txt_MeipCd", "2");
+            Click(f, "btn_Search_Click");
+            Assert.Equal("1290000|0|1290000|5", Amounts(Row(Grid(f, "gc_1"), "MEIP_CD", "2"), "IWMIJI_AMT", "IPGO_AMT", "MIJI_AMT", "CHUL_QTY"));
+
+            Text(f, "txt_MeipCd", "");
+            TestEnv.Field<CheckEdit>(f, "chk_Gb").Checked = true;
+            Click(f, "btn_Search_Click");
+            Assert.Equal("1290000|5|58500", Amounts(Row(Grid(f, "gc_1"), "MEIP_CD", "2"), "MIJI_AMT", "CHUL_QTY", "CHUL_AMT"));
+            f.Close();
+        }
+
+        [Fact]
         public void PA16_LedgerRunsTheBalanceAndPrintsLandscapeAndPortrait()
         {
             var f = Open("PA16");
@@ -632,6 +687,36 @@ namespace DorviRen.Tests
                 Assert.Equal("2", Grid(f, "gc_5").Rows.Cast<DataRow>().Single()["MEIP_CD"].ToString());
                 Run(() => TestEnv.Call(f, "SearchData6"));
                 Assert.Equal("202508|999|1290000;202507|0|", string.Join(";", Grid(f, "gc_6").Rows.Cast<DataRow>().Select(r => r["SUBL_YYMM"] + "|" + Amounts(r, "IWMIJI_AMT", "IWAMT"))));
+                f.Close();
+            }
+            finally { Exec("DELETE FROM MEIPMM WHERE TAX_NO = '1001' AND MEIP_CD = '2'"); }
+        }
+
+        [Fact]
+        public void PA18_ClosesTheEndMonthWhenTheStartDayIsLaterAndTotalsTheMonthlyBalances()
+        {
+            Exec("DELETE FROM MEIPMM WHERE TAX_NO = '1001' AND MEIP_CD = '2'");
+            try
+            {
+                var f = Open("PA18");
+                Tab(f, 0);
+                Date(f, "txt_Yymm1", "20250630");
+                Date(f, "txt_Yymm2", "20250701");
+                TestEnv.Field<RadioGroup>(f, "rb_MagamGb").SelectedIndex = 1;
+                Text(f, "txt_MeipCd1", "2");
+                Text(f, "txt_MeipCd2", "2");
+                Assert.Contains("마감 처리 완료 !!", Click(f, "btn_Magam_Click", answer: DialogResult.OK));
+                Assert.Equal("1290000|0|0|0|1290000", Meipmm("202507", "2"));
+                Assert.Equal("1290000|1290000", Amounts(Db("SELECT IWMIJI_AMT, MIJI_AMT FROM MEIPMM WHERE TAX_NO = '1001' AND SUBL_YYMM = '202508' AND MEIP_CD = '2'").Rows.Cast<DataRow>().Single(), "IWMIJI_AMT", "MIJI_AMT"));
+
+                Exec("INSERT INTO MEIPMM (SUBL_YYMM, TAX_NO, MEIP_CD, IWMIJI_AMT, IPGO_AMT, RETN_AMT, CHA_AMT, JIBUL_AMT, MIJI_AMT) VALUES ('202509', '1001', '2', 7, 10, 20, 0, 30, 0)");
+                Tab(f, 1);
+                Date(f, "txt_SublYymm1", "20250701");
+                Date(f, "txt_SublYymm2", "20250930");
+                Click(f, "btn_Search_Click");
+                Run(() => TestEnv.Call(f, "SearchData6"));
+                var gv6 = TestEnv.Field<GridView>(f, "gv_6");
+                Assert.Equal("1290010|20|30", string.Join("|", new[] { "IPGO_AMT", "RETN_AMT", "JIBUL_AMT" }.Select(c => Convert.ToDecimal(gv6.Columns[c].SummaryItem.SummaryValue).ToString("0"))));
                 f.Close();
             }
             finally { Exec("DELETE FROM MEIPMM WHERE TAX_NO = '1001' AND MEIP_CD = '2'"); }
@@ -742,6 +827,27 @@ namespace DorviRen.Tests
             }
             finally { File.Delete(path); }
             f.Close();
+        }
+
+        [Fact]
+        public void PA17_ListsOnlyTheSuppliersOfTheLoggedInPublisher()
+        {
+            Exec("DELETE FROM MEIPCD WHERE TAX_NO = '1002' AND MEIP_CD = '9'");
+            Exec("UPDATE BOOKCD SET MEIP_CD = '9' WHERE TAX_NO = '1002' AND BK_CD = 'S0003'");
+            try
+            {
+                Exec("INSERT INTO MEIPCD (TAX_NO, MEIP_CD, MEIP_NM) VALUES ('1002', '9', '다른출판사매입처')");
+                var f = Open("PA17");
+                Date(f, "txt_SublYymm", "20250701");
+                Click(f, "btn_Search_Click");
+                Assert.Equal("1;2", string.Join(";", Grid(f, "gc_2").Rows.Cast<DataRow>().Select(r => r["MEIP_CD"])));
+                f.Close();
+            }
+            finally
+            {
+                Exec("UPDATE BOOKCD SET MEIP_CD = NULL WHERE TAX_NO = '1002' AND BK_CD = 'S0003'");
+                Exec("DELETE FROM MEIPCD WHERE TAX_NO = '1002' AND MEIP_CD = '9'");
+            }
         }
 
         [Fact]
