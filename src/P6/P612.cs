@@ -822,15 +822,15 @@ namespace DorviRen.Forms.P6
                 object vqty1 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["QTY1"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["QTY1"]);
                 int.TryParse(vqty1.ToString(), out int qty1);
                 object vamt1 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT1"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT1"]);
-                int.TryParse(vamt1.ToString(), out int amt1);
+                double.TryParse(vamt1.ToString(), out double amt1);
                 object vqty2 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["QTY2"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["QTY2"]);
                 int.TryParse(vqty2.ToString(), out int qty2);
                 object vamt2 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT2"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT2"]);
-                int.TryParse(vamt2.ToString(), out int amt2);
+                double.TryParse(vamt2.ToString(), out double amt2);
                 object vchgamt = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHG_AMT"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHG_AMT"]);
-                int.TryParse(vchgamt.ToString(), out int chgamt);
+                double.TryParse(vchgamt.ToString(), out double chgamt);
                 object vamt3 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT3"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT3"]);
-                int.TryParse(vamt3.ToString(), out int amt3);
+                double.TryParse(vamt3.ToString(), out double amt3);
 
                 switch (tag)
                 {
