@@ -163,7 +163,7 @@ namespace DorviRen.Forms.PA
             SplashScreenManager splash = new SplashScreenManager(this, typeof(DorviRen.Forms.Comm.LoadingForm), true, true);
 
             // BeginInvoke lets the wait form show before the query runs on the UI thread. An
-            // exception inside is swallowed, and the splash is still closed.
+            // exception inside is reported, and the splash is still closed.
             this.BeginInvoke(new Action(() =>
             {
                 try
@@ -192,7 +192,12 @@ namespace DorviRen.Forms.PA
                     gc_1.DataSource = dt;
 
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
+                }
                 finally { splash.CloseWaitForm(); }
 
 
@@ -675,7 +680,7 @@ namespace DorviRen.Forms.PA
             string Tag = (e.Item as GridSummaryItem).Tag.ToString();
 
             // The footer shows the value of the row at e.RowHandle during Finalize, not a sum over
-            // all rows. Values too large for int parse as 0.
+            // all rows. Values that do not parse as a number count as 0.
             if (e.SummaryProcess == CustomSummaryProcess.Finalize)
             {
 
@@ -683,19 +688,19 @@ namespace DorviRen.Forms.PA
                 int.TryParse(sRowData1.ToString(), out int var_Qty1);
 
                 object sRowData2 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT1"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT1"]);
-                int.TryParse(sRowData2.ToString(), out int var_Amt1);
+                double.TryParse(sRowData2.ToString(), out double var_Amt1);
 
                 object sRowData3 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["QTY2"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["QTY2"]);
                 int.TryParse(sRowData3.ToString(), out int var_Qty2);
 
                 object sRowData4 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT2"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT2"]);
-                int.TryParse(sRowData4.ToString(), out int var_Amt2);
+                double.TryParse(sRowData4.ToString(), out double var_Amt2);
 
                 object sRowData5 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHG_AMT"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["CHG_AMT"]);
-                int.TryParse(sRowData5.ToString(), out int var_ChgAmt);
+                double.TryParse(sRowData5.ToString(), out double var_ChgAmt);
 
                 object sRowData6 = gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT3"]) == null ? "" : gv_1.GetRowCellValue(e.RowHandle, gv_1.Columns["AMT3"]);
-                int.TryParse(sRowData6.ToString(), out int var_Amt3);
+                double.TryParse(sRowData6.ToString(), out double var_Amt3);
 
 
                 switch (Tag)
