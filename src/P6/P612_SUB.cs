@@ -155,8 +155,9 @@ namespace DorviRen.Forms.P6
                         gv_1.SelectRow(gvRow);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
