@@ -176,9 +176,9 @@ namespace DorviRen.Forms.PA
                         gv_1.FocusedRowHandle = focusRow;
                         gv_1.SelectRow(focusRow);
                     }
-                    catch(Exception)
+                    catch(Exception ex)
                     {
-
+                        MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                     }
                     finally
                     {
