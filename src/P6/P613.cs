@@ -179,16 +179,19 @@ namespace DorviRen.Forms.P6
 
                     gc_1.DataSource = dt;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
                     splashScreenManager.CloseWaitForm();
                 }
 
-                // This check runs after finally, so a failed or empty query still gets the no-data
-                // message.
+                // This check runs after finally, so an empty query still gets the no-data message;
+                // a failed one returns before it.
                 if (gv_1.RowCount == 0)
                 {
                     lbl_topMsg.Text = "조회 자료 없음 !!";
