@@ -193,8 +193,11 @@ namespace DorviRen.Forms.P6
 
                     #endregion 자료조회
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
