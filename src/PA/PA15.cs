@@ -195,8 +195,11 @@ namespace DorviRen.Forms.PA
                     gc_1.DataSource = dt;
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
