@@ -436,6 +436,7 @@ namespace DorviRen.Forms.P4
 
                 catch (Exception es)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + es.Message);
                 }
                 finally
                 {
