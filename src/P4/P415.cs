@@ -231,8 +231,9 @@ namespace DorviRen.Forms.P4
                     gv_1.FocusedRowHandle = focusedRow_1;
                     gv_1.SelectRow(focusedRow_1);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
