@@ -232,9 +232,9 @@ namespace DorviRen.Forms.P4
                     DevExpress.XtraGrid.Columns.GridColumn netAmtColumn = gv_2.Columns.ColumnByName("t2N" + (month * 6).ToString());
                     gv_2.FocusedColumn = netAmtColumn;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
