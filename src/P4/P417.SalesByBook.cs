@@ -199,8 +199,9 @@ namespace DorviRen.Forms.P4
                     GridColumn netAmtColumn = gv_1.Columns.ColumnByName("N" + (iMonth * 6));
                     gv_1.FocusedColumn = netAmtColumn;
                 }
-                catch (System.Exception)
+                catch (System.Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
