@@ -446,14 +446,14 @@ namespace DorviRen.Forms.P4
 
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
                     // The wait form is closed on every path, including the early returns and a
-                    // swallowed exception.
+                    // caught exception.
                     splashScreenManager.CloseWaitForm();
                 }
             }));
@@ -753,9 +753,9 @@ namespace DorviRen.Forms.P4
                         tab2_gc_1.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
