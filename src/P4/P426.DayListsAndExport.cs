@@ -168,7 +168,8 @@ namespace DorviRen.Forms.P4 {
                                 SearchData4(selectedDate);
                                 SearchData5(selectedDate);
                                 SearchData6(selectedDate);
-                            } catch (Exception) {
+                            } catch (Exception ex) {
+                                MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                             } finally {
                                 // 로딩폼 종료
                                 splashScreenManager.CloseWaitForm();
