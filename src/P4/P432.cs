@@ -406,6 +406,7 @@ namespace DorviRen.Forms.P4
                 }
                 catch (Exception edd)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + edd.Message);
                 }
                 finally
                 {
@@ -559,6 +560,7 @@ namespace DorviRen.Forms.P4
                 }
                 catch (Exception edd)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + edd.Message);
                 }
                 finally
                 {
