@@ -195,8 +195,9 @@ namespace DorviRen.Forms.P4
                     gv_1.SelectRow(vInt_Focused_rowHandle);
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
