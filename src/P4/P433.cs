@@ -244,33 +244,33 @@ namespace DorviRen.Forms.P4
             }
             if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Calculate)
             {
-                double int_su1, int_chul1, int_su2, int_chul2;
+                double su1, chul1, su2, chul2;
 
                 switch (str_fieldname)
                 {
                     case "SU_RATE1":
                         // A value that does not parse as a number, including null-as-empty,
                         // adds 0.
-                        double.TryParse(e.GetValue("SU_AMT1").ToString(), out int_su1);
-                        tot_su1 = tot_su1 + int_su1;
-                        double.TryParse(e.GetValue("CHUL_AMT1").ToString(), out int_chul1);
-                        tot_chul1 = tot_chul1 + int_chul1;
+                        double.TryParse(e.GetValue("SU_AMT1").ToString(), out su1);
+                        tot_su1 = tot_su1 + su1;
+                        double.TryParse(e.GetValue("CHUL_AMT1").ToString(), out chul1);
+                        tot_chul1 = tot_chul1 + chul1;
                         break;
                     case "SU_RATE2":
-                        double.TryParse(e.GetValue("SU_AMT2").ToString(), out int_su2);
-                        tot_su2 = tot_su2 + int_su2;
-                        double.TryParse(e.GetValue("CHUL_AMT2").ToString(), out int_chul2);
-                        tot_chul2 = tot_chul2 + int_chul2;
+                        double.TryParse(e.GetValue("SU_AMT2").ToString(), out su2);
+                        tot_su2 = tot_su2 + su2;
+                        double.TryParse(e.GetValue("CHUL_AMT2").ToString(), out chul2);
+                        tot_chul2 = tot_chul2 + chul2;
                         break;
                     case "SU_RATE3":
-                        double.TryParse(e.GetValue("SU_AMT1").ToString(), out int_su1);
-                        tot_su1 = tot_su1 + int_su1;
-                        double.TryParse(e.GetValue("CHUL_AMT1").ToString(), out int_chul1);
-                        tot_chul1 = tot_chul1 + int_chul1;
-                        double.TryParse(e.GetValue("SU_AMT2").ToString(), out int_su2);
-                        tot_su2 = tot_su2 + int_su2;
-                        double.TryParse(e.GetValue("CHUL_AMT2").ToString(), out int_chul2);
-                        tot_chul2 = tot_chul2 + int_chul2;
+                        double.TryParse(e.GetValue("SU_AMT1").ToString(), out su1);
+                        tot_su1 = tot_su1 + su1;
+                        double.TryParse(e.GetValue("CHUL_AMT1").ToString(), out chul1);
+                        tot_chul1 = tot_chul1 + chul1;
+                        double.TryParse(e.GetValue("SU_AMT2").ToString(), out su2);
+                        tot_su2 = tot_su2 + su2;
+                        double.TryParse(e.GetValue("CHUL_AMT2").ToString(), out chul2);
+                        tot_chul2 = tot_chul2 + chul2;
                         break;
                 }
             }
