@@ -321,8 +321,9 @@ namespace DorviRen.Forms.P1
                     if (gb != "")
                         ClearNew();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
@@ -748,8 +749,9 @@ namespace DorviRen.Forms.P1
                     lbl_topMsg.Text = "조회 완료 !!";
                     gc_2.Focus();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
