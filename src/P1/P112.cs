@@ -271,9 +271,9 @@ namespace DorviRen.Forms.P1
                         gv_1.SelectRow(rowSelect);
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
