@@ -292,9 +292,8 @@ namespace DorviRen.Forms.P1
             sqlList.Add(sb.ToString());
 
             // Reprices the slip's order lines only when the store differs from the one loaded at
-            // open. EditValue is compared as object, so this is a reference test: two equal
-            // strings held as separate objects still count as a change.
-            if (txt_MetaxNo.EditValue != txt_OldMetaxNo.EditValue)
+            // open.
+            if (txt_MetaxNo.Text != txt_OldMetaxNo.Text)
             {
                 sb.Clear();
                 sb.AppendLine("UPDATE BJUMUN ");
