@@ -744,6 +744,27 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P121Mst_OwnStorePickedAgain_KeepsTheLineRates()
+        {
+            var f = P121WithLine("교보문고", "B0001", 1);
+            string sublNo = TestEnv.Field<TextEdit>(f, "txt_sublNo").Text;
+            Exec("UPDATE BJUMUN SET OUT_RATE = 50 WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo);
+            var texts = new List<string>();
+            Run(() => TestEnv.Click(f, "btn_UpdMst_Click"), DialogResult.Yes, mst =>
+            {
+                foreach (string store in new[] { "영풍문고", "교보문고" })   // another store, then the slip's own again
+                {
+                    TestEnv.Field<TextEdit>(mst, "txt_MecustNm").Text = store;
+                    Run(() => typeof(Control).GetMethod("OnKeyDown", All).Invoke(TestEnv.Field<Control>(mst, "txt_MecustNm"), new object[] { new KeyEventArgs(Keys.Enter) }));
+                }
+                texts = Run(() => TestEnv.Click(mst, "btn_Save_Click"));
+            });
+            Assert.Contains("마스터정보 수정 완료", texts);
+            Assert.Equal("50", Db("SELECT OUT_RATE FROM BJUMUN WHERE TAX_NO = '1001' AND SUBL_DATE = '{0}' AND SUBL_NO = {1}", Today, sublNo).Rows[0][0].ToString());
+            f.Close();
+        }
+
+        [Fact]
         public void P121Copy_CopiesSlipAndLoadsTheCopy()
         {
             var f = P121WithLine("영풍문고", "B0003", 5);
