@@ -315,8 +315,11 @@ namespace DorviRen.Forms.P2    //도매출고조회
                         gc_1.DataSource = dt;
 
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                        gc_1.DataSource = null;
+                        return;
                     }
                     finally
                     {
