@@ -369,8 +369,9 @@ namespace DorviRen.Forms.P2
                         tab1_gc_1.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                     return;
                 }
                 finally
@@ -588,8 +589,9 @@ namespace DorviRen.Forms.P2
                         tab2_gc_1.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                     return;
                 }
                 finally
@@ -696,8 +698,9 @@ namespace DorviRen.Forms.P2
                         tab3_gc_1.Focus();
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                     return;
                 }
                 finally
