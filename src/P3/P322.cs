@@ -457,7 +457,7 @@ namespace DorviRen.Forms.P3
                     lbl_topMsg.Text = "조회 완료 !!";
                     tab1_gc_1.Focus();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { MessageBox.Show("* 조회중 오류 !!- " + ex.Message); }
                 finally
                 {
                     // This runs on every path, including the early returns and the catch, so the
@@ -644,7 +644,7 @@ namespace DorviRen.Forms.P3
                     lbl_topMsg.Text = "조회 완료 !!";
                     tab2_gc_1.Focus();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { MessageBox.Show("* 조회중 오류 !!- " + ex.Message); }
                 finally
                 {
                     splashScreenManager.CloseWaitForm();
@@ -751,7 +751,7 @@ namespace DorviRen.Forms.P3
                     lbl_topMsg.Text = "조회 완료 !!";
                     tab3_gc_1.Focus();
                 }
-                catch (Exception ex) { }
+                catch (Exception ex) { MessageBox.Show("* 조회중 오류 !!- " + ex.Message); }
                 finally
                 {
                     splashScreenManager.CloseWaitForm();
