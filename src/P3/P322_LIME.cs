@@ -341,7 +341,7 @@ namespace DorviRen.Forms.P3
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
@@ -495,7 +495,7 @@ namespace DorviRen.Forms.P3
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
@@ -589,7 +589,7 @@ namespace DorviRen.Forms.P3
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
                 }
                 finally
                 {
