@@ -342,16 +342,18 @@ namespace DorviRen.Forms.P3
                     gc_1.DataSource = dt1;
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_1.DataSource = null;
+                    return;
                 }
                 finally
                 {
                     mv_SplashScreenManager.CloseWaitForm();
                 }
-                // This runs after the wait form is closed. An empty result, or a swallowed
-                // exception that left the grid empty, shows the "no data" message.
+                // This runs after the wait form is closed. An empty result shows the "no data"
+                // message; an error returns before reaching it.
                 if (gv_1.RowCount == 0)
                 {
                     lbl_topMsg.Text = "조회 자료 없음 !!";
@@ -425,9 +427,11 @@ namespace DorviRen.Forms.P3
                     gc_3.DataSource = dt1;
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show("* 조회중 오류 !!- " + ex.Message);
+                    gc_3.DataSource = null;
+                    return;
                 }
                 finally
                 {
