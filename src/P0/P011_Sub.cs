@@ -114,14 +114,14 @@ namespace DorviRen.Forms.P0
                 SB.Clear();
                 SB.AppendLine("INSERT INTO BOOKCD ");
                 SB.AppendLine("( ");
-                SB.AppendLine(" BK_CD, BAR_CD, BK_NM, SUBJECT, ");
+                SB.AppendLine(" BK_CD, BAR_CD, BK_NM, SUBJECT, WRITER, ");
                 SB.AppendLine(" TAX_NO, PUB_CD, UNIT_GB, LOC_CD2, RTN_GB, ");
                 SB.AppendLine(" OUT_DANGA, NEW_DATE, PUB_DATE, BK_DATE, ");
                 SB.AppendLine(" INS_EMP, INS_DATE, UPD_EMP, UPD_DATE ");
                 SB.AppendLine(") ");
                 SB.AppendLine("VALUES ");
                 SB.AppendLine("( ");
-                SB.AppendLine(" '"+ BkCd + "', '" + Barcd + "', '" + BkNm + "', REPLACE('" + BkNm +"',' ',''),  ");
+                SB.AppendLine(" '"+ BkCd + "', '" + Barcd + "', '" + BkNm + "', REPLACE('" + BkNm +"',' ',''), '" + SqlText(txt_Writer.Text) + "', ");
                 SB.AppendLine(" '"+ TaxNo +  "', '"+ SqlText(lue_PubCd.EditValue.ToString()) +"', '1', 'R9999', 'X', ");
                 SB.AppendLine(" '"+txt_OutDanga.EditValue?.ToString()+ "', '"+ NewDate +"', '"+ PubDate  +"', '"+ NewDate +"',  ");
                 SB.AppendLine(" '"+ EmpNo +"', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS'), '"+ EmpNo +"', TO_CHAR(SYSDATE,'YYYYMMDDHH24MISS') ");

@@ -469,8 +469,9 @@ namespace DorviRen.Tests
             Text(f, "txt_BkCd", "P0003");
             Text(f, "txt_BarCd", "9791100000929");
             F<TextEdit>(f, "txt_OutDanga").EditValue = 11000m;
+            Text(f, "txt_Writer", "한작가");
             Click(f, "btn_Save_Click", DialogResult.Yes);
-            Assert.Equal("봄 소풍/11000", Db("SELECT BK_NM || '/' || OUT_DANGA FROM BOOKCD WHERE TAX_NO = '1001' AND BK_CD = 'P0003'"));
+            Assert.Equal("봄 소풍/11000/한작가", Db("SELECT BK_NM || '/' || OUT_DANGA || '/' || WRITER FROM BOOKCD WHERE TAX_NO = '1001' AND BK_CD = 'P0003'"));
             Text(f, "txt_BkNm", "봄 소풍");
             Text(f, "txt_BkCd", "P0003");
             Text(f, "txt_BarCd", "9791100000929");
