@@ -45,7 +45,7 @@ namespace DorviRen {
                 cmd.CommandText = "SELECT * FROM CUSTADMIN WHERE CUST_CD = :CUST_CD ";
                 cmd.Parameters.Add(new OracleParameter("CUST_CD", custCd));
                 var adapter = new OracleDataAdapter(cmd);
-                adapter.Fill(dt);
+                try { adapter.Fill(dt); } finally { cmd.Connection.Close(); }
                 // Exactly one CUSTADMIN row must match the configured CUST_CD. Both zero rows and
                 // duplicate rows throw, so the code must be unique in that table.
                 if (dt.Rows.Count == 1) {
@@ -595,6 +595,7 @@ namespace DorviRen {
                             if(procedureResult != "SUCCESS") {
                                 throw new Exception(procedureResult);
                             }
+                            cmd.Parameters.Clear();
                         }
                         for (int i = 0; i < sql.Count; i++) {
                             cmd.CommandText = sql[i];

@@ -15,6 +15,11 @@ namespace DorviRen.Tests
         public void CustomerCodeResolvesToItsDatabase()
         {
             Assert.Contains("User Id=DORVIREN", new DB().strCon);
+            // The admin directory's connection is closed again: three more lookups hold no more server connections.
+            string connected = "SELECT VARIABLE_VALUE FROM INFORMATION_SCHEMA.GLOBAL_STATUS WHERE VARIABLE_NAME = 'THREADS_CONNECTED'";
+            int before = Manager.DB.SelectQryInt(connected, out _);
+            for (int i = 0; i < 3; i++) new DB();
+            Assert.True(Manager.DB.SelectQryInt(connected, out _) - before <= 1);
             Assert.Equal("도르비렌물류", Manager.DB.SelectQryString("SELECT CUST_NM FROM MYINFO", out string msg));
             Assert.Equal("", msg);
         }
