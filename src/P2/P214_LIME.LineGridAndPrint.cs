@@ -146,7 +146,7 @@ namespace DorviRen.Forms.P2
             // Negative handles are not data rows, so they get no REORDER_YN colouring.
             if (e.RowHandle >= 0)
             {
-                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"])?.ToString();
 
                 if (reorderYn == "Y")
                 {

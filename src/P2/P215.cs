@@ -554,7 +554,7 @@ namespace DorviRen.Forms.P2    //도매출고조회
             if (e.RowHandle >= 0)
             {
                 // REORDER_YN = "Y" marks the row in plum.
-                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"]).ToString();
+                string reorderYn = view.GetRowCellValue(e.RowHandle, gv_1.Columns["REORDER_YN"])?.ToString();
                 if (reorderYn == "Y")
                 {
                     e.Appearance.BackColor = Color.Plum;

@@ -765,7 +765,7 @@ namespace DorviRen.Forms.P2
             }
             else
             {
-                string value = grid.GetRowCellValue(e.RowHandle, this.gv_1.Columns["REORDER_YN"]).ToString();
+                string value = grid.GetRowCellValue(e.RowHandle, this.gv_1.Columns["REORDER_YN"])?.ToString();
                 if (value == "Y")
                 {
                     e.Appearance.BackColor = Color.Plum;
