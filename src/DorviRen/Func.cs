@@ -1784,6 +1784,10 @@ namespace DorviRen
                 Console.WriteLine("Passive mode failed, trying Active mode...");
 
                 // Active 모드로 시도
+                request = (FtpWebRequest)WebRequest.Create(new Uri(ftpUrl + "/" + subFolder));
+                request.UseBinary = true;
+                request.Credentials = new NetworkCredential(ftpUser, ftpPw);
+                request.Method = WebRequestMethods.Ftp.ListDirectory;
                 request.UsePassive = false;
                 try
                 {
