@@ -128,7 +128,7 @@ namespace DorviRen.Forms.P1
                 }
                 else
                 {
-                    System.Diagnostics.Process.Start("http://www.orderpia.com/logon.php?id=" + OPIA_ID + "&passwd=" + OPIA_PASSWD + " ");
+                    System.Diagnostics.Process.Start("http://www.orderpia.com/logon.php?id=" + Uri.EscapeDataString(OPIA_ID) + "&passwd=" + Uri.EscapeDataString(OPIA_PASSWD) + " ");
                 }
             }
         }
