@@ -78,6 +78,7 @@ namespace DorviRen.Forms.P1
 
             this.BeginInvoke(new Action(() =>
             {
+                List<string> lline_upd = new List<string>();
                 try
                 {
 
@@ -94,7 +95,6 @@ namespace DorviRen.Forms.P1
 
 
                     List<string> lline = new List<string>();
-                    List<string> lline_upd = new List<string>();
 
                     string bankStart = DateTime.Today.ToString("yyyyMMdd");
                     string useUpMiBank = Manager.DB.SelectQryString("SELECT SUBLSEQ_DIV FROM MYINFO ", out msg, "");
@@ -529,6 +529,7 @@ namespace DorviRen.Forms.P1
                 }
                 catch (Exception ex)
                 {
+                    if (lline_upd.Count > 0) Manager.DB.ExecuteQryList(lline_upd, out msg, "");
                     if (ex.Message != null)
                     {
                         MessageBox.Show(ex.Message);

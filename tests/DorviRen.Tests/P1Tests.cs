@@ -437,6 +437,23 @@ namespace DorviRen.Tests
 
 
         [Fact]
+        public void P115_ALaterLineThatFails_LeavesTheLinesSoldBeforeItMarkedMoved()
+        {
+            Exec("DELETE FROM KOBICDTL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
+            Exec("DELETE FROM KOBICMST WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
+            var f = Open("P115");
+            Date(f, "txt_SublDate1", "20250610");
+            Date(f, "txt_SublDate2", "20250610");
+            Click(f, "btn_Trans_Click");
+            Exec("UPDATE KOBICDTL SET PRICE = NULL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610' AND DELIVERY_CD = 'K01001' AND BK_CD = 'B0002'");
+            Click(f, "btn_Search_Click");
+            Assert.Equal(2, Click(f, "btn_Ord_Click").Count);
+            var dtl = Db("SELECT BK_CD, MOVE_YN FROM KOBICDTL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610' AND DELIVERY_CD = 'K01001' ORDER BY BK_CD");
+            Assert.Equal(new[] { "B0001:Y", "B0002:N" }, dtl.Rows.Cast<DataRow>().Select(r => r["BK_CD"] + ":" + r["MOVE_YN"]));
+            f.Close();
+        }
+
+        [Fact]
         public void P115_MapUnknownStoreOnMatchingTab_ThenRematchFillsIt()
         {
             Exec("DELETE FROM KOBIC_MATCH WHERE TAX_NO = '1001' AND STORE_CD = 'K09001'");
