@@ -156,12 +156,16 @@ namespace DorviRen
             }
             catch (Exception e)
             {
-                using (StreamWriter sW = File.AppendText(Log_File))
+                try
                 {
-                    logMsg = string.Format("[{0}] {1}", DateTime.Now, e.Message);
-                    sW.WriteLine(logMsg);
-                    sW.Close();
+                    using (StreamWriter sW = File.AppendText(Log_File))
+                    {
+                        logMsg = string.Format("[{0}] {1}", DateTime.Now, e.Message);
+                        sW.WriteLine(logMsg);
+                        sW.Close();
+                    }
                 }
+                catch (Exception) { }
             }
         }
 

@@ -319,6 +319,21 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        [Fact]
+        public void LogWrite_WhereTheLogFolderCannotBeMade_DoesNotThrowIntoTheCaller()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "logwrite_" + DateTime.Now.Ticks);
+            System.IO.Directory.CreateDirectory(dir);
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                System.IO.File.WriteAllText(Environment.CurrentDirectory + "\\Log", "");   // a file where the Log folder goes
+                Manager.Func.LogWrite("P122_배본수량변경_test");
+            }
+            finally { Environment.CurrentDirectory = cwd; }
+        }
+
         // ---------------------------------------------------------------- P124 distribution shipment log
 
         [Fact]

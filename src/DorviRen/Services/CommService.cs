@@ -150,14 +150,18 @@ namespace DorviRen.Services
             }
             catch (Exception e)
             {
-                // If the first write failed, this retry can throw again, and nothing catches it
-                // here.
-                using (StreamWriter sw = File.AppendText(strLog))
+                // If the first write failed, this retry can fail again; the logger then gives up
+                // rather than throw into its caller.
+                try
                 {
-                    string str2 = string.Format("[{0}] {1}", System.DateTime.Now, e.Message);
-                    sw.WriteLine(str2);
-                    sw.Close();
+                    using (StreamWriter sw = File.AppendText(strLog))
+                    {
+                        string str2 = string.Format("[{0}] {1}", System.DateTime.Now, e.Message);
+                        sw.WriteLine(str2);
+                        sw.Close();
+                    }
                 }
+                catch (Exception) { }
             }
         }
 
