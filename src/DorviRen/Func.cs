@@ -1310,7 +1310,7 @@ namespace DorviRen
             //메인쿼리
             s.Clear();
             s.AppendLine(sql);
-            s.AppendLine("  AND UPPER(MEIP_CD||REPLACE(MEIP_NM,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "")) + "%' ");
+            s.AppendLine("  AND UPPER(MEIP_CD||REPLACE(MEIP_NM,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "").ToUpper()) + "%' ");
 
             list = Manager.DB.SelectQryObjList<Models.MEIPCD>(s.ToString(), out msg);
 
@@ -1422,7 +1422,7 @@ namespace DorviRen
             //메인쿼리
             s.Clear();
             s.AppendLine(sql);
-            s.AppendLine("  WHERE UPPER(IPGO_CD||REPLACE(IPGO_NM,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "")) + "%' ");
+            s.AppendLine("  WHERE UPPER(IPGO_CD||REPLACE(IPGO_NM,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "").ToUpper()) + "%' ");
 
             list = Manager.DB.SelectQryObjList<Models.IPGOCD>(s.ToString(), out msg);
 
@@ -1533,7 +1533,7 @@ namespace DorviRen
             //메인쿼리
             s.Clear();
             s.AppendLine(sql);
-            s.AppendLine("  AND UPPER(SALES_NO||REPLACE(SNAME,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "")) + "%' ");
+            s.AppendLine("  AND UPPER(SALES_NO||REPLACE(SNAME,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "").ToUpper()) + "%' ");
 
             list = Manager.DB.SelectQryObjList<Models.SALESM>(s.ToString(), out msg);
 
@@ -1647,7 +1647,7 @@ namespace DorviRen
             //메인쿼리
             s.Clear();
             s.AppendLine(sql);
-            s.AppendLine("  AND UPPER(REPLACE(CON_NM,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "")) + "%' ");
+            s.AppendLine("  AND UPPER(REPLACE(CON_NM,' ','')) LIKE '%" + SqlText(keyword.Replace(" ", "").ToUpper()) + "%' ");
 
             list = Manager.DB.SelectQryObjList<Models.CONTRACT>(s.ToString(), out msg);
 

@@ -232,6 +232,32 @@ namespace DorviRen.Tests
             f.Close();
         }
 
+        /// <summary>The searches behind the supplier, receiving-site, employee and contract boxes match a keyword typed
+        /// in lower case against the upper-cased names.</summary>
+        [Fact]
+        public void Searches_MatchALowerCaseKeyword()
+        {
+            TestEnv.Login();
+            Exec("INSERT INTO MEIPCD (TAX_NO, MEIP_CD, MEIP_NM) VALUES ('1001', 'T9', 'ABC인쇄')");
+            Exec("INSERT INTO IPGOCD (IPGO_CD, IPGO_NM) VALUES ('T9', 'ABC제본')");
+            Exec("INSERT INTO SALESM (TAX_NO, SALES_NO, SNAME) VALUES ('1001', 'T9', 'Abc사원')");
+            Exec("INSERT INTO CONTRACT (TAX_NO, CON_NO, CON_NM) VALUES ('1001', 'T9', 'ABC 출판계약')");
+            try
+            {
+                Assert.Equal("T9", Manager.Func.FindMeipcd("abc", out _).MEIP_CD);
+                Assert.Equal("T9", Manager.Func.FindIpgocd("abc", out _).IPGO_CD);
+                Assert.Equal("T9", Manager.Func.FindSalesm("abc", out _).SALES_NO);
+                Assert.Equal("T9", Manager.Func.FindContract("abc", out _).CON_NO);
+            }
+            finally
+            {
+                Exec("DELETE FROM MEIPCD WHERE TAX_NO = '1001' AND MEIP_CD = 'T9'");
+                Exec("DELETE FROM IPGOCD WHERE IPGO_CD = 'T9'");
+                Exec("DELETE FROM SALESM WHERE TAX_NO = '1001' AND SALES_NO = 'T9'");
+                Exec("DELETE FROM CONTRACT WHERE TAX_NO = '1001' AND CON_NO = 'T9'");
+            }
+        }
+
         [Theory]
         [InlineData("PA12", "BKSUBL", "B0002")]
         [InlineData("PA20", "BKRETN", "B0001")]
