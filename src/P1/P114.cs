@@ -657,7 +657,8 @@ namespace DorviRen.Forms.P1
                 return;
             }
             // Columns are read by position 0 through 17 in the order of the sample sheet. A sheet
-            // with fewer than 18 columns throws an index error.
+            // with fewer than 18 columns reads the missing ones as empty.
+            while (dt.Columns.Count < 18) dt.Columns.Add();
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 excelModels.Add(new ExcelModel()

@@ -187,6 +187,21 @@ namespace DorviRen.Tests
 
 
         [Fact]
+        public void P114_SheetWithoutTheLastColumn_Loads()
+        {
+            var head = new[] { "서점코드", "서점명", "매출구분", "도서명", "상품코드", "바코드", "정가", "수량", "%", "도서비고", "받는분", "주소1", "주소2", "우편번호", "연락처1", "연락처2", "택배비고" };
+            string xlsx = Xlsx("p114_" + DateTime.Now.Ticks, "주문", head,
+                new object[] { "100001", "교보", "01", "봄날의 산책", "", "9791100000011", 15000, 2, 65, "", "박셋", "서울 1", "", "03154", "010-1", "", "" });
+            var f = Open("P114");
+            Run(() => TestEnv.Click(f, "btn_filePath_Click"), file: xlsx);
+            Click(f, "btn_Trans_Click");
+            var gv = TestEnv.Field<GridView>(f, "gvP114");
+            Assert.Equal(1, gv.DataRowCount);
+            Assert.Equal("", gv.GetRowCellValue(0, "MT_REMK").ToString());
+            f.Close();
+        }
+
+        [Fact]
         public void P114_StoreMatchedByItsOrderCode_FillsTheStore()
         {
             var head = new[] { "서점코드", "서점명", "매출구분", "도서명", "상품코드", "바코드", "정가", "수량", "%", "도서비고", "받는분", "주소1", "주소2", "우편번호", "연락처1", "연락처2", "택배비고", "명세서비고" };
