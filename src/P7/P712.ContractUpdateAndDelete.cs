@@ -463,8 +463,8 @@ namespace DorviRen.Forms.P7
                             MessageBox.Show("저자 삭제 처리 중 오류- " + strErrMsg);
                             return;
                         }
-                        gv_1.DeleteRow(rowIndex);
                     }
+                    gv_1.DeleteRow(rowIndex);
                 }
                 lbl_topMsg.Text = "삭제 완료 !!";
             }

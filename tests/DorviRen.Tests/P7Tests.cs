@@ -221,6 +221,20 @@ namespace DorviRen.Tests
         }
 
         [Fact]
+        public void P712_DeletingAnUnsavedAuthorRowRemovesIt()
+        {
+            using (var frm = Open("P712"))
+            {
+                var w = Grid(frm, "gc_1"); w.Rows.Clear();
+                w.Rows.Add(null, "10010902", "정저자", 100f, "Y");
+                var gv = F<GridView>(frm, "gv_1");
+                gv.FocusedRowHandle = 0;
+                TestEnv.Call(frm, "TO_DEL_ButtonClick", gv, null);
+                Assert.Equal(0, gv.DataRowCount);
+            }
+        }
+
+        [Fact]
         public void P712_NewPublishingCodeIsTheHighestPlusOne()
         {
             using (var frm = Open("P712"))
