@@ -288,6 +288,30 @@ namespace DorviRen.Forms.P1
                     SetBookcdNoData(i, dt, "도서코드중복");
                 }
                 CalcAmt();
+                // 매칭 결과를 변환자료에도 반영 (주문전송 체크와 프로시져는 EXCEL_BJUMUN 을 읽음)
+                try
+                {
+                    using (OracleConnection conn = Manager.DB.GetConn())
+                    using (OracleCommand cmd = conn.CreateCommand())
+                    {
+                        conn.Open();
+                        cmd.CommandText = "UPDATE EXCEL_BJUMUN SET BK_CD = :a, OUT_DANGA = :b, OUT_RATE = :c, OD_AMT = :d WHERE ORDER_DATE = :e AND TAX_NO = :f AND FILE_NAME = :g AND ORDER_SEQ = :h AND SUBL_NO IS NULL";
+                        cmd.Parameters.Add(":a", OracleDbType.Varchar2).Value = excelModels[i].BK_CD;
+                        cmd.Parameters.Add(":b", OracleDbType.Varchar2).Value = excelModels[i].OUT_DANGA;
+                        cmd.Parameters.Add(":c", OracleDbType.Varchar2).Value = excelModels[i].OUT_RATE;
+                        cmd.Parameters.Add(":d", OracleDbType.Varchar2).Value = excelModels[i].OD_AMT;
+                        cmd.Parameters.Add(":e", OracleDbType.Varchar2).Value = txt_SublDate1.DateTime.ToString("yyyyMMdd");
+                        cmd.Parameters.Add(":f", OracleDbType.Varchar2).Value = taxNo;
+                        cmd.Parameters.Add(":g", OracleDbType.Varchar2).Value = txt_filePath.Text.Split('\\').Last();
+                        cmd.Parameters.Add(":h", OracleDbType.Varchar2).Value = excelModels[i].ORDER_SEQ;
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("매칭 저장 중 오류 - " + ex.Message);
+                    return;
+                }
             }
         }
 
