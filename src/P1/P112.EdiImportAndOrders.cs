@@ -95,7 +95,7 @@ namespace DorviRen.Forms.P1
                     DELIVERY_CD = dt_excel.Rows[i]["CODE"].ToString().Replace("'", "''");
                     DELIVERY_NM = dt_excel.Rows[i]["서점명"].ToString().Replace("'", "''");
                     OUT_NO = dt_excel.Rows[i]["주문코드"].ToString().Replace("'", "''");
-                    //
+                    LINE_NO = (OUTBOUND_DATE + DELIVERY_CD + OUT_NO == OLD_OUTBOUND_DATE + OLD_DELIVERY_CD + OLD_OUT_NO ? Convert.ToInt32(LINE_NO) + 1 : 1).ToString();
                     BAR_CD = dt_excel.Rows[i]["ISBN"].ToString().Replace("'", "''");
                     ITEM_NM = dt_excel.Rows[i]["도서명"].ToString();
                     ITEM_NM = ITEM_NM.Replace("'", "'||CHR(39)||'");
