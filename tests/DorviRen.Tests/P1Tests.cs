@@ -437,8 +437,8 @@ namespace DorviRen.Tests
 
         // ---------------------------------------------------------------- P115 KOBIC orders
 
-        [Fact]
-        public void P115_ReceiveKobicOrders_ThenRegisterTheMatchedStore()
+        /// <summary>Opens P115 and receives the KOBIC orders of 2025-06-10 afresh.</summary>
+        static XtraForm ReceiveKobicOrders()
         {
             Exec("DELETE FROM KOBICDTL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
             Exec("DELETE FROM KOBICMST WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
@@ -446,6 +446,13 @@ namespace DorviRen.Tests
             Date(f, "txt_SublDate1", "20250610");
             Date(f, "txt_SublDate2", "20250610");
             Click(f, "btn_Trans_Click");
+            return f;
+        }
+
+        [Fact]
+        public void P115_ReceiveKobicOrders_ThenRegisterTheMatchedStore()
+        {
+            var f = ReceiveKobicOrders();
             Click(f, "btn_Trans_Click");   // received order keys are not taken twice
             var mst = Db("SELECT DELIVERY_CD, METAX_NO, ERROR_YN, ERROR_TEXT FROM KOBICMST WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610' ORDER BY DELIVERY_CD");
             Assert.Equal(2, mst.Rows.Count);
@@ -469,12 +476,7 @@ namespace DorviRen.Tests
         [Fact]
         public void P115_ALaterLineThatFails_LeavesTheLinesSoldBeforeItMarkedMoved()
         {
-            Exec("DELETE FROM KOBICDTL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
-            Exec("DELETE FROM KOBICMST WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
-            var f = Open("P115");
-            Date(f, "txt_SublDate1", "20250610");
-            Date(f, "txt_SublDate2", "20250610");
-            Click(f, "btn_Trans_Click");
+            var f = ReceiveKobicOrders();
             Exec("UPDATE KOBICDTL SET PRICE = NULL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610' AND DELIVERY_CD = 'K01001' AND BK_CD = 'B0002'");
             Click(f, "btn_Search_Click");
             Assert.Equal(2, Click(f, "btn_Ord_Click").Count);
@@ -487,12 +489,7 @@ namespace DorviRen.Tests
         public void P115_MapUnknownStoreOnMatchingTab_ThenRematchFillsIt()
         {
             Exec("DELETE FROM KOBIC_MATCH WHERE TAX_NO = '1001' AND STORE_CD = 'K09001'");
-            Exec("DELETE FROM KOBICDTL WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
-            Exec("DELETE FROM KOBICMST WHERE TAX_NO = '1001' AND OUTBOUND_DATE = '20250610'");
-            var f = Open("P115");
-            Date(f, "txt_SublDate1", "20250610");
-            Date(f, "txt_SublDate2", "20250610");
-            Click(f, "btn_Trans_Click");
+            var f = ReceiveKobicOrders();
 
             TestEnv.Field<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPageIndex = 1;
             Assert.Contains("* KOBIC 코드를 입력하세요 !!", Click(f, "btn_Save_Click"));
